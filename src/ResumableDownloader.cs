@@ -1,0 +1,778 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+using OPS.Obfuscator.Attribute;
+using UnityEngine;
+
+namespace HttpRequests
+{
+	[NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
+	[NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
+	public class ResumableDownloader : DownloadBase
+	{
+		private HttpWebRequest request;
+
+		private HttpWebResponse response;
+
+		private Thread downloadThread;
+
+		private FileStream fileStream;
+
+		private Stream responseStream;
+
+		/// <summary>
+		/// Releases every handle in a fixed order: the network stream and response first, then the
+		/// request, then a flush and close of the file so buffered bytes reach disk, and the worker
+		/// thread last. All the other stop, cancel and dispose methods below follow the same steps.
+		/// </summary>
+		public virtual void ReleaseHandles()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			// Aborting the thread comes last. When this runs on the download thread itself, the
+			// abort would end the method here, so every handle above must already be closed.
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void FetchText(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			// Success means a non-empty body. A successful response with an empty body is reported
+			// as a failure even though its status code is set.
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		/// <summary>
+		/// Starts the request without blocking. The start handler fires as soon as the request is
+		/// issued, before any response arrives. An exception here is reported through the error
+		/// handler and the request is aborted.
+		/// </summary>
+		private void BeginAsyncDownload()
+		{
+			try
+			{
+				request = WebRequest.Create(KvNDYx4GZZhf) as HttpWebRequest;
+				request.Timeout = uC5Emsa8rkWZ;
+				request.Method = RZXznpRM1w_2;
+				AsyncCallback callback = OnResponse;
+				request.BeginGetResponse(callback, null);
+				if (PnCsYE0t1pKy != null)
+				{
+					PnCsYE0t1pKy();
+				}
+			}
+			catch (Exception ex)
+			{
+				if (k_x7F5LM2Wk2 != null)
+				{
+					k_x7F5LM2Wk2(ex.Message);
+				}
+				if (request != null)
+				{
+					request.Abort();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs the resumable download on a foreground thread, so a running transfer can keep the
+		/// process alive until the thread finishes or is aborted.
+		/// </summary>
+		private void StartThreadDownload()
+		{
+			downloadThread = new Thread(ResumeDownload);
+			downloadThread.IsBackground = false;
+			downloadThread.Start();
+		}
+
+		public virtual void FetchPage(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		/// <summary>
+		/// Synchronous GET with a 20-second timeout. On any failure the body is empty and the
+		/// status is 0; the error message is only logged.
+		/// </summary>
+		private (string body, int status) SendGet(string url)
+		{
+			string text = string.Empty;
+			string text2 = string.Empty;
+			int num = 0;
+			try
+			{
+				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
+				httpWebRequest.Timeout = 20000;
+				httpWebRequest.Method = HttpSupport.EventKeys.VyvsYO3xOIIk();
+				httpWebRequest.KeepAlive = true;
+				httpWebRequest.Headers.Add(HttpSupport.EventKeys.cno(), HttpSupport.EventKeys.qeWl5jGDNUL4());
+				// A non-success status makes GetResponse throw, so only successful responses reach
+				// the status assignment. Errors therefore also return 0.
+				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+				string value = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
+				num = (int)httpWebResponse.StatusCode;
+				Debug.Log((object)(HttpSupport.EventKeys.QlK6KnOiFzhO() + value));
+				text = value;
+			}
+			catch (Exception ex)
+			{
+				text2 = ex.Message;
+			}
+			if (text2 != string.Empty)
+			{
+				Debug.LogError((object)text2);
+			}
+			return (text, num);
+		}
+
+		public virtual void CloseAndAbort()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public override void PostText(string url, string body, ResultCallback callback = null)
+		{
+			base.PostText(url, body, callback);
+			var (text, num) = SendPost(url, body);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void DownloadFile(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		{
+			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
+			// A mode other than the two handled values does nothing beyond the base setup, and no
+			// handler is called.
+			switch (mode)
+			{
+			case DownloadMode.ZF40B1EzbpYj:
+				BeginAsyncDownload();
+				break;
+			case DownloadMode.pQME1BCxVEGj:
+				StartThreadDownload();
+				break;
+			}
+		}
+
+		public virtual void ShutdownTransfer()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void StopDownload()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void FetchData(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void FetchReply(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void DownloadToPath(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		{
+			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
+			switch (mode)
+			{
+			case DownloadMode.ZF40B1EzbpYj:
+				BeginAsyncDownload();
+				break;
+			case DownloadMode.pQME1BCxVEGj:
+				StartThreadDownload();
+				break;
+			}
+		}
+
+		private void ResumeDownload()
+		{
+			try
+			{
+				// OpenOrCreate keeps any earlier partial file, so its length becomes the resume
+				// offset.
+				fileStream = new FileStream(IHKktOLCHIA0, FileMode.OpenOrCreate, FileAccess.Write);
+				bjj = fileStream.Length;
+				request = WebRequest.Create(KvNDYx4GZZhf) as HttpWebRequest;
+				request.Method = HttpSupport.EventKeys.FuluuqUBowMP();
+				request.Timeout = uC5Emsa8rkWZ;
+				response = request.GetResponse() as HttpWebResponse;
+				// Reached only after the size probe succeeds: the probe reads ContentLength, and
+				// the ratio of bytes already on disk to that length decides whether a ranged
+				// request is needed.
+				if ((int)response.StatusCode != 200)
+				{
+					if (k_x7F5LM2Wk2 != null)
+					{
+						k_x7F5LM2Wk2(response.StatusDescription);
+					}
+				}
+				else
+				{
+					va24kABtcL9u = response.ContentLength;
+					// If the server sends no length, ContentLength is -1 and the ratio goes
+					// negative, which is below 1, so the ranged download still runs. Example: 500
+					// bytes on disk with a length of 2000 gives 0.25.
+					zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
+					if (PnCsYE0t1pKy != null)
+					{
+						PnCsYE0t1pKy();
+					}
+					// A ratio of 1 or more means the local file already holds at least as many
+					// bytes as the server reports, so no second request is sent and completion is
+					// raised at once.
+					if (zLCtzLnWvANO < 1f)
+					{
+						// The write position must sit at the end of the existing bytes before the
+						// ranged body is appended; without the seek, OpenOrCreate would leave the
+						// position at 0 and overwrite the start of the file.
+						fileStream.Seek(bjj, SeekOrigin.Begin);
+						request = WebRequest.Create(KvNDYx4GZZhf) as HttpWebRequest;
+						request.Method = RZXznpRM1w_2;
+						request.Timeout = uC5Emsa8rkWZ;
+						// The range starts at the byte count already on disk. The cast to int
+						// limits resume offsets to files below 2 GiB.
+						request.AddRange((int)bjj);
+						response = request.GetResponse() as HttpWebResponse;
+						// Either status is accepted. With 200 the server ignored the range and
+						// sends the whole body, which is still appended after the existing bytes.
+						if ((int)response.StatusCode != 200 && (int)response.StatusCode != 206)
+						{
+							if (k_x7F5LM2Wk2 != null)
+							{
+								k_x7F5LM2Wk2(response.StatusDescription);
+							}
+						}
+						else
+						{
+							responseStream = response.GetResponseStream();
+							byte[] array = new byte[2048];
+							int num = -1;
+							while ((num = responseStream.Read(array, 0, array.Length)) > 0)
+							{
+								// The cancel flag is checked only between 2048-byte reads, so a
+								// cancel request takes effect after at most one more blocking
+								// read.
+								if (QYMG_2RDCgp2)
+								{
+									// Returning here still runs the finally block, so CleanUp is
+									// called a second time. It is idempotent because each handle
+									// is nulled after it is closed.
+									CleanUp();
+									return;
+								}
+								fileStream.Write(array, 0, num);
+								bjj += num;
+								zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
+							}
+							if (xrQtiEI10yxJ != null)
+							{
+								xrQtiEI10yxJ();
+							}
+						}
+					}
+					else
+					{
+						zLCtzLnWvANO = 1f;
+						if (xrQtiEI10yxJ != null)
+						{
+							xrQtiEI10yxJ();
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				if (k_x7F5LM2Wk2 != null)
+				{
+					k_x7F5LM2Wk2(ex.Message);
+				}
+			}
+			finally
+			{
+				CleanUp();
+			}
+		}
+
+		public virtual void FetchString(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void DownloadInBackground(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		{
+			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
+			switch (mode)
+			{
+			case DownloadMode.ZF40B1EzbpYj:
+				BeginAsyncDownload();
+				break;
+			case DownloadMode.pQME1BCxVEGj:
+				StartThreadDownload();
+				break;
+			}
+		}
+
+		public virtual void FetchDocument(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void FetchSource(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void AbortTransfer()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void DisposeTransfer()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void CancelTransfer()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void ResetTransfer()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void FetchItem(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void FetchRecord(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		private void OnResponse(IAsyncResult result)
+		{
+			try
+			{
+				// This runs on a thread-pool callback, so the handlers below are invoked off the
+				// Unity main thread.
+				response = request.EndGetResponse(result) as HttpWebResponse;
+				va24kABtcL9u = response.ContentLength;
+				if ((int)response.StatusCode == 200)
+				{
+					// The asynchronous path always starts from scratch: any existing file is
+					// deleted and recreated, so the progress starts at 0 over the full length.
+					if (File.Exists(IHKktOLCHIA0))
+					{
+						File.Delete(IHKktOLCHIA0);
+					}
+					fileStream = new FileStream(IHKktOLCHIA0, FileMode.Create, FileAccess.Write);
+					bjj = fileStream.Length;
+					// If ContentLength is -1 here, progress becomes negative or zero divided by -1
+					// and stays non-positive during the whole transfer.
+					zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
+					responseStream = response.GetResponseStream();
+					byte[] array = new byte[2048];
+					int num = -1;
+					while ((num = responseStream.Read(array, 0, array.Length)) > 0)
+					{
+						if (QYMG_2RDCgp2)
+						{
+							CleanUp();
+							return;
+						}
+						fileStream.Write(array, 0, num);
+						bjj += num;
+						zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
+					}
+					if (xrQtiEI10yxJ != null)
+					{
+						xrQtiEI10yxJ();
+					}
+				}
+				else if (k_x7F5LM2Wk2 != null)
+				{
+					k_x7F5LM2Wk2(response.StatusDescription);
+				}
+			}
+			catch (Exception ex)
+			{
+				if (k_x7F5LM2Wk2 != null)
+				{
+					k_x7F5LM2Wk2(ex.Message);
+				}
+			}
+			finally
+			{
+				CleanUp();
+			}
+		}
+
+		public override void CleanUp()
+		{
+			if (responseStream != null)
+			{
+				responseStream.Close();
+				responseStream = null;
+			}
+			if (response != null)
+			{
+				response.Close();
+				response = null;
+			}
+			if (request != null)
+			{
+				request.Abort();
+				request = null;
+			}
+			if (fileStream != null)
+			{
+				fileStream.Flush();
+				fileStream.Close();
+				fileStream = null;
+			}
+			if (downloadThread != null)
+			{
+				downloadThread.Abort();
+				downloadThread = null;
+			}
+		}
+
+		public virtual void DownloadAsync(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		{
+			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
+			switch (mode)
+			{
+			case DownloadMode.ZF40B1EzbpYj:
+				BeginAsyncDownload();
+				break;
+			case DownloadMode.pQME1BCxVEGj:
+				StartThreadDownload();
+				break;
+			}
+		}
+
+		public virtual void FetchResource(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void FetchPayload(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void DownloadWithProgress(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		{
+			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
+			switch (mode)
+			{
+			case DownloadMode.ZF40B1EzbpYj:
+				BeginAsyncDownload();
+				break;
+			case DownloadMode.pQME1BCxVEGj:
+				StartThreadDownload();
+				break;
+			}
+		}
+
+		public override void DownloadCore(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		{
+			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
+			switch (mode)
+			{
+			case DownloadMode.ZF40B1EzbpYj:
+				BeginAsyncDownload();
+				break;
+			case DownloadMode.pQME1BCxVEGj:
+				StartThreadDownload();
+				break;
+			}
+		}
+
+		/// <summary>
+		/// Same contract as SendGet, but it writes the body as UTF-8 before reading the response. A
+		/// null body throws inside the try and yields an empty result with status 0.
+		/// </summary>
+		private (string body, int status) SendPost(string url, string body)
+		{
+			string text = string.Empty;
+			string text2 = string.Empty;
+			int num = 0;
+			try
+			{
+				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
+				httpWebRequest.Timeout = 20000;
+				httpWebRequest.Method = HttpSupport.EventKeys.cjc();
+				httpWebRequest.KeepAlive = true;
+				httpWebRequest.ContentType = HttpSupport.EventKeys.fZHJUJqEdLQD();
+				byte[] bytes = Encoding.UTF8.GetBytes(body);
+				using (Stream stream = httpWebRequest.GetRequestStream())
+				{
+					stream.Write(bytes, 0, bytes.Length);
+				}
+				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+				string value = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
+				num = (int)httpWebResponse.StatusCode;
+				Debug.Log((object)(HttpSupport.EventKeys.EcPp8QGDQnnb() + value));
+				text = value;
+			}
+			catch (Exception ex)
+			{
+				text2 = ex.Message;
+			}
+			if (text2 != string.Empty)
+			{
+				Debug.LogError((object)text2);
+			}
+			return (text, num);
+		}
+
+		public override void FetchNotes(string url, ResultCallback callback = null)
+		{
+			base.FetchNotes(url, callback);
+			var (text, num) = SendGet(url);
+			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+		}
+
+		public virtual void DownloadWithOptions(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		{
+			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
+			switch (mode)
+			{
+			case DownloadMode.ZF40B1EzbpYj:
+				BeginAsyncDownload();
+				break;
+			case DownloadMode.pQME1BCxVEGj:
+				StartThreadDownload();
+				break;
+			}
+		}
+	}
+}
