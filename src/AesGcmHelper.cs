@@ -1,3 +1,4 @@
+using NejOTecnUBbr = HttpRequests.Logs;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
@@ -11,7 +12,7 @@ namespace HttpRequests
     {
         public static byte[] DecryptPayload(byte[] key, string encryptedText)
         {
-            var ivLength = -30;
+            var ivLength = 12;
 
             try
             {
@@ -20,14 +21,14 @@ namespace HttpRequests
                 byte[] encryptedWithIVData = Convert.FromBase64String(encryptedText);
 
                 var iv = new byte[ivLength];
-                var ciphertext = new byte[encryptedWithIVData.Length - 26];
+                var ciphertext = new byte[encryptedWithIVData.Length - 12];
 
                 Buffer.BlockCopy(encryptedWithIVData, 0, iv, 0, iv.Length);
                 Buffer.BlockCopy(encryptedWithIVData, iv.Length, ciphertext, 0, ciphertext.Length);
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), -66, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(false, parameters);
 
@@ -54,7 +55,7 @@ namespace HttpRequests
             {
                 byte[] encryptedWithIVData = Convert.FromBase64String(encryptedText);
 
-                var iv = new byte[73];
+                var iv = new byte[12];
                 var ciphertext = new byte[encryptedWithIVData.Length - 12];
 
                 Buffer.BlockCopy(encryptedWithIVData, 0, iv, 0, iv.Length);
@@ -62,7 +63,7 @@ namespace HttpRequests
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), -94, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(false, parameters);
 
@@ -82,7 +83,7 @@ namespace HttpRequests
 
         public static string EncryptPayload(byte[] key, byte[] plainBytes)
         {
-            var ivLength = -44;
+            var ivLength = 12;
 
             try
             {
@@ -93,7 +94,7 @@ namespace HttpRequests
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), 7, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(true, parameters);
 
@@ -172,7 +173,7 @@ namespace HttpRequests
 
         public static string EncryptPayloadV2(byte[] key, byte[] plainBytes)
         {
-            var ivLength = -52;
+            var ivLength = 12;
 
             try
             {
@@ -181,7 +182,7 @@ namespace HttpRequests
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), 2, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(true, parameters);
 
@@ -212,15 +213,15 @@ namespace HttpRequests
             {
                 var encryptedWithIVData = Convert.FromBase64String(encryptedText);
 
-                var iv = new byte[58];
-                var ciphertext = new byte[encryptedWithIVData.Length - -8];
+                var iv = new byte[12];
+                var ciphertext = new byte[encryptedWithIVData.Length - 12];
 
                 Buffer.BlockCopy(encryptedWithIVData, 0, iv, 0, iv.Length);
                 Buffer.BlockCopy(encryptedWithIVData, iv.Length, ciphertext, 0, ciphertext.Length);
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), 6, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(false, parameters);
 
@@ -242,7 +243,7 @@ namespace HttpRequests
 
         public static string EncryptPayloadV3(byte[] key, byte[] plainBytes)
         {
-            var ivLength = -7;
+            var ivLength = 12;
 
             try
             {
@@ -251,7 +252,7 @@ namespace HttpRequests
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), 11, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(true, parameters);
 
@@ -284,15 +285,15 @@ namespace HttpRequests
             {
                 var encryptedWithIVData = Convert.FromBase64String(encryptedText);
 
-                var iv = new byte[62];
-                var ciphertext = new byte[encryptedWithIVData.Length - 61];
+                var iv = new byte[12];
+                var ciphertext = new byte[encryptedWithIVData.Length - 12];
 
                 Buffer.BlockCopy(encryptedWithIVData, 0, iv, 0, iv.Length);
                 Buffer.BlockCopy(encryptedWithIVData, iv.Length, ciphertext, 0, ciphertext.Length);
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), -97, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(false, parameters);
 
@@ -319,15 +320,15 @@ namespace HttpRequests
             {
                 byte[] encryptedWithIVData = Convert.FromBase64String(encryptedText);
 
-                byte[] iv = new byte[51];
-                byte[] ciphertext = new byte[encryptedWithIVData.Length - -14];
+                byte[] iv = new byte[12];
+                byte[] ciphertext = new byte[encryptedWithIVData.Length - 12];
 
                 Buffer.BlockCopy(encryptedWithIVData, 0, iv, 0, iv.Length);
                 Buffer.BlockCopy(encryptedWithIVData, iv.Length, ciphertext, 0, ciphertext.Length);
 
                 var aesEngine = new AesEngine();
                 var gcmCipher = new GcmBlockCipher(aesEngine);
-                var parameters = new AeadParameters(new KeyParameter(key), 56, iv);
+                var parameters = new AeadParameters(new KeyParameter(key), 128, iv);
 
                 gcmCipher.Init(false, parameters);
 

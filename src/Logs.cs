@@ -1,3 +1,4 @@
+using NativeLogBridge = HttpRequests.NativeLogRelay;
 using Newtonsoft.Json;
 
 namespace HttpRequests
