@@ -1,3 +1,4 @@
+using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -53,7 +53,8 @@ namespace HttpRequests
             Post,
             Secondary, //PUT方法
             Tertiary,
-            DeleteWithBody
+            DeleteWithBody,
+            Patch
         }
 
         // 请求数据封装

@@ -50,11 +50,10 @@ namespace HttpRequests
 				fileStream.Close();
 				fileStream = null;
 			}
-			// Aborting the thread comes last. When this runs on the download thread itself, the
-			// abort would end the method here, so every handle above must already be closed.
+			// The thread is let go last. With every handle above closed, its blocked request or
+			// read fails and the thread ends through its catch and finally.
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -102,7 +101,7 @@ namespace HttpRequests
 
 		/// <summary>
 		/// Runs the resumable download on a foreground thread, so a running transfer can keep the
-		/// process alive until the thread finishes or is aborted.
+		/// process alive until the thread finishes or is stopped.
 		/// </summary>
 		private void StartThreadDownload()
 		{
@@ -178,7 +177,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -231,7 +229,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -261,7 +258,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -463,7 +459,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -493,7 +488,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -523,7 +517,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -553,7 +546,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}
@@ -655,7 +647,6 @@ namespace HttpRequests
 			}
 			if (downloadThread != null)
 			{
-				downloadThread.Abort();
 				downloadThread = null;
 			}
 		}

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's static services: Application, Debug, Time, Mathf and PlayerPrefs.
 // Application.platform comes from the UNITY_PLATFORM environment variable (a RuntimePlatform
 // name); by default it is a desktop player, and isEditor holds only on an editor platform.
+// Application.absoluteURL comes from UNITY_ABSOLUTE_URL.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -38,6 +39,9 @@ namespace UnityEngine
 
         public static RuntimePlatform platform =>
             Enum.TryParse(Environment.GetEnvironmentVariable("UNITY_PLATFORM"), out RuntimePlatform value) ? value : RuntimePlatform.LinuxPlayer;
+
+        /// <summary>The address the player was loaded from; the base of every URL with no scheme.</summary>
+        public static string absoluteURL => Environment.GetEnvironmentVariable("UNITY_ABSOLUTE_URL") ?? "http://127.0.0.1/";
 
         public static bool isEditor => platform == RuntimePlatform.OSXEditor || platform == RuntimePlatform.WindowsEditor || platform == RuntimePlatform.LinuxEditor;
 
