@@ -1,3 +1,4 @@
+using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -38,7 +39,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.HO6KTsSZowOt() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.HO6KTsSZowOt() + e.Message);
             }
 
             return ipAddress;
@@ -280,7 +281,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.HO6KTsSZowOt() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.HO6KTsSZowOt() + e.Message);
             }
 
             return ipAddress;
@@ -337,7 +338,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.HO6KTsSZowOt() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.HO6KTsSZowOt() + e.Message);
             }
 
             return ipAddress;
@@ -383,7 +384,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.cxo() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.cxo() + e.Message);
             }
 
             return ipAddress;
@@ -410,7 +411,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.cxo() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.cxo() + e.Message);
             }
 
             return ipAddress;
@@ -437,7 +438,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.cxo() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.cxo() + e.Message);
             }
 
             return ipAddress;
@@ -464,7 +465,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.cxo() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.cxo() + e.Message);
             }
 
             return ipAddress;
@@ -491,7 +492,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
             }
 
             return ipAddress;
@@ -514,7 +515,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
             }
 
             return ipAddress;
@@ -537,7 +538,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
             }
 
             return ipAddress;
@@ -560,7 +561,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.QQR4qbxTbL4L() + e.Message);
             }
 
             return ipAddress;
@@ -662,7 +663,7 @@ namespace HttpRequests
         {
             // Same order as ReadStoredAddress. The fetch is started but not awaited, so the stored
             // value read below comes from an earlier run of the fetch.
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             var result = GetLocalIpv4Address();
             if (PlayerPrefs.HasKey(HttpSupport.EventKeys.XMASnfcXN1RX()))
             {
@@ -676,7 +677,7 @@ namespace HttpRequests
         {
             // Same order as ReadStoredAddress. The fetch is started but not awaited, so the stored
             // value read below comes from an earlier run of the fetch.
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             var result = GetLocalIpv4Address();
             if (PlayerPrefs.HasKey(HttpSupport.EventKeys.XMASnfcXN1RX()))
             {
@@ -690,7 +691,7 @@ namespace HttpRequests
         {
             // Same order as ReadStoredAddress. The fetch is started but not awaited, so the stored
             // value read below comes from an earlier run of the fetch.
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             var result = GetLocalIpv4Address();
             if (PlayerPrefs.HasKey(HttpSupport.EventKeys.XMASnfcXN1RX()))
             {
@@ -706,7 +707,7 @@ namespace HttpRequests
             // runs before the request can finish. So this call returns what an earlier fetch
             // saved, or the local IPv4 address if nothing has been saved yet. A value fetched now
             // shows up only on a later call.
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             var result = GetLocalIpv4Address();
             // The HasKey guard and the GetString default both fall back to the IPv4 address, so a
             // missing key never yields an empty string from this path.
@@ -739,7 +740,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                global::ErrorLog.BCKkvrfNzBLw(HttpSupport.EventKeys.fjlqcuR0OCm0() + e.Message);
+                global::ErrorLog.Log(HttpSupport.EventKeys.fjlqcuR0OCm0() + e.Message);
             }
 
             return ipAddress;
@@ -749,7 +750,7 @@ namespace HttpRequests
         {
             // Same order as ReadStoredAddress. The fetch is started but not awaited, so the stored
             // value read below comes from an earlier run of the fetch.
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             var result = GetLocalIpv4Address();
             if (PlayerPrefs.HasKey(HttpSupport.EventKeys.XMASnfcXN1RX()))
             {

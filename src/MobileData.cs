@@ -1,3 +1,4 @@
+using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -58,7 +59,7 @@ namespace HttpRequests
 
         public static string GetMillisSinceYearMinus39()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-39, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -150,7 +151,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.HO6KTsSZowOt() + e.Message);
+                ErrorLog.Log(EventKeys.HO6KTsSZowOt() + e.Message);
             }
 
             return address;
@@ -305,7 +306,7 @@ namespace HttpRequests
 
         public static string GetMillisSinceYearMinus75()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-75, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -331,13 +332,13 @@ namespace HttpRequests
         /// </summary>
         public static string GetStoredAddressOrLocalIp()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            // The key checked here differs from the key read below. The local IP is passed as the
-            // GetString default, so it is returned when the read key is absent.
-            if (PlayerPrefs.HasKey(EventKeys.pu3WsX8v3_y5()))
+            // The local IP is passed as the GetString default, so it is returned when the key is
+            // absent.
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.cdm(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -385,7 +386,7 @@ namespace HttpRequests
         /// </summary>
         public static string GetCachedAddress()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
             if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
@@ -424,7 +425,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.cei() + e.Message);
+                ErrorLog.Log(EventKeys.cei() + e.Message);
             }
 
             return address;
@@ -496,7 +497,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.cei() + e.Message);
+                ErrorLog.Log(EventKeys.cei() + e.Message);
             }
 
             return address;
@@ -856,11 +857,11 @@ namespace HttpRequests
 
         public static string GetCachedDeviceName()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.pu3WsX8v3_y5()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.cdm(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -921,7 +922,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.Yieyam2ryvN2() + e.Message);
+                ErrorLog.Log(EventKeys.Yieyam2ryvN2() + e.Message);
             }
 
             return address;
@@ -990,11 +991,11 @@ namespace HttpRequests
 
         public static string GetStoredAddressValue()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.pu3WsX8v3_y5()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.cdm(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -1408,7 +1409,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.HO6KTsSZowOt() + e.Message);
+                ErrorLog.Log(EventKeys.HO6KTsSZowOt() + e.Message);
             }
 
             return address;
@@ -1489,16 +1490,16 @@ namespace HttpRequests
 
 
         /// <summary>
-        /// Checks one key but reads another, falling back to the local IP when the read key is
-        /// absent. The fetch started first does not complete before this read.
+        /// Reads the fetched value, falling back to the local IP when the key is absent. The fetch
+        /// started first does not complete before this read.
         /// </summary>
         public static string GetCachedOrLocalAddress()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.sm1io4H6kbda()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.INJPVqpcMgWp(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -1668,11 +1669,11 @@ namespace HttpRequests
 
         public static string GetCachedNetworkAddress()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.sm1io4H6kbda()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.INJPVqpcMgWp(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -1725,7 +1726,7 @@ namespace HttpRequests
 
         public static string GetCachedRemoteAddressA()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
             if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
@@ -1893,7 +1894,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.HO6KTsSZowOt() + e.Message);
+                ErrorLog.Log(EventKeys.HO6KTsSZowOt() + e.Message);
             }
 
             return address;
@@ -2086,11 +2087,11 @@ namespace HttpRequests
 
         public static string GetCachedLocalAddress()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.sm1io4H6kbda()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.INJPVqpcMgWp(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -2167,11 +2168,11 @@ namespace HttpRequests
 
         public static string GetCachedAddressAlt()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.sm1io4H6kbda()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.INJPVqpcMgWp(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -2202,11 +2203,11 @@ namespace HttpRequests
 
         public static string GetCachedNetworkLabel()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.sm1io4H6kbda()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.INJPVqpcMgWp(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -2378,7 +2379,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.Yieyam2ryvN2() + e.Message);
+                ErrorLog.Log(EventKeys.Yieyam2ryvN2() + e.Message);
             }
 
             return address;
@@ -2426,7 +2427,7 @@ namespace HttpRequests
 
         public static string GetCachedStoreAddress()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
             if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
@@ -2622,7 +2623,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.Yieyam2ryvN2() + e.Message);
+                ErrorLog.Log(EventKeys.Yieyam2ryvN2() + e.Message);
             }
 
             return address;
@@ -2631,7 +2632,7 @@ namespace HttpRequests
 
         public static string GetMillisSinceYearMinus8()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-8, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static int GetZeroCount()
@@ -2801,7 +2802,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.cei() + e.Message);
+                ErrorLog.Log(EventKeys.cei() + e.Message);
             }
 
             return address;
@@ -2825,7 +2826,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.cei() + e.Message);
+                ErrorLog.Log(EventKeys.cei() + e.Message);
             }
 
             return address;
@@ -2838,11 +2839,11 @@ namespace HttpRequests
 
         public static string GetCachedDeviceAddress()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
-            if (PlayerPrefs.HasKey(EventKeys.pu3WsX8v3_y5()))
+            if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
-                return PlayerPrefs.GetString(EventKeys.cdm(), address);
+                return PlayerPrefs.GetString(EventKeys.XMASnfcXN1RX(), address);
             }
 
             return address;
@@ -3091,7 +3092,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.HO6KTsSZowOt() + e.Message);
+                ErrorLog.Log(EventKeys.HO6KTsSZowOt() + e.Message);
             }
 
             return address;
@@ -3117,7 +3118,7 @@ namespace HttpRequests
 
         public static string GetCachedRemoteAddress()
         {
-            IEnumeratorTool.bra(FetchStoredAddress());
+            CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
             if (PlayerPrefs.HasKey(EventKeys.XMASnfcXN1RX()))
             {
@@ -3274,7 +3275,7 @@ namespace HttpRequests
             }
             catch (Exception e)
             {
-                ErrorLog.BCKkvrfNzBLw(EventKeys.cei() + e.Message);
+                ErrorLog.Log(EventKeys.cei() + e.Message);
             }
 
             return address;
@@ -3677,7 +3678,7 @@ namespace HttpRequests
 
         public static string GetMillisSinceYearMinus52()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-52, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static string GetPersistedSessionId()

@@ -1,3 +1,4 @@
+using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -49,14 +50,12 @@ namespace HttpRequests
         public static string LoadOrCreateStoredId()
         {
             string aid = HttpSupport.EventKeys.QOzjT2l_jBrA();
-            // The presence test and the read use separate key calls. The stored value is used only
-            // when both name the same preference.
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.cjd()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.hwiNxupuQfB0()))
             {
                 // If the key exists but holds an empty or rejected value, aid is replaced by that
                 // value. The default assigned above is then lost, and the empty check below
                 // decides the fallback.
-                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.pg5MQcgg3UQs());
+                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.hwiNxupuQfB0());
                 if (!string.IsNullOrEmpty(aid) && !aid.Equals(HttpSupport.EventKeys.oXepGlaNnulw()))
                 {
                     return aid;
@@ -178,7 +177,7 @@ namespace HttpRequests
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + str);
             // The ?: expression assigns the cached handler the first time and reuses it
             // afterwards. Every startup-style send in this class shares this one delegate.
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         /// <summary>
@@ -240,7 +239,7 @@ namespace HttpRequests
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.EB0DkIwEae8F() + str);
             // This send is fire-and-forget. The method returns before the request completes, and
             // the caller gets no result.
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static string GetLogEndpoint()
@@ -262,7 +261,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static string ReadStoredKeyOrDefaultB()
@@ -289,7 +288,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static string ReadStoredKeyOrDefaultC()
@@ -308,7 +307,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.zRhBFXo_0ki3() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         /// <summary>
@@ -345,9 +344,9 @@ namespace HttpRequests
         public static string LoadOrCreatePrimaryId()
         {
             string aid = HttpSupport.EventKeys.QOzjT2l_jBrA();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.cjd()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.hwiNxupuQfB0()))
             {
-                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.pg5MQcgg3UQs());
+                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.hwiNxupuQfB0());
                 if (!string.IsNullOrEmpty(aid) && !aid.Equals(HttpSupport.EventKeys.oXepGlaNnulw()))
                 {
                     return aid;
@@ -371,9 +370,9 @@ namespace HttpRequests
         public static string LoadOrCreateBackupId()
         {
             string gaid = HttpSupport.EventKeys.ZMLvkeJ5tBak();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.V4wwjW6Aekdy()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.zEP944534Asd()))
             {
-                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.N3ZxjneSXmuW());
+                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.zEP944534Asd());
                 if (!string.IsNullOrEmpty(gaid) && !gaid.Equals(HttpSupport.EventKeys.tSGvvQkCnD0b()))
                 {
                     return gaid;
@@ -498,7 +497,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetReportEndpoint()
@@ -530,7 +529,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + str);
-            IEnumeratorTool.bra(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
         }
 
         public static string GetCrashEndpoint()
@@ -540,7 +539,7 @@ namespace HttpRequests
 
         public static string GetMillisSinceAncientEpoch()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-57, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static int GetDefaultLevel()
@@ -617,7 +616,7 @@ namespace HttpRequests
 
         public static string GetMillisYearMinus3()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-3, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static int GetDefaultBatchSize()
@@ -686,14 +685,14 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static void SendDelayedEvent(params string[] evtDatas)
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.TUL56obZMmQA() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static string GetLoginEndpoint()
@@ -713,12 +712,12 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.a4r0RVN4TNzI() + str);
-            IEnumeratorTool.bra(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
         }
 
         public static string GetMillisYearMinus8()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-8, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static string GetDebugEndpoint()
@@ -730,7 +729,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetHeartbeatEndpoint()
@@ -816,7 +815,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static string ReadStoredKeyOrDefaultF()
@@ -877,7 +876,7 @@ namespace HttpRequests
 
         public static string GetMillisYearMinus96()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-96, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static string ReadStoredKeyOrDefaultG()
@@ -896,7 +895,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetNetworkTierCode()
@@ -943,7 +942,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetBatchEndpoint()
@@ -954,9 +953,9 @@ namespace HttpRequests
         public static string LoadOrCreateTertiaryId()
         {
             string gaid = HttpSupport.EventKeys.ZMLvkeJ5tBak();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.V4wwjW6Aekdy()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.zEP944534Asd()))
             {
-                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.N3ZxjneSXmuW());
+                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.zEP944534Asd());
                 if (!string.IsNullOrEmpty(gaid) && !gaid.Equals(HttpSupport.EventKeys.tSGvvQkCnD0b()))
                 {
                     return gaid;
@@ -1038,7 +1037,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string ReadStoredKeyOrDefaultH()
@@ -1075,7 +1074,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         /// <summary>
@@ -1085,9 +1084,9 @@ namespace HttpRequests
         public static string LoadOrCreateQuaternaryId()
         {
             string gaid = HttpSupport.EventKeys.ahZGeTt1CvKT();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.OVq77k4An8ci()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.DUZFbpLxZK7F()))
             {
-                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.aRHFu1t8owyF());
+                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.DUZFbpLxZK7F());
                 if (!string.IsNullOrEmpty(gaid) && !gaid.Equals(HttpSupport.EventKeys.rPq4Dn6H53eA()))
                 {
                     return gaid;
@@ -1108,9 +1107,9 @@ namespace HttpRequests
         public static string LoadOrCreateStoredIdB()
         {
             string aid = HttpSupport.EventKeys.QOzjT2l_jBrA();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.cjd()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.hwiNxupuQfB0()))
             {
-                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.pg5MQcgg3UQs());
+                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.hwiNxupuQfB0());
                 if (!string.IsNullOrEmpty(aid) && !aid.Equals(HttpSupport.EventKeys.oXepGlaNnulw()))
                 {
                     return aid;
@@ -1151,21 +1150,21 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static void SendEmptyAuditEvent()
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.vxg5SPEPf2KE() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static void SendPendingEvent(params string[] evtDatas)
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         /// <summary>
@@ -1174,9 +1173,9 @@ namespace HttpRequests
         public static string LoadOrCreateQuinaryId()
         {
             string gaid = HttpSupport.EventKeys.b2pff9vOSCCV();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.hwHYs_hqbrF7()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.LQDLb84q9fXw()))
             {
-                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.cjm());
+                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.LQDLb84q9fXw());
                 if (!string.IsNullOrEmpty(gaid) && !gaid.Equals(HttpSupport.EventKeys.cjn()))
                 {
                     return gaid;
@@ -1198,7 +1197,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetConnectionKindLabelB()
@@ -1225,7 +1224,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetMonitorEndpoint()
@@ -1254,7 +1253,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static string GetFeedbackEndpoint()
@@ -1291,7 +1290,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.cjf() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         public static int GetDefaultAttempts()
@@ -1303,7 +1302,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + str);
-            IEnumeratorTool.bra(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
         }
 
         public static string GetConfigEndpoint()
@@ -1340,7 +1339,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetNetworkTierLabelC()
@@ -1400,9 +1399,9 @@ namespace HttpRequests
         public static string LoadOrCreateSessionId()
         {
             string gaid = HttpSupport.EventKeys.ahZGeTt1CvKT();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.OVq77k4An8ci()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.DUZFbpLxZK7F()))
             {
-                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.aRHFu1t8owyF());
+                gaid = PlayerPrefs.GetString(HttpSupport.EventKeys.DUZFbpLxZK7F());
                 if (!string.IsNullOrEmpty(gaid) && !gaid.Equals(HttpSupport.EventKeys.rPq4Dn6H53eA()))
                 {
                     return gaid;
@@ -1486,7 +1485,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.vxg5SPEPf2KE() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         /// <summary>
@@ -1544,7 +1543,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetBaseUrlForCore()
@@ -1585,9 +1584,9 @@ namespace HttpRequests
         public static string LoadOrCreateStoredIdC()
         {
             string aid = HttpSupport.EventKeys.QOzjT2l_jBrA();
-            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.cjd()))
+            if (PlayerPrefs.HasKey(HttpSupport.EventKeys.hwiNxupuQfB0()))
             {
-                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.pg5MQcgg3UQs());
+                aid = PlayerPrefs.GetString(HttpSupport.EventKeys.hwiNxupuQfB0());
                 if (!string.IsNullOrEmpty(aid) && !aid.Equals(HttpSupport.EventKeys.oXepGlaNnulw()))
                 {
                     return aid;
@@ -1669,14 +1668,14 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static void SendEmptyFlushEvent()
         {
             string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            IEnumeratorTool.bra(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
         }
 
         public static string GetMediaEndpoint()
@@ -1718,7 +1717,7 @@ namespace HttpRequests
         {
             string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            IEnumeratorTool.bra(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
         }
 
         /// <summary>

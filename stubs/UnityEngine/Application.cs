@@ -18,7 +18,8 @@ namespace UnityEngine
         Android = 11,
         LinuxPlayer = 13,
         LinuxEditor = 16,
-        WebGLPlayer = 17
+        WebGLPlayer = 17,
+        NaCl = 21
     }
 
     public enum LogType
@@ -30,7 +31,7 @@ namespace UnityEngine
         Exception = 4
     }
 
-    public static class Application
+    public static partial class Application
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
 
