@@ -1,3 +1,4 @@
+using LogHelper = HttpRequests.Logs;
 using AD.VosacoSDK;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -62,7 +63,7 @@ namespace HttpRequests
                     // The preference key is built by joining two RemoteConfig values. Every Apply
                     // method writes the medium under this same key, so the last method to run
                     // decides the value.
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -139,7 +140,7 @@ namespace HttpRequests
                 // logged, not stored.
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -209,7 +210,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -279,7 +280,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -346,7 +347,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -416,7 +417,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -482,7 +483,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -549,7 +550,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -614,7 +615,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -679,7 +680,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -744,7 +745,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -810,7 +811,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -876,7 +877,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -940,7 +941,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
@@ -1008,7 +1009,7 @@ namespace HttpRequests
                 var utmMediumString = utmMediumValue.ToString();
                 if (int.TryParse(utmMediumString, out var utmMedium))
                 {
-                    Preferences.kn3rmzkoJFAs(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
+                    Preferences.SetInt(RemoteConfig.ConfigValue5 + RemoteConfig.ConfigValue8, utmMedium);
                 }
                 else
                 {
