@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using AppsFlyerSDK;
 using UnityEngine;
 using Object = UnityEngine.Object;
+using SdkLogger = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -22,7 +23,7 @@ namespace HttpRequests
             // The handler delegate is created on first use and stored in ActionCache.IntHandler.
             // Later register calls reuse that same instance, so all of them pass an identical
             // delegate to ActionDispatcher.
-            ActionDispatcher.Register(AnalyticsReporter.ActionCache.IntHandler ?? (AnalyticsReporter.ActionCache.IntHandler = new Action<int>(AnalyticsReporter.ActionCache.ActionHandlers.HandleInt)));
+            ActionDispatcher.Register(AnalyticsReporter.ActionCache.IntHandler ?? (AnalyticsReporter.ActionCache.IntHandler = new Action<int>(AnalyticsReporter.ActionCache.ActionHandlers.SendUserRequest)));
         }
 
         /// <summary>
@@ -41,9 +42,9 @@ namespace HttpRequests
             EventReporter.ReportAdImpression(platform, format, network, currency, unitId, revenue.ToString(CultureInfo.InvariantCulture), placement, scene, extra);
             EventReporter.ReportOnboardingStep(platform, format, network, currency, unitId, revenue.ToString(CultureInfo.InvariantCulture), placement, scene, extra);
             TrackScaledRevenueEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageOne(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageTwo(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageThree(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackLevelEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackWeightedEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackRatedEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
         }
 
         public static void SendStartupEvent()
@@ -83,10 +84,13 @@ namespace HttpRequests
         private static string sessionId = HttpSupport.EventKeys.DefaultSessionId();
         private static bool isEnabled = false;
         private static float multiplier = 0.01f;
+        private static float startTime;
+        private static long installTimestamp;
+        private static string customerId;
 
         private static void RegisterRetryHandler()
         {
-            ActionDispatcher.Register(AnalyticsReporter.ActionCache.IntHandler ?? (AnalyticsReporter.ActionCache.IntHandler = new Action<int>(AnalyticsReporter.ActionCache.ActionHandlers.HandleInt)));
+            ActionDispatcher.Register(AnalyticsReporter.ActionCache.IntHandler ?? (AnalyticsReporter.ActionCache.IntHandler = new Action<int>(AnalyticsReporter.ActionCache.ActionHandlers.SendUserRequest)));
         }
 
         public static List<string> SplitIntoChunks(string text)
@@ -102,9 +106,9 @@ namespace HttpRequests
             int num = (int)Math.Ceiling((double)text.Length / 826.0);
             for (int i = 0; i < num; i++)
             {
-                int num2 = i * 64;
+                int num2 = i * 826;
                 int num3 = text.Length - num2;
-                int count = Math.Min(-53, num3);
+                int count = Math.Min(826, num3);
                 string chunk = text.Substring(num2, count);
                 list.Add(chunk);
             }
@@ -170,14 +174,14 @@ namespace HttpRequests
             EventReporter.ReportAdImpression(platform, format, network, currency, unitId, revenue.ToString(CultureInfo.InvariantCulture), placement, scene, extra);
             EventReporter.ReportOnboardingStep(platform, format, network, currency, unitId, revenue.ToString(CultureInfo.InvariantCulture), placement, scene, extra);
             TrackScaledRevenueEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageOne(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageTwo(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageThree(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackLevelEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackWeightedEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackRatedEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
         }
 
         private static void RegisterFlushHandler()
         {
-            ActionDispatcher.Register(AnalyticsReporter.ActionCache.IntHandler ?? (AnalyticsReporter.ActionCache.IntHandler = new Action<int>(AnalyticsReporter.ActionCache.ActionHandlers.HandleInt)));
+            ActionDispatcher.Register(AnalyticsReporter.ActionCache.IntHandler ?? (AnalyticsReporter.ActionCache.IntHandler = new Action<int>(AnalyticsReporter.ActionCache.ActionHandlers.SendUserRequest)));
         }
 
         public static void SendElapsedTime()
@@ -204,9 +208,9 @@ namespace HttpRequests
             EventReporter.ReportAdImpression(platform, format, network, currency, unitId, revenue.ToString(CultureInfo.InvariantCulture), placement, scene, extra);
             EventReporter.ReportOnboardingStep(platform, format, network, currency, unitId, revenue.ToString(CultureInfo.InvariantCulture), placement, scene, extra);
             TrackScaledRevenueEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageOne(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageTwo(platform, format, network, currency, unitId, revenue, placement, scene, extra);
-            TrackRevenueStageThree(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackLevelEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackWeightedEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
+            TrackRatedEvent(platform, format, network, currency, unitId, revenue, placement, scene, extra);
         }
 
         private static void TrackLevelEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
@@ -271,12 +275,12 @@ namespace HttpRequests
         }
 
         /// <summary>
-        /// Every typed event funnels through here into DispatchEvent. A null parameter map is
+        /// Every typed event funnels through here into SendExpandedEvents. A null parameter map is
         /// passed on as it is.
         /// </summary>
         public static void SendEvent(string eventName, Dictionary<string, string> parameters = null)
         {
-            DispatchEvent(eventName, parameters);
+            SendExpandedEvents(eventName, parameters);
         }
 
         private static void InitializeAppsFlyer()
@@ -318,7 +322,7 @@ namespace HttpRequests
 
         public static void SendRawEvent(string eventName, Dictionary<string, string> parameters)
         {
-            // Goes straight to SendEvent2 and bypasses DispatchEvent.
+            // Goes straight to SendEvent2 and bypasses SendExpandedEvents.
             SendEvent2(eventName, parameters);
         }
 
@@ -357,9 +361,9 @@ namespace HttpRequests
             }
             EventReporter.ReportAdImpression(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), placement, scene, extra);
             TrackScaledRevenueEvent(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, scene, extra);
-            TrackRevenueStageOne(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, scene, extra);
-            TrackRevenueStageTwo(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, scene, extra);
-            TrackRevenueStageThree(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, scene, extra);
+            TrackLevelEvent(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, scene, extra);
+            TrackWeightedEvent(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, scene, extra);
+            TrackRatedEvent(platform, format, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, scene, extra);
         }
 
         public static void SendExpandedEvents(string eventName, Dictionary<string, string> parameters)
@@ -370,7 +374,7 @@ namespace HttpRequests
             Queue<Dictionary<string, string>> queue = new Queue<Dictionary<string, string>>();
             foreach (KeyValuePair<string, string> item in parameters)
             {
-                List<string> list = SplitValue(item.Value);
+                List<string> list = SplitIntoChunks(item.Value);
                 if (list.Count > 1)
                 {
                     for (int i = 0; i < list.Count; i++)

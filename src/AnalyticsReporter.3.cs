@@ -10,6 +10,7 @@ using System.Globalization;
 using Newtonsoft.Json;
 using System.Collections;
 using EventKeys = HttpSupport.EventKeys;
+using DebugMgr = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -52,8 +53,9 @@ namespace HttpRequests
             // The start time is taken only after the SDK has been started.
             startTime = Time.realtimeSinceStartup;
 
-            // The callbacks and the config report run only after a successful start.
-            RegisterAppsFlyerCallbacks();
+            // The startup event, the int handler and the config report run only after a
+            // successful start.
+            RecordInstallTime();
             RegisterIntHandler();
             ReportConfig();
         }
@@ -115,8 +117,8 @@ namespace HttpRequests
             // each tracker applies its own factor.
             EventReporter.ReportAdImpression(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), placement, detail, extra);
             TrackScaledRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
-            TrackSecondaryRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
-            TrackTertiaryRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
+            SendPurchaseEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
+            TrackExtendedEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
             TrackNetworkRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
         }
 
@@ -183,7 +185,7 @@ namespace HttpRequests
 
             startTime = Time.realtimeSinceStartup;
 
-            RegisterAppsFlyerCallbacks();
+            RecordInstallTime();
             RegisterIntHandler();
             ReportConfig();
         }
@@ -246,9 +248,9 @@ namespace HttpRequests
 
             TrackScaledRevenueEvent(action, category, tag, network, adUnit, revenue, placement, detail, extra);
 
-            TrackSecondaryRevenueEvent(action, category, tag, network, adUnit, revenue, placement, detail, extra);
+            SendPurchaseEvent(action, category, tag, network, adUnit, revenue, placement, detail, extra);
 
-            TrackTertiaryRevenueEvent(action, category, tag, network, adUnit, revenue, placement, detail, extra);
+            TrackExtendedEvent(action, category, tag, network, adUnit, revenue, placement, detail, extra);
 
             TrackNetworkRevenueEvent(action, category, tag, network, adUnit, revenue, placement, detail, extra);
         }
@@ -329,7 +331,7 @@ namespace HttpRequests
 
         public static void SendOptionalEvent(string eventName, Dictionary<string, string> data = null)
         {
-            SendOptionalEventCore(eventName, data);
+            SendFlattenedEvents(eventName, data);
         }
 
         private static void TrackScaledRevenueEvent(string action, string category, string tag, string network, string adUnit, double revenue, string placement, string detail, string extra = "")
@@ -365,7 +367,7 @@ namespace HttpRequests
         private static void RegisterActionCallback()
         {
             // ActionHandlers.OnAction is registered each time this runs.
-            ActionDispatcher.Register(ActionCache.ActionHandlers.OnAction);
+            ActionDispatcher.Register(ActionCache.ActionHandlers.SendUserRequest);
         }
 
         private static void ReportLogConfig()
@@ -381,7 +383,7 @@ namespace HttpRequests
 
         public static void SendOptionalEventAlt(string eventName, Dictionary<string, string> data = null)
         {
-            SendOptionalEventCore(eventName, data);
+            SendFlattenedEvents(eventName, data);
         }
 
         /// <summary>
@@ -446,7 +448,7 @@ namespace HttpRequests
 
         public static void StartTracking()
         {
-            PrepareTracking();
+            InitAppsFlyer();
             // Tracking is prepared before the handler is subscribed. Each call adds another
             // subscription to ConfigUpdated.
             RemoteConfigSource.ConfigUpdated += SetCustomData;
@@ -506,7 +508,7 @@ namespace HttpRequests
                 total -= amount;
             }
             // The total is saved on every call, even when nothing was reported.
-            PlayerPrefs.SetString(EventKeys.WatchTimeStoreKey(), total.ToString(EventKeys.WatchTimeFormat(), CultureInfo.InvariantCulture));
+            PlayerPrefs.SetString(EventKeys.WatchTimePrefsKey(), total.ToString(EventKeys.WatchTimeFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
             DebugMgr.LogLongTextG(string.Format(EventKeys.WatchTimeLogFormat(), total));
         }
@@ -562,12 +564,12 @@ namespace HttpRequests
                 chunks.Add(text);
                 return chunks;
             }
-            int count = (int)Math.Ceiling(text.Length / -2362d);
+            int count = (int)Math.Ceiling(text.Length / 2362d);
             for (int i = 0; i < count; i++)
             {
-                int start = i * 27;
+                int start = i * 2362;
                 int remaining = text.Length - start;
-                int length = Math.Min(65, remaining);
+                int length = Math.Min(2362, remaining);
                 chunks.Add(text.Substring(start, length));
             }
             return chunks;
@@ -585,8 +587,8 @@ namespace HttpRequests
 
             EventReporter.ReportAdImpression(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue.ToString(CultureInfo.InvariantCulture), placement, detail, extra);
             TrackScaledRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
-            TrackSecondaryRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
-            TrackTertiaryRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
+            SendPurchaseEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
+            TrackExtendedEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
             TrackNetworkRevenueEvent(action, category, adInfo.Tag, adInfo.NetworkName, adInfo.AdUnitId, adInfo.Revenue, placement, detail, extra);
         }
     }

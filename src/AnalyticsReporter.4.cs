@@ -10,6 +10,13 @@ namespace HttpRequests
         private sealed partial class ActionCache
         {
             /// <summary>
+            /// The one handler instance and its cached delegate, which the Register* methods hand
+            /// to ActionDispatcher.
+            /// </summary>
+            internal static readonly ActionCache ActionHandlers = new ActionCache();
+            internal static Action<int> IntHandler;
+
+            /// <summary>
             /// Each Send method builds a fresh one-entry dictionary per call, so the sender never
             /// sees a set shared with an earlier event.
             /// </summary>

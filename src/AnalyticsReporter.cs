@@ -5,6 +5,7 @@ using AppsFlyerSDK;
 using Newtonsoft.Json;
 using UnityEngine;
 using EventKeys = HttpSupport.EventKeys;
+using NejOTecnUBbr = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -43,15 +44,15 @@ namespace HttpRequests
                 currency, country, revenue,
                 placementId, adLocation, adPosition);
 
-            JHhSZ1wbwwJ5(adUnitId, precision, precisionType,
+            ReportPurchase(adUnitId, precision, precisionType,
                 currency, country, revenue,
                 placementId, adLocation, adPosition);
 
-            UhhwxBuW9ab9(adUnitId, precision, precisionType,
+            ReportAdRevenue(adUnitId, precision, precisionType,
                 currency, country, revenue,
                 placementId, adLocation, adPosition);
 
-            Q0olc0GmeytE(adUnitId, precision, precisionType,
+            ReportSubscriptionRevenue(adUnitId, precision, precisionType,
                 currency, country, revenue,
                 placementId, adLocation, adPosition);
         }
@@ -302,10 +303,10 @@ namespace HttpRequests
             // dictionary is changed in place, so the same instance must not be reused for a later
             // event that expects it unchanged.
             dictionary.TryAdd(EventKeys.JsngcoXo2ud3(), PathBuilder.Root);
-            dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.bsa());
-            dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.des);
+            dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.GetIdentifier());
+            dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.ConfigVersion);
             // The full payload is logged as JSON before it is handed to AppsFlyer.
-            NejOTecnUBbr.LogLongTextG(ReportEndpoints.QGXvbD2MaUiz + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
+            NejOTecnUBbr.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
                                       JsonConvert.SerializeObject(dictionary));
             AppsFlyer.sendEvent(eventName, dictionary);
         }
@@ -322,9 +323,9 @@ namespace HttpRequests
             }
 
             dictionary.TryAdd(EventKeys.JsngcoXo2ud3(), PathBuilder.Root);
-            dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.bsa());
-            dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.des);
-            NejOTecnUBbr.LogLongTextG(ReportEndpoints.QGXvbD2MaUiz + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
+            dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.GetIdentifier());
+            dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.ConfigVersion);
+            NejOTecnUBbr.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
                                       JsonConvert.SerializeObject(dictionary));
             AppsFlyer.sendEvent(eventName, dictionary);
         }
@@ -400,12 +401,12 @@ namespace HttpRequests
                 return segments;
             }
 
-            var numSegments = (int)Math.Ceiling(input.Length / -9704.0);
+            var numSegments = (int)Math.Ceiling(input.Length / 9704.0);
             for (var i = 0; i < numSegments; i++)
             {
-                var start = i * -42;
+                var start = i * 9704;
                 var remainingLength = input.Length - start;
-                var length = Math.Min(-1, remainingLength);
+                var length = Math.Min(9704, remainingLength);
                 // Substring throws if start or length fall outside the string, so the segment
                 // size, step and count must stay consistent with each other.
                 var segment = input.Substring(start, length);
@@ -458,7 +459,7 @@ namespace HttpRequests
             }
 
             // 更新并存储新的总金额
-            PlayerPrefs.SetString(EventKeys.qf3Cz6nzRy_g(), totalAmount.ToString(EventKeys.QPTwe47wT2GM(), CultureInfo.InvariantCulture));
+            PlayerPrefs.SetString(EventKeys.qXNlg73raPlD(), totalAmount.ToString(EventKeys.QPTwe47wT2GM(), CultureInfo.InvariantCulture));
             // Writes to disk immediately so the total is not lost if the app is killed before
             // Unity's own save.
             PlayerPrefs.Save();
@@ -498,7 +499,7 @@ namespace HttpRequests
             }
 
             // 更新并存储新的总金额
-            PlayerPrefs.SetString(EventKeys.CI1y9dyb4j9_(), totalAmount.ToString(EventKeys.wyYIi8voE7dx(), CultureInfo.InvariantCulture));
+            PlayerPrefs.SetString(EventKeys.cfc(), totalAmount.ToString(EventKeys.wyYIi8voE7dx(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
             NejOTecnUBbr.LogLongTextG(string.Format(EventKeys.wPu3Kup_ff7e(), totalAmount));
         }
@@ -524,36 +525,36 @@ namespace HttpRequests
             TrackScaledRevenueEvent(venProductId, productId, info.Tag, info.NetworkName, info.AdUnitId,
                 info.Revenue, orderUUId, subscriptionId, consumeState);
 
-            JHhSZ1wbwwJ5(venProductId, productId, info.Tag, info.NetworkName, info.AdUnitId,
+            ReportPurchase(venProductId, productId, info.Tag, info.NetworkName, info.AdUnitId,
                 info.Revenue, orderUUId, subscriptionId, consumeState);
 
-            UhhwxBuW9ab9(venProductId, productId, info.Tag, info.NetworkName, info.AdUnitId,
+            ReportAdRevenue(venProductId, productId, info.Tag, info.NetworkName, info.AdUnitId,
                 info.Revenue, orderUUId, subscriptionId, consumeState);
 
-            Q0olc0GmeytE(venProductId, productId, info.Tag, info.NetworkName, info.AdUnitId,
+            ReportSubscriptionRevenue(venProductId, productId, info.Tag, info.NetworkName, info.AdUnitId,
                 info.Revenue, orderUUId, subscriptionId, consumeState);
         }
 
         public static void Initialize()
         {
-            pw();
+            InitializeAppsFlyer();
             // SetCustomData is added to the handler on every call, so calling Initialize twice
             // makes it run twice per notification.
-            RemoteConfigSource.deu += SetCustomData;
+            RemoteConfigSource.ConfigUpdated += SetCustomData;
         }
 
         private static void RegisterIntHandler()
         {
             // The delegate is created once and cached, so repeated registration passes the same
             // instance.
-            ActionDispatcher.jue8CYndmypR(ActionCache.rt ??
-                                          (ActionCache.rt = new Action<int>(ActionCache.ActionHandlers.CJTVo0WtLosh)));
+            ActionDispatcher.Register(ActionCache.IntHandler ??
+                                          (ActionCache.IntHandler = new Action<int>(ActionCache.ActionHandlers.SendUserRequest)));
         }
 
         private static void BindIntHandler()
         {
-            ActionDispatcher.jue8CYndmypR(ActionCache.rt ??
-                                          (ActionCache.rt = new Action<int>(ActionCache.ActionHandlers.CJTVo0WtLosh)));
+            ActionDispatcher.Register(ActionCache.IntHandler ??
+                                          (ActionCache.IntHandler = new Action<int>(ActionCache.ActionHandlers.SendUserRequest)));
         }
 
         public static string GetSessionId() => sessionId;
@@ -604,9 +605,9 @@ namespace HttpRequests
                 {EventKeys.d3WgNjEXATAi(), kt_du}
             };
             // The three copies give each of the four events its own dictionary instance.
-            var b = DictionaryCloner.BLtjX5W4TVLV(a);
-            var c = DictionaryCloner.BLtjX5W4TVLV(a);
-            var d = DictionaryCloner.BLtjX5W4TVLV(a);
+            var b = DictionaryCloner.Clone(a);
+            var c = DictionaryCloner.Clone(a);
+            var d = DictionaryCloner.Clone(a);
             SendEvent(EventKeys.QtYFpr5vq9L8(), a);
             SendEvent(EventKeys.DX_VSbfb3_gE(), b);
             SendEvent(EventKeys.i7b_jwHsQggW(), c);
@@ -700,6 +701,27 @@ namespace HttpRequests
             // Identical to ReportInitialization; each call sends the event again and overwrites
             // installTimestamp.
             installTimestamp = MobileData.GetUnixSecondsUtc8();
+        }
+
+        /// <summary>
+        /// The ad network in use, set by the game; RevenueTracker reports the ARPU for it.
+        /// </summary>
+        public static string mQJIymr6gWZa;
+
+        /// <summary>
+        /// Sends one value under the given event name, with the country and the ad network it
+        /// belongs to, in the keys of the revenue event.
+        /// </summary>
+        public static void w20_GscaiSch(string eventName, string value, string country, string network)
+        {
+            var a = new Dictionary<string, string>
+            {
+                {EventKeys.OoR7DDcgkCEw(), EventKeys.i9SKn1wzCsMS()},
+                {EventKeys.cWdEyIfH6NY7(), value},
+                {EventKeys.ceq(), country},
+                {EventKeys.ceo(), network}
+            };
+            SendEvent(eventName, a);
         }
     }
 }

@@ -9,5 +9,25 @@ namespace HttpRequests
         /// Second switch of the SDK log, read by Logs on every message.
         /// </summary>
         public static bool IsPrintLog = true;
+
+        /// <summary>
+        /// AppsFlyer's dev key; without it AnalyticsReporter starts no AppsFlyer.
+        /// </summary>
+        public static string AppsFlyerDevKey = "";
+
+        /// <summary>
+        /// The iOS app id handed to AppsFlyer (filtered first); when empty it is only logged.
+        /// </summary>
+        public static string AppsFlyerIosAppleAppId = "";
+
+        /// <summary>
+        /// AppsFlyer's debug mode.
+        /// </summary>
+        public static bool IsDebug;
+
+        /// <summary>
+        /// The log report address, sent to AppsFlyer as an event value at start-up.
+        /// </summary>
+        public static string LogReportUrl = "";
     }
 }

@@ -86,6 +86,12 @@ namespace UnityEngine
         public static float realtimeSinceStartup => (float)clock.Elapsed.TotalSeconds;
     }
 
+    public static class SystemInfo
+    {
+        /// <summary>One identifier per run of the player, standing for the device's.</summary>
+        public static string deviceUniqueIdentifier { get; } = Guid.NewGuid().ToString("N");
+    }
+
     public static class Mathf
     {
         public static int Min(int a, int b) => a < b ? a : b;

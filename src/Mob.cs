@@ -1,0 +1,5 @@
+// The namespace that AnalyticsReporter.3.cs imports (using Mob;). No type of it is used, so it is
+// declared empty.
+namespace Mob
+{
+}
