@@ -10,35 +10,35 @@ namespace HttpRequests
             /// </summary>
             internal void Run()
             {
-                // The slot is cleared before HandleNotice runs, so if the handler schedules a new
+                // The slot is cleared before ReportRevenue runs, so if the handler schedules a new
                 // notice, that new callback is not wiped out afterwards.
                 CallScheduler.PendingCallback = null;
-                CallScheduler.HandleNotice(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Delay);
             }
             internal void Execute()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.HandleNotice(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Delay);
             }
             internal void Trigger()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.HandleNotice(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Delay);
             }
             internal void Fire()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.HandleNotice(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Delay);
             }
             internal void Dispatch()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.HandleNotice(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Delay);
             }
             internal void Process()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.HandleNotice(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Delay);
             }
         }
 

@@ -2,6 +2,7 @@ using UnityEngine;
 using OPS.Obfuscator.Attribute;
 using System;
 using System.Collections.Generic;
+using SdkLog = HttpRequests.Logs;
 namespace HttpRequests
 {
     public partial class CallScheduler

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.Linq;
 using System.Globalization;
+using NejOTecnUBbr = HttpRequests.Logs;
 
 namespace HttpRequests
 {

@@ -29,5 +29,15 @@ namespace HttpRequests
         /// The log report address, sent to AppsFlyer as an event value at start-up.
         /// </summary>
         public static string LogReportUrl = "";
+
+        /// <summary>
+        /// The Kwai interstitial unit ids, in priority order; empty ones are skipped.
+        /// </summary>
+        public static System.Collections.Generic.List<string> KwaiInterUnitId = new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// The Kwai video unit ids, in priority order; empty ones are skipped.
+        /// </summary>
+        public static System.Collections.Generic.List<string> KwaiVideoUnitId = new System.Collections.Generic.List<string>();
     }
 }

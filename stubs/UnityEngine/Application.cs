@@ -82,8 +82,9 @@ namespace UnityEngine
     public static class Time
     {
         private static readonly Stopwatch clock = Stopwatch.StartNew();
+        internal static double skipped;
 
-        public static float realtimeSinceStartup => (float)clock.Elapsed.TotalSeconds;
+        public static float realtimeSinceStartup => (float)(clock.Elapsed.TotalSeconds + skipped);
     }
 
     public static class SystemInfo

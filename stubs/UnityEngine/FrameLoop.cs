@@ -53,6 +53,13 @@ namespace UnityEngine
 
         public static void Run(double seconds) => RunUntil(() => false, seconds);
 
+        /// <summary>Moves the player's clock on by the given seconds, as if they had passed, then runs one frame.</summary>
+        public static void Skip(double seconds)
+        {
+            Time.skipped += seconds;
+            Tick();
+        }
+
         /// <summary>One frame: posted work, Start, Update, coroutines, then the destroyed objects.</summary>
         public static void Tick()
         {
