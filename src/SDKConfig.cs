@@ -19,5 +19,35 @@ namespace HttpRequests
         public string toponAppkey;
         public string toponVideoUnitId;
         public string toponInterUnitId;
+
+        /// <summary>
+        /// AppsFlyer's dev key; without it AnalyticsReporter starts no AppsFlyer.
+        /// </summary>
+        public static string AppsFlyerDevKey = "";
+
+        /// <summary>
+        /// The iOS app id handed to AppsFlyer (filtered first); when empty it is only logged.
+        /// </summary>
+        public static string AppsFlyerIosAppleAppId = "";
+
+        /// <summary>
+        /// AppsFlyer's debug mode.
+        /// </summary>
+        public static bool IsDebug;
+
+        /// <summary>
+        /// The log report address, sent to AppsFlyer as an event value at start-up.
+        /// </summary>
+        public static string LogReportUrl = "";
+
+        /// <summary>
+        /// The Kwai interstitial unit ids, in priority order; empty ones are skipped.
+        /// </summary>
+        public static System.Collections.Generic.List<string> KwaiInterUnitId = new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// The Kwai video unit ids, in priority order; empty ones are skipped.
+        /// </summary>
+        public static System.Collections.Generic.List<string> KwaiVideoUnitId = new System.Collections.Generic.List<string>();
     }
 }
