@@ -307,6 +307,10 @@ namespace HttpRequests
 
                 yield return request.SendWebRequest();
 
+                // An abort by id removes the id: the aborted request is neither reported nor sent
+                // again, and the clean-up below still frees its slot.
+                lock (activeWebRequests) if (!activeWebRequests.ContainsKey(options.Key)) break;
+
                 bool success = request.result == UnityWebRequest.Result.Success;
                 if (success)
                 {
@@ -335,7 +339,7 @@ namespace HttpRequests
                 }
             }
 
-            // This runs after both success and final failure, so the id never stays mapped once
+            // This runs after success, final failure and abort, so the id never stays mapped once
             // the coroutine ends.
             lock (activeWebRequests)
             {

@@ -370,6 +370,7 @@ namespace HttpRequests
 								bjj += num;
 								zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
 							}
+							fileStream.Flush();
 							if (xrQtiEI10yxJ != null)
 							{
 								xrQtiEI10yxJ();
@@ -599,6 +600,7 @@ namespace HttpRequests
 						bjj += num;
 						zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
 					}
+					fileStream.Flush();
 					if (xrQtiEI10yxJ != null)
 					{
 						xrQtiEI10yxJ();

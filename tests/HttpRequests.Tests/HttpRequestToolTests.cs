@@ -91,24 +91,25 @@ namespace HttpRequests.Tests
         }
 
         [Fact]
-        public void CancelByIdEndsTheRunningRequestAndClearingDropsTheQueue()
+        public void CancelByIdEndsTheRunningRequestWithoutResendingAndClearingDropsTheQueue()
         {
-            tool.MaxRetryCount = 0;
             tool.MaxConcurrentRequests = 1;
             gate.Reset();
-            string result = null, queued = null;
+            string result = null, next = null, dropped = null;
             string id = tool.SendTextRequest(server.Url + "slow", Method.Default, null, (ok, text) => result = ok + text);
-            tool.SendTextRequest(server.Url + "queued", Method.Default, null, (ok, text) => queued = text);
+            tool.SendTextRequest(server.Url + "next", Method.Default, null, (ok, text) => next = text);
             FrameLoop.RunUntil(() => server.Requests.Count == 1, 5);
 
-            tool.ClearQueue();
+            // The aborted request frees its slot for the queued one and is not sent again.
             tool.AbortRequestById(id);
-            Assert.True(FrameLoop.RunUntil(() => result != null, 10));
-            Assert.Equal("FalseRequest aborted", result);
+            Assert.True(FrameLoop.RunUntil(() => server.Requests.Count == 2, 5));
+            tool.SendTextRequest(server.Url + "dropped", Method.Default, null, (ok, text) => dropped = text);
+            tool.ClearQueue();
             gate.Set();
-            FrameLoop.RunUntil(() => false, 0.3);
-            Assert.Null(queued);
-            Assert.DoesNotContain(server.Requests, r => r.path == "/queued");
+            Assert.True(FrameLoop.RunUntil(() => next != null, 10));
+            FrameLoop.RunUntil(() => false, 1.5);
+            Assert.Equal((null, "GET /next", null), (result, next, dropped));
+            Assert.Equal(new[] { "/slow", "/next" }, server.Requests.Select(r => r.path));
         }
 
         [Fact]

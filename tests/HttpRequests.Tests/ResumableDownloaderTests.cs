@@ -61,11 +61,12 @@ namespace HttpRequests.Tests
             File.WriteAllText(path, "old content");
             var done = new ManualResetEventSlim();
             bool started = false;
-            downloader.DownloadCore(server.Url + "file", path, onStart: () => started = true, onProgress: done.Set);
+            byte[] atCompletion = null;
+            downloader.DownloadCore(server.Url + "file", path, onStart: () => started = true, onProgress: () => { atCompletion = File.ReadAllBytes(path); done.Set(); });
 
             Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             Assert.True(started);
-            Assert.True(SpinWait.SpinUntil(() => File5000.SequenceEqual(File.ReadAllBytes(path)), 2000));
+            Assert.Equal(File5000, atCompletion);
             Assert.Equal(1f, downloader.zLCtzLnWvANO);
         }
 
@@ -74,10 +75,11 @@ namespace HttpRequests.Tests
         {
             File.WriteAllBytes(path, File5000.Take(1200).ToArray());
             var done = new ManualResetEventSlim();
-            downloader.DownloadFile(server.Url + "file", path, DownloadMode.pQME1BCxVEGj, onProgress: done.Set);
+            byte[] atCompletion = null;
+            downloader.DownloadFile(server.Url + "file", path, DownloadMode.pQME1BCxVEGj, onProgress: () => { atCompletion = File.ReadAllBytes(path); done.Set(); });
 
             Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
-            Assert.True(SpinWait.SpinUntil(() => File5000.SequenceEqual(File.ReadAllBytes(path)), 2000));
+            Assert.Equal(File5000, atCompletion);
             Assert.Equal(new[] { EventKeys.FuluuqUBowMP(), EventKeys.VyvsYO3xOIIk() }, server.Requests.Select(r => r.method));
             Assert.Equal("bytes=1200-", server.Requests.Last().headers["Range"]);
 
