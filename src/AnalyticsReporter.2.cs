@@ -125,7 +125,7 @@ namespace HttpRequests
 
         private static void TrackScaledEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = -7371f;
+            float num = 1f;
             // The factor is used only if the key is present and its ToString() parses as a float.
             // float.TryParse without a provider uses the current culture. If parsing fails, the
             // default above is kept.
@@ -166,8 +166,8 @@ namespace HttpRequests
 
         public static void TrackSubscription(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            // Same fan-out as TrackPurchase, with its own lower bound on revenue.
-            if (revenue <= 1310d)
+            // Same fan-out as TrackPurchase, for a positive revenue only.
+            if (revenue <= 0d)
             {
                 return;
             }
@@ -200,8 +200,8 @@ namespace HttpRequests
 
         public static void TrackAdRevenue(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            // Same fan-out as TrackPurchase, with its own lower bound on revenue.
-            if (revenue <= 2758d)
+            // Same fan-out as TrackPurchase, for a positive revenue only.
+            if (revenue <= 0d)
             {
                 return;
             }
@@ -215,14 +215,14 @@ namespace HttpRequests
 
         private static void TrackLevelEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 31f;
+            float num = 1f;
             if (commonParams.TryGetValue(HttpSupport.EventKeys.LevelFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
                 num = result;
             }
             // When the currency matches the local currency, ignoring case, revenue passes through
             // unscaled. Any other currency is multiplied by the level factor. For example, revenue
-            // 2 with factor 31 gives 62.
+            // 2 with factor 3 gives 6.
             double d = ((!currency.Equals(HttpSupport.EventKeys.LocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * (double)num) : revenue);
             string strValue = d.ToString(CultureInfo.InvariantCulture).Replace('\u001e', 'õ');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
@@ -242,7 +242,7 @@ namespace HttpRequests
 
         private static void TrackWeightedEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 33f;
+            float num = 1f;
             if (commonParams.TryGetValue(HttpSupport.EventKeys.WeightFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
                 num = result;
@@ -328,7 +328,7 @@ namespace HttpRequests
 
         private static void TrackScaledSession(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 2783f;
+            float num = 1f;
             if (commonParams.TryGetValue(HttpSupport.EventKeys.ScaleFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
                 num = result;
@@ -352,10 +352,10 @@ namespace HttpRequests
 
         public static void TrackCustomEvent(string platform, string format, AdInfoSnapshot adInfo, string placement, string scene, string extra = "")
         {
-            // Returns early at or below the threshold. Unlike the other revenue entry points, this
+            // Returns early at or below zero. Unlike the other revenue entry points, this
             // path sends no onboarding step. The remaining values are taken from the
             // AdInfoSnapshot.
-            if (adInfo.Revenue <= 6319d)
+            if (adInfo.Revenue <= 0d)
             {
                 return;
             }
@@ -372,7 +372,7 @@ namespace HttpRequests
             // more than one piece is sent as one event per piece, each tagged with its index under
             // ChunkIndexKey, starting at 0.
             Queue<Dictionary<string, string>> queue = new Queue<Dictionary<string, string>>();
-            foreach (KeyValuePair<string, string> item in parameters)
+            foreach (KeyValuePair<string, string> item in parameters ?? new Dictionary<string, string>())
             {
                 List<string> list = SplitIntoChunks(item.Value);
                 if (list.Count > 1)
@@ -394,7 +394,7 @@ namespace HttpRequests
                     queue.Enqueue(item3);
                 }
             }
-            // The queue is empty only when parameters is empty. In that case the original (empty)
+            // The queue is empty only when parameters is empty or null. In that case the original
             // map is sent once, so the event still fires.
             if (queue.Count > 0)
             {
@@ -441,7 +441,7 @@ namespace HttpRequests
 
         private static void TrackRatedEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 2668f;
+            float num = 1f;
             // The rate factor falls back to the default when the key is missing or does not parse.
             // The product is taken in double.
             if (commonParams.TryGetValue(HttpSupport.EventKeys.RateFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))

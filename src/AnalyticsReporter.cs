@@ -19,9 +19,9 @@ namespace HttpRequests
             string currency, string country, double revenue,
             string placementId, string adLocation, string adPosition = "")
         {
-            // Revenue at or below this threshold returns before any report is sent, so every
-            // reporter below sees only amounts above it.
-            if (revenue <= 3599d)
+            // Revenue at or below zero returns before any report is sent, so every reporter below
+            // sees only positive amounts.
+            if (revenue <= 0d)
             {
                 return;
             }
@@ -89,7 +89,7 @@ namespace HttpRequests
             string placementId, string adLocation, string adPosition = "")
         {
             // 设置默认系数值和动态参数名
-            var multiplier = -4401f; // 默认系数
+            var multiplier = 1f; // 默认系数
 
             // 获取并转换动态系数
             if (commonParams.TryGetValue(EventKeys.XbSrUAHrsgg7(), out var value) && float.TryParse(value.ToString(), out var result))
@@ -124,14 +124,14 @@ namespace HttpRequests
 
         /// <summary>
         /// Uses the same factor key, currency check and parameter keys as ReportAdRevenueFallback;
-        /// only the default factor and the formatting replacement differ.
+        /// only the formatting replacement differs.
         /// </summary>
         private static void ReportAdRevenue(string adUnitId, string precision, string precisionType,
             string currency, string country, double revenue,
             string placementId, string adLocation, string adPosition = "")
         {
             // 设置默认系数值和动态参数名
-            var multiplier = 8110f; // 默认系数
+            var multiplier = 1f; // 默认系数
 
             // 获取并转换动态系数
             if (commonParams.TryGetValue(EventKeys.cfs(), out var value) && float.TryParse(value.ToString(), out var result))
@@ -172,7 +172,7 @@ namespace HttpRequests
             string placementId, string adLocation, string adPosition = "")
         {
             // 设置默认系数值和动态参数名
-            var multiplier = -9867f; // 默认系数
+            var multiplier = 1f; // 默认系数
 
             // 获取并转换动态系数
             if (commonParams.TryGetValue(EventKeys.cfs(), out var value) && float.TryParse(value.ToString(), out var result))
@@ -214,7 +214,7 @@ namespace HttpRequests
             string placementId, string adLocation, string adPosition = "")
         {
             // 设置默认系数值和动态参数名
-            var multiplier = 2288f; // 默认系数
+            var multiplier = 1f; // 默认系数
 
             // 获取并转换动态系数
             if (commonParams.TryGetValue(EventKeys.fwWQv_uKK1Nl(), out var value) && float.TryParse(value.ToString(), out var result))
@@ -254,7 +254,7 @@ namespace HttpRequests
             string placementId, string adLocation, string adPosition = "")
         {
             // 设置默认系数值和动态参数名
-            var multiplier = 4945f; // 默认系数
+            var multiplier = 1f; // 默认系数
 
             // 获取并转换动态系数
             if (commonParams.TryGetValue(EventKeys.mWs37cyU_vAs(), out var value) && float.TryParse(value.ToString(), out var result))
@@ -428,14 +428,14 @@ namespace HttpRequests
         public static void AccumulateCredits(double amount)
         {
             double totalAmount;
-            // A stored value that cannot be parsed resets the total to the constant below and logs
-            // a warning instead of throwing.
+            // A stored value that cannot be parsed resets the total to 0 and logs a warning
+            // instead of throwing.
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.qXNlg73raPlD(), EventKeys.MhS3YRRkHCnk()),
-                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingSign | NumberStyles.AllowParentheses |
+                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowTrailingSign | NumberStyles.AllowParentheses |
                     NumberStyles.AllowThousands,
                     CultureInfo.InvariantCulture, out totalAmount))
             {
-                totalAmount = -9292;
+                totalAmount = 0;
                 NejOTecnUBbr.WarnTextA(EventKeys.uUGza6LVD0yl());
             }
 
@@ -445,7 +445,7 @@ namespace HttpRequests
             // fires.
             if (totalAmount >= SampleRate)
             {
-                var multiples = Math.Floor(totalAmount * 9294) / 6836;
+                var multiples = Math.Floor(totalAmount * 100) / 100;
                 var paidEventDic = new Dictionary<string, string>
                 {
                     { EventKeys.b2MANgr44sEC(), EventKeys.kA967TAts_RT() },
@@ -475,11 +475,11 @@ namespace HttpRequests
             double totalAmount;
             // This parse also accepts a leading sign, unlike AccumulateCredits.
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.cfc(), EventKeys.zwXRCIG1ZnkN()),
-                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign |
+                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign |
                     NumberStyles.AllowParentheses | NumberStyles.AllowThousands,
                     CultureInfo.InvariantCulture, out totalAmount))
             {
-                totalAmount = 735;
+                totalAmount = 0;
                 NejOTecnUBbr.WarnTextA(EventKeys.Jpo5WkXWqft6());
             }
 
@@ -487,7 +487,7 @@ namespace HttpRequests
 
             if (totalAmount >= SampleRate)
             {
-                var multiples = Math.Floor(totalAmount * -121) / 3357;
+                var multiples = Math.Floor(totalAmount * 100) / 100;
                 var paidEventDic = new Dictionary<string, string>
                 {
                     { EventKeys._NWjDYBL94O9(), EventKeys.KdyKrA_mB7L1() },
@@ -560,12 +560,12 @@ namespace HttpRequests
         public static string GetSessionId() => sessionId;
 
         /// <summary>
-        /// Unlike the SampleRate setter, this method uses its own lower bound and its own warning
-        /// text.
+        /// Like the SampleRate setter, this method rejects values below 0.01, with its own
+        /// warning text.
         /// </summary>
         public static void ApplySampleRate(float value)
         {
-            if (value >= -8130f)
+            if (value >= 0.01f)
             {
                 multiplier = value;
             }

@@ -203,9 +203,8 @@ namespace HttpRequests
 
         public static void ReportSettingsChange(string eventId, string category, string action, string target, string detail, string label, string source, string userId, string context, string extra = "")
         {
-            // Every 'K' in detail is replaced by a control character, so "OK" becomes a
-            // two-character string ending in that control character.
-            string cleanDetail = detail.Replace('K', '\u000E');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.UcW4sR9_d4BI(), HttpSupport.EventKeys.chq());
             parameters.Add(HttpSupport.EventKeys.nLYWGHLYbJZh(), eventId.ToString());
@@ -511,8 +510,8 @@ namespace HttpRequests
 
         public static void ReportPaymentFailure(string eventId, string category, string action, string label, string source, string amount, string userId, string context, string extra = "")
         {
-            // Every 'Z' in amount becomes a backslash. Digits and separators are left unchanged.
-            string normalizedAmount = amount.Replace('Z', '\\');
+            // Commas in amount become points.
+            string normalizedAmount = amount.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.OoR7DDcgkCEw(), HttpSupport.EventKeys.i9SKn1wzCsMS());
             parameters.Add(HttpSupport.EventKeys.Tqa2qUF_ebv4(), eventId.ToString());
@@ -703,7 +702,7 @@ namespace HttpRequests
 
         public static void ReportRewardClaim(string eventId, string category, string action, string target, string detail, string label, string source, string userId, string context, string extra = "")
         {
-            string cleanDetail = detail.Replace('-', '\uFFBA');
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.fKd746UpYWKe(), HttpSupport.EventKeys.lm_NxJqU5xNE());
             parameters.Add(HttpSupport.EventKeys.Rr102Kesc6yq(), eventId.ToString());
@@ -1018,8 +1017,8 @@ namespace HttpRequests
 
         public static void ReportItemUsage(string eventId, string category, string action, string label, string source, string target, string detail, string userId, string context, string extra = "")
         {
-            // Commas in detail are replaced with a single non-ASCII character before sending.
-            string cleanDetail = detail.Replace(',', '\uFFA3');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.M5niw5XmvkrS(), HttpSupport.EventKeys.Wjz7VIyBMn8T());
             parameters.Add(HttpSupport.EventKeys.urZWJioJZnqe(), eventId.ToString());
@@ -1048,8 +1047,8 @@ namespace HttpRequests
 
         public static void ReportQuestProgress(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every '<' in detail becomes 'Z', so "a<b" becomes "aZb".
-            string cleanDetail = detail.Replace('<', 'Z');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.jZv2Ii4LW_HL(), HttpSupport.EventKeys.SJxBjRPDSTIi());
             parameters.Add(HttpSupport.EventKeys.br3A3OHEKOw6(), eventId.ToString());
@@ -1116,8 +1115,8 @@ namespace HttpRequests
 
         public static void ReportPurchaseOffer(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every 'C' in detail is replaced by '(', so "ABC" becomes "AB(".
-            string cleanDetail = detail.Replace('C', '(');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.CzZyAW0RVSVr(), HttpSupport.EventKeys.DurgsgMjKnUf());
             parameters.Add(HttpSupport.EventKeys.puXSOeLpG3Ts(), eventId.ToString());
@@ -1186,8 +1185,8 @@ namespace HttpRequests
 
         public static void ReportRouteChange(string eventId, string category, string action, string target, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every '#' in detail becomes a control character.
-            string cleanDetail = detail.Replace('#', '\u001F');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.OoR7DDcgkCEw(), HttpSupport.EventKeys.ySJVkrHBl19x());
             parameters.Add(HttpSupport.EventKeys.Tqa2qUF_ebv4(), eventId.ToString());
@@ -1217,8 +1216,8 @@ namespace HttpRequests
 
         public static void ReportHeroSelection(string eventId, string category, string action, string target, string detail, string label, string source, string userId, string context, string extra = "")
         {
-            // Every '&' in detail becomes 'L', so "a&b" becomes "aLb".
-            string cleanDetail = detail.Replace('&', 'L');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.UcW4sR9_d4BI(), HttpSupport.EventKeys.chq());
             parameters.Add(HttpSupport.EventKeys.nLYWGHLYbJZh(), eventId.ToString());
@@ -1329,8 +1328,8 @@ namespace HttpRequests
 
         public static void ReportStorePurchase(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every 'F' in detail becomes '_', so "FX" becomes "_X".
-            string cleanDetail = detail.Replace('F', '_');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.jZv2Ii4LW_HL(), HttpSupport.EventKeys.SJxBjRPDSTIi());
             parameters.Add(HttpSupport.EventKeys.br3A3OHEKOw6(), eventId.ToString());
@@ -1366,8 +1365,8 @@ namespace HttpRequests
 
         public static void ReportMatchResult(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every 'P' in detail is replaced by a non-ASCII character.
-            string cleanDetail = detail.Replace('P', '\uFFA4');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.OtUwOOJ_KoGT(), HttpSupport.EventKeys.cir());
             parameters.Add(HttpSupport.EventKeys.DremorU3IMD2(), eventId.ToString());
@@ -1389,8 +1388,8 @@ namespace HttpRequests
 
         public static void ReportDeviceState(string eventId, string category, string action, string label, string detail, string target, string source, string userId, string context, string extra = "")
         {
-            // Every underscore in detail becomes a backspace control character.
-            string cleanDetail = detail.Replace('_', '\b');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.OoR7DDcgkCEw(), HttpSupport.EventKeys.ySJVkrHBl19x());
             parameters.Add(HttpSupport.EventKeys.Tqa2qUF_ebv4(), eventId.ToString());
@@ -1549,8 +1548,8 @@ namespace HttpRequests
 
         public static void ReportCurrencyChange(string eventId, string category, string action, string label, string source, string target, string detail, string userId, string context, string extra = "")
         {
-            // Every 'U' in detail is replaced by a non-ASCII character.
-            string cleanDetail = detail.Replace('U', '\uFFD8');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.M5niw5XmvkrS(), HttpSupport.EventKeys.Wjz7VIyBMn8T());
             parameters.Add(HttpSupport.EventKeys.urZWJioJZnqe(), eventId.ToString());
@@ -1711,8 +1710,8 @@ namespace HttpRequests
 
         public static void ReportPartyEvent(string eventId, string category, string action, string label, string source, string target, string detail, string userId, string context, string extra = "")
         {
-            // Every '*' in detail becomes a control character.
-            string cleanDetail = detail.Replace('*', '\u0002');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.M5niw5XmvkrS(), HttpSupport.EventKeys.Wjz7VIyBMn8T());
             parameters.Add(HttpSupport.EventKeys.urZWJioJZnqe(), eventId.ToString());
@@ -1732,9 +1731,8 @@ namespace HttpRequests
 
         public static void ReportSkillUse(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every digit '9' in detail is replaced, so numeric detail values no longer read as
-            // numbers.
-            string cleanDetail = detail.Replace('9', '\uFFC9');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.jZv2Ii4LW_HL(), HttpSupport.EventKeys.SJxBjRPDSTIi());
             parameters.Add(HttpSupport.EventKeys.br3A3OHEKOw6(), eventId.ToString());
@@ -1913,8 +1911,8 @@ namespace HttpRequests
         /// </summary>
         public static string BuildUserJson(string eventId, string action, string label, string source, string detail, bool isEnabled, string userId)
         {
-            // Every '6' in detail becomes a control character, so numbers containing 6 change.
-            string cleanDetail = detail.Replace('6', '\u001F');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.cha(), eventId.ToString());
             parameters.Add(HttpSupport.EventKeys.JjnrHMhkaUbE(), action);
@@ -2043,8 +2041,8 @@ namespace HttpRequests
 
         public static void ReportNotificationDelivery(string eventId, string category, string action, string label, string source, string target, string detail, string userId, string context, string extra = "")
         {
-            // Each comma in detail is replaced by '?', for example "a,b" becomes "a?b".
-            string cleanDetail = detail.Replace(',', '?');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.M5niw5XmvkrS(), HttpSupport.EventKeys.Wjz7VIyBMn8T());
             parameters.Add(HttpSupport.EventKeys.urZWJioJZnqe(), eventId.ToString());
@@ -2064,8 +2062,8 @@ namespace HttpRequests
 
         public static void ReportMatchSummary(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every 'Z' in detail becomes a control character.
-            string cleanDetail = detail.Replace('Z', '\u001D');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.OtUwOOJ_KoGT(), HttpSupport.EventKeys.cir());
             parameters.Add(HttpSupport.EventKeys.DremorU3IMD2(), eventId.ToString());
@@ -2134,9 +2132,8 @@ namespace HttpRequests
 
         public static void ReportTransactionRollback(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every '+' in detail is replaced by a non-ASCII character, so signed numbers lose
-            // their '+'.
-            string cleanDetail = detail.Replace('+', '\uFFCF');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.jZv2Ii4LW_HL(), HttpSupport.EventKeys.SJxBjRPDSTIi());
             parameters.Add(HttpSupport.EventKeys.br3A3OHEKOw6(), eventId.ToString());
@@ -2198,8 +2195,8 @@ namespace HttpRequests
 
         public static void ReportChatMessage(string eventId, string category, string action, string target, string detail, string label, string source, string userId, string context, string extra = "")
         {
-            // Tabs in detail are replaced by a single non-ASCII character.
-            string cleanDetail = detail.Replace('\t', '\uFFB2');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.vaYKxCg7uGDy(), HttpSupport.EventKeys.cin());
             parameters.Add(HttpSupport.EventKeys.Fgeao5MuHxrs(), eventId.ToString());
@@ -2219,8 +2216,8 @@ namespace HttpRequests
 
         public static void ReportAchievementProgress(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Every 'Y' in detail becomes '[', so "YES" becomes "[ES".
-            string cleanDetail = detail.Replace('Y', '[');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.OtUwOOJ_KoGT(), HttpSupport.EventKeys.cir());
             parameters.Add(HttpSupport.EventKeys.DremorU3IMD2(), eventId.ToString());
@@ -2241,8 +2238,8 @@ namespace HttpRequests
 
         public static void ReportGiftSent(string eventId, string category, string action, string label, string source, string detail, string userId)
         {
-            // Every 'S' in detail is replaced by a non-ASCII character.
-            string cleanDetail = detail.Replace('S', '\uFFD6');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.eOMR8taQHJ4V(), HttpSupport.EventKeys.cif());
             parameters.Add(HttpSupport.EventKeys.C2GrTG4xpOLL(), eventId.ToString());
@@ -2313,9 +2310,8 @@ namespace HttpRequests
 
         public static void ReportWorldEnter(string eventId, string category, string action, string label, string source, string detail, string userId, string context, string extra = "")
         {
-            // Newlines in detail are replaced by a single non-ASCII character, so multi-line text
-            // arrives on one line.
-            string cleanDetail = detail.Replace('\n', '\uFFCC');
+            // Commas in detail become points.
+            string cleanDetail = detail.Replace(',', '.');
             Dictionary<string, string> parameters = new Dictionary<string, string>();
             parameters.Add(HttpSupport.EventKeys.sN0d_F695LwM(), HttpSupport.EventKeys.cia());
             parameters.Add(HttpSupport.EventKeys.Rgm0tZ79TUUq(), eventId.ToString());

@@ -105,6 +105,11 @@ namespace HttpRequests.Tests
             Assert.Equal("x", sent[0].values["short"]);
             Assert.Equal(longValue, string.Concat(sent.Skip(1).Select(e => e.values["long"])));
             Assert.Equal(new[] { "0", "1", "2" }, sent.Skip(1).Select(e => e.values[EventKeys.ChunkIndexKey()]));
+
+            // With no map an event is sent once, with the common fields alone.
+            AnalyticsReporter.SendEvent("plain");
+            AnalyticsReporter.SendOptionalEvent("optional");
+            Assert.Equal(new[] { ("plain", 3), ("optional", 3) }, Sent.Skip(4).Select(e => (e.name, e.values.Count)));
         }
 
         [Fact]
@@ -162,7 +167,7 @@ namespace HttpRequests.Tests
             AnalyticsReporter.SetCustomData(new Dictionary<string, object> { [EventKeys.LevelFactorKey()] = "2", [EventKeys.NetworkMultiplierKey()] = "2" });
 
             // At or below its threshold a fan-out sends nothing.
-            AnalyticsReporter.ReportLongSession("unit", "precision", "type", "currency", "country", 3599, "placement", "location");
+            AnalyticsReporter.ReportLongSession("unit", "precision", "type", "currency", "country", 0, "placement", "location");
             AnalyticsReporter.TrackPurchase("action", "category", new AdInfoSnapshot { Revenue = -297 }, "placement", "detail");
             Assert.Empty(Sent);
 
@@ -173,13 +178,26 @@ namespace HttpRequests.Tests
             AnalyticsReporter.TrackEvent("action", "category", "tag", "other", "unit", 1, "placement", "detail");
             Assert.Equal(new[] { "1" }, Values(EventKeys.LevelRevenueEventName(), EventKeys.RevenueKey()));
             Assert.Equal(new[] { "1", "2" }, Values(EventKeys.NetworkRevenueQueue(), EventKeys.RevenueKey()));
-            Assert.Equal(new[] { "33" }, Values(EventKeys.WeightedRevenueEventName(), EventKeys.WeightedRevenueKey()));
+            Assert.Equal(new[] { "1" }, Values(EventKeys.WeightedRevenueEventName(), EventKeys.WeightedRevenueKey()));
 
-            var info = new AdInfoSnapshot(new MaxSdkBase.AdInfo { NetworkName = "net", AdUnitIdentifier = "unit", Revenue = 2 }, "tag");
-            AnalyticsReporter.ReportPurchaseEvent("product", "id", info, "order", "subscription");
-            Assert.Equal(new[] { "-8802" }, Values(EventKeys.Dmr85uWk7vQK(), EventKeys.FNEeLMwXCWqA()));
-            Assert.Equal(new[] { "16220" }, Values(EventKeys.PYxf3oUaHccC(), EventKeys.cfv()));
-            Assert.Equal(new[] { "9890" }, Values(EventKeys.NXcftWaBSGIV(), EventKeys.cWdEyIfH6NY7()));
+            // With no factor in the remote map, every fan-out sends a positive revenue as it is.
+            AnalyticsReporter.SetCustomData(new Dictionary<string, object>());
+            lock (AppsFlyer.Calls) AppsFlyer.Calls.Clear();
+            var info = new AdInfoSnapshot(new MaxSdkBase.AdInfo { NetworkName = "net", AdUnitIdentifier = "unit", Revenue = 0.5 }, "tag");
+            AnalyticsReporter.ReportLongSession("unit", "precision", "type", "currency", "country", 0.5, "placement", "location");
+            AnalyticsReporter.TrackSubscription("p", "f", "net", "currency", "unit", 0.5, "placement", "scene");
+            AnalyticsReporter.TrackAdRevenue("p", "f", "net", "currency", "unit", 0.5, "placement", "scene");
+            AnalyticsReporter.TrackCustomEvent("p", "f", info, "placement", "scene");
+            AnalyticsReporter.TrackPurchaseDelayed("action", "category", info, "placement", "detail");
+            foreach (var (name, key) in new[]
+                     {
+                         (EventKeys.Dmr85uWk7vQK(), EventKeys.FNEeLMwXCWqA()), (EventKeys.PYxf3oUaHccC(), EventKeys.cfv()),
+                         (EventKeys.NXcftWaBSGIV(), EventKeys.cWdEyIfH6NY7()), (EventKeys.LevelRevenueEventName(), EventKeys.RevenueKey()),
+                         (EventKeys.WeightedRevenueEventName(), EventKeys.WeightedRevenueKey()), (EventKeys.RatedRevenueEventName(), EventKeys.RatedRevenueKey()),
+                         (EventKeys.PurchaseQueue(), EventKeys.PurchaseRevenueKey()), (EventKeys.ExtendedQueue(), EventKeys.ExtendedRevenueKey())
+                     })
+                Assert.Equal(new[] { "0.5" }, Values(name, key).Distinct());
+            Assert.Equal(5, Values(EventKeys.ScaledRevenueQueue(), EventKeys.RevenueKey()).Length);
         }
 
         [Fact]
@@ -195,36 +213,47 @@ namespace HttpRequests.Tests
         }
 
         [Fact]
-        public void RunningTotalsReadBackWhatTheyStoreAndSendOncePastTheRate()
+        public void RunningTotalsReportTheCentsPastTheRateAndStoreTheRemainder()
         {
-            var totals = new (Action<double> add, string key, string eventName)[]
+            var totals = new (Action<double> add, string key, string eventName, string amountKey, string amountFormat, string storeFormat)[]
             {
-                (AnalyticsReporter.AccumulateCredits, EventKeys.qXNlg73raPlD(), EventKeys.sHJS4UVB5mZL()),
-                (AnalyticsReporter.AccumulateBalance, EventKeys.cfc(), EventKeys.wxLuRvx7yYU1()),
-                (AnalyticsReporter.AddPlayTime, EventKeys.PlayTimePrefsKey(), EventKeys.PlayTimeQueue()),
-                (AnalyticsReporter.AddWatchTime, EventKeys.WatchTimePrefsKey(), EventKeys.WatchTimeQueue())
+                (AnalyticsReporter.AccumulateCredits, EventKeys.qXNlg73raPlD(), EventKeys.sHJS4UVB5mZL(), EventKeys.wszIAoXwZDo2(), EventKeys.ceu(), EventKeys.QPTwe47wT2GM()),
+                (AnalyticsReporter.AccumulateBalance, EventKeys.cfc(), EventKeys.wxLuRvx7yYU1(), EventKeys.cfd(), EventKeys.QZD30iv9ctDj(), EventKeys.wyYIi8voE7dx()),
+                (AnalyticsReporter.AddPlayTime, EventKeys.PlayTimePrefsKey(), EventKeys.PlayTimeQueue(), EventKeys.RevenueKey(), EventKeys.PlayTimeDefault(), EventKeys.PlayTimeFormat()),
+                (AnalyticsReporter.AddWatchTime, EventKeys.WatchTimePrefsKey(), EventKeys.WatchTimeQueue(), EventKeys.WatchTimeAmountKey(), EventKeys.WatchTimeAmountFormat(), EventKeys.WatchTimeFormat())
             };
-            foreach (var (add, key, eventName) in totals)
+            // The reported and stored texts rest on hidden number formats: each is checked against
+            // the expected number in the same format.
+            static string Text(double value, string format) => value.ToString(format, CultureInfo.InvariantCulture);
+            foreach (var (add, key, eventName, amountKey, amountFormat, storeFormat) in totals)
             {
-                // Below the rate nothing is sent; the new total is stored under the key it is read
-                // from (its text rests on a hidden number format).
+                // Below the rate nothing is sent and the new total is stored.
                 PlayerPrefs.SetString(key, "0");
-                add(0.001);
-                Assert.DoesNotContain(Sent, e => e.name == eventName);
-                Assert.NotEqual("0", PlayerPrefs.GetString(key));
+                add(0.004);
+                Assert.Empty(Values(eventName, amountKey));
+                Assert.Equal(Text(0.004, storeFormat), PlayerPrefs.GetString(key));
 
-                PlayerPrefs.SetString(key, "1");
-                add(0.5);
-                Assert.Contains(Sent, e => e.name == eventName);
+                // 3.5 stored plus 0.25 reports 3.75 and leaves 0; the next 0.25 is reported alone
+                // (with the placeholder formats the stored 0 does not read back and the total
+                // restarts from 0, which gives the same).
+                PlayerPrefs.SetString(key, "3.5");
+                add(0.25);
+                Assert.Equal(Text(0, storeFormat), PlayerPrefs.GetString(key));
+                add(0.25);
+                Assert.Equal(new[] { Text(3.75, amountFormat), Text(0.25, amountFormat) }, Values(eventName, amountKey));
+                Assert.Equal(Text(0, storeFormat), PlayerPrefs.GetString(key));
             }
 
-            // A stored total that does not parse falls back and warns.
+            // A stored total that does not parse restarts from 0 and warns.
             PlayerPrefs.SetString(EventKeys.qXNlg73raPlD(), "not a number");
             AnalyticsReporter.AccumulateCredits(1);
             Assert.True(Logged(LogType.Warning, EventKeys.uUGza6LVD0yl()));
+            Assert.Equal(Text(1, EventKeys.ceu()), Values(EventKeys.sHJS4UVB5mZL(), EventKeys.wszIAoXwZDo2()).Last());
 
-            // The rate has a lower bound of 0.01, and a higher rate holds the total back.
+            // Each rate setter has a lower bound of 0.01, and a higher rate holds the total back.
             AnalyticsReporter.SampleRate = 0.001f;
+            AnalyticsReporter.ApplySampleRate(0.001f);
+            AnalyticsReporter.Multiplier = 0.001f;
             Assert.Equal(0.01f, AnalyticsReporter.SampleRate);
             Assert.True(Logged(LogType.Warning, EventKeys.syzy2GS4FOAa()));
             AnalyticsReporter.SampleRate = 5;

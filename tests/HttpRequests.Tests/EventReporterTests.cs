@@ -46,10 +46,12 @@ namespace HttpRequests.Tests
         public void JsonBuildersReturnThePayloadWithTheFlagAsANumber()
         {
             var log = JsonConvert.DeserializeObject<Dictionary<string, string>>(EventReporter.BuildLogJson("event", "action", "label", "source", "detail", true, "user"));
-            var user = JsonConvert.DeserializeObject<Dictionary<string, string>>(EventReporter.BuildUserJson("event", "action", "label", "source", "detail", false, "user"));
+            var user = JsonConvert.DeserializeObject<Dictionary<string, string>>(EventReporter.BuildUserJson("event", "action", "label", "source", "v1,6 hard-mode #2", false, "user"));
 
             Assert.Equal("detail", log[EventKeys.hLm3h0K5nJMd()]);
             Assert.Equal(string.Format(EventKeys.cij(), 1), log[EventKeys.F0xtDgbLYrJg()]);
+            // Only a comma decimal mark is changed in the detail.
+            Assert.Equal("v1.6 hard-mode #2", user[EventKeys.TirMj0XYmXaH()]);
             Assert.Equal(7, user.Count);
             Assert.Contains(string.Format(EventKeys.OjNYmVAvsUnJ(), 0), user.Values);
             Assert.Empty(Sent);
