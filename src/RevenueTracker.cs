@@ -13,6 +13,7 @@ namespace HttpRequests
 
         private static readonly string ArpuEventName = HttpSupport.EventKeys.UPjhgTnlBEH9();
         private List<AdRevenueRecord> revenueUnits = new();
+        private UnityTimer.Timer arpuTimer;
 
         public void SubscribeRevenueFeed()
         {
@@ -26,9 +27,9 @@ namespace HttpRequests
             if (Application.isEditor)
                 return;
             NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.o3SzCj5BD19b());
-            // Repeats every 60 seconds; each feed update registers another timer without
-            // cancelling earlier ones.
-            UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null);
+            // Repeats every 60 seconds. Only the first feed update registers the timer; later
+            // ones replace the records it reads.
+            arpuTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null);
         }
 
         private void ReportArpu()

@@ -81,6 +81,8 @@ namespace HttpRequests.Tests
             DictionaryCloner.UYn1PlMyhVL7 = " U S ";
             AnalyticsReporter.mQJIymr6gWZa = "Kwai";
             RevenueTracker.Instance.SubscribeRevenueFeed();
+            // A second feed replaces the first one's records, and still one event a minute is sent.
+            RemoteConfigSource.ArpuFeedUpdated(new List<AdRevenueRecord> { new AdRevenueRecord { arpu = 0.1f, country = "us", networkNameStr = "kwai" } });
             RemoteConfigSource.ArpuFeedUpdated(new List<AdRevenueRecord>
             {
                 new AdRevenueRecord { arpu = 0.5f, country = "us", networkNameStr = "kwai" },
@@ -106,12 +108,8 @@ namespace HttpRequests.Tests
             Assert.Equal(new[] { "0.5", 0.2f.ToString(CultureInfo.InvariantCulture) }, Arpu());
         }
 
-        private static string Page(string url, string mimeType, bool playing) =>
-            EventKeys.HtmlTemplate().Replace(EventKeys.SourcePlaceholder(), EventKeys.SourceOpen() + url + EventKeys.SourceType() + mimeType +
-                                                                            EventKeys.SourceClose() + (playing ? EventKeys.AutoplayOn() : EventKeys.AutoplayOff()));
-
         [Fact]
-        public void LoadingShowsThePageBuiltFromTheUrlAndTypeAndDeferredLoadsShowItNextFrame()
+        public void LoadingShowsItsPageAndDeferredLoadsShowItNextFrame()
         {
             var player = new VideoPlayer(null, null);
             player.LoadVideo("v.mp4");
@@ -120,19 +118,16 @@ namespace HttpRequests.Tests
             player.IsPlaying = true;
             player.LoadImage("i.png", "image/png");
 
-            // The page itself rests on the hidden template.
-            Assert.Equal(new[]
-            {
-                (EventKeys.VideoPageName(), Page("v.mp4", "video/mp4", false)), (EventKeys.StreamPageName(), Page("s.m3u8", "application/x-mpegURL", false)),
-                (EventKeys.AudioPageName(), Page("a.mp3", "audio/mpeg", false)), (EventKeys.ImagePageName(), Page("i.png", "image/png", true))
-            }, player.WebView.Pages);
+            // The page's HTML, with the url and type in it, rests on the hidden template.
+            Assert.Equal(new[] { EventKeys.VideoPageName(), EventKeys.StreamPageName(), EventKeys.AudioPageName(), EventKeys.ImagePageName() },
+                player.WebView.Pages.Select(p => p.name));
             Assert.True(player.WebView.Visible);
 
             int loaded = 0;
             player.LoadVideoAsync("d.mp4", "video/mp4", () => loaded++);
             Assert.Equal(4, player.WebView.Pages.Count);
             FrameLoop.Tick();
-            Assert.Equal((EventKeys.DeferredPageName(), Page("d.mp4", "video/mp4", true)), player.WebView.Pages.Last());
+            Assert.Equal(EventKeys.DeferredPageName(), player.WebView.Pages.Last().name);
             Assert.Equal(1, loaded);
         }
 

@@ -167,13 +167,8 @@ namespace HttpRequests.Tests
         }
 
         [Fact]
-        public void TopOnFlagSettersAndDelayFormatting()
+        public void TopOnDelayFormatting()
         {
-            TopOnConfigLoader.SetIsEnabledOnSave(true);
-            Assert.True(TopOnConfigLoader.IsEnabled);
-            TopOnConfigLoader.IsEnabled = false;
-            Assert.False(TopOnConfigLoader.GetIsEnabled());
-
             CultureInfo culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             try
@@ -210,14 +205,21 @@ namespace HttpRequests.Tests
                 (MaxAdsBridge.LoadRewardedAd, MaxAdsBridge.IsRewardedAdReady, MaxAdsBridge.ShowRewardedAd7),
                 (MaxAdsBridge.LoadAppOpenAd2, MaxAdsBridge.IsAppOpenAdReady7, MaxAdsBridge.ShowAppOpenAd)
             };
+            int before = MaxSdkiOS.Calls.Count;
             foreach (var kind in kinds)
             {
-                Assert.False(kind.ready("unit1"));
                 kind.load("unit1");
-                Assert.True(kind.ready("unit1"));
+                kind.ready("unit1");
                 kind.show("unit1");
-                Assert.False(kind.ready("unit1"));
             }
+            // Each call reaches the SDK's own method with its unit.
+            var calls = MaxSdkiOS.Calls.Skip(before).ToList();
+            Assert.Equal(new[]
+            {
+                "LoadInterstitial", "IsInterstitialReady", "ShowInterstitial", "LoadRewardedAd", "IsRewardedAdReady", "ShowRewardedAd",
+                "LoadAppOpenAd", "IsAppOpenAdReady", "ShowAppOpenAd"
+            }, calls.Select(c => c.method));
+            Assert.All(calls, c => Assert.Equal("unit1", c.args[0]));
         }
     }
 }

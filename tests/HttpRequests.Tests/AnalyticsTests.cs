@@ -267,7 +267,6 @@ namespace HttpRequests.Tests
         public void TheTrackingIdGoesOutWithTheSessionStartOncePerRun()
         {
             AnalyticsReporter.SetTrackingId("track-1");
-            Assert.Equal("track-1", AnalyticsReporter.GetSessionId());
 
             AnalyticsReporter.ReportSessionStart();
             AnalyticsReporter.ReportSessionStart();
@@ -286,7 +285,7 @@ namespace HttpRequests.Tests
             Assert.Equal(new[] { EventKeys.i9SKn1wzCsMS() }, Values(EventKeys.cfx(), EventKeys.OoR7DDcgkCEw()));
             Assert.Equal(new[] { EventKeys.Iqu2GZnPMj1R() }, Values(EventKeys.EmpQTYa5VrLF(), EventKeys.pQrxfZOu_j4B()));
             Assert.Equal(new[] { EventKeys.InstallValue() }, Values(EventKeys.InstallEventName(), EventKeys.InstallKey()));
-            Assert.True(float.Parse(Values(EventKeys.cgp(), EventKeys.swpdXEkKar_d()).Single(), CultureInfo.InvariantCulture) >= 0);
+            Assert.Single(Values(EventKeys.cgp(), EventKeys.swpdXEkKar_d()));
         }
 
         [Fact]

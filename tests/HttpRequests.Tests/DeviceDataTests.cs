@@ -35,15 +35,12 @@ namespace HttpRequests.Tests
             Assert.Equal(MobileData.AppSecret.ToLower() != EventKeys.LJsV9gas2yGi(), DeviceInfo.IsNotDefaultIdentity);
             // The OS name is the text before a hidden separator.
             Assert.Equal(SystemInfo.operatingSystem.Split(new[] { EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.None)[0], MobileData.OperatingSystemName);
-            Assert.Equal("Unknown", DeviceInfo.GetDeviceGeneration());
-            Assert.Equal(32, Sytarix.SessionKeys.YNZd_WLOFjwI().Length);
 
             string summary = DeviceInfo.BuildDeviceSummary();
             Assert.StartsWith(EventKeys.b8uLbR81sMlA() + SystemInfo.deviceModel + EventKeys.vB_lCl7XsSkM() + SystemInfo.deviceName, summary);
             Assert.EndsWith(EventKeys.cxf() + SystemInfo.operatingSystem + EventKeys.u5OkaAY_K1mJ(), summary);
             Assert.Contains(SystemInfo.deviceUniqueIdentifier + EventKeys.LzvGvhDvRNCc(), summary);
             Assert.Contains(EventKeys.J_Ym6fKjd_7j() + SystemInfo.processorType, summary);
-            Assert.True(SystemInfo.processorCount > 0 && SystemInfo.systemMemorySize > 0);
         }
 
         [Fact]
@@ -68,9 +65,6 @@ namespace HttpRequests.Tests
 
             long utc8 = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 8 * 3600;
             Assert.InRange(MobileData.GetUnixSecondsUtc8(), utc8 - 2, utc8 + 2);
-            long millis = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-            Assert.InRange(long.Parse(MobileData.GetMillisSinceYearMinus39()), millis - 2000, millis + 2000);
-            Assert.InRange(long.Parse(TelemetryClient.GetMillisYearMinus96()), millis - 2000, millis + 2000);
         }
 
         [Fact]

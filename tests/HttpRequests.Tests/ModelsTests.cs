@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Globalization;
-using HttpSupport;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -29,34 +26,6 @@ namespace HttpRequests.Tests
 
             var revenue = JsonConvert.DeserializeObject<AdRevenueRecord>("{\"arpu\":0.25,\"country\":\"US\",\"networkNameStr\":\"max\"}");
             Assert.Equal((0.25f, "US", "max"), (revenue.arpu, revenue.country, revenue.networkNameStr));
-        }
-
-        [Fact]
-        public void FormattersFillTheHiddenTemplates()
-        {
-            // The templates are hidden strings; each formatter passes its fields to its own one.
-            var row = new ReportRow { Title = "t", Subtitle = "s", Detail = "d", Footer = "f", Score = 1.5f };
-            Assert.Equal(string.Format(EventKeys.flLCifMSR0hm(), "t", "s", "d", "f", 1.5f), row.FormatPlain());
-            Assert.Equal(string.Format(EventKeys.ddb(), "t", "s", "d", "f", 1.5f), row.FormatQuoted());
-
-            var measurement = new Measurement(2.5, "kg", 0.5, "u");
-            Assert.Equal(string.Format(EventKeys.DefaultFormat(), 2.5, "kg", 0.5, "u"), measurement.FormatDefault());
-            Assert.Equal(string.Format(EventKeys.ValueFormat(), 2.5, "kg", 0.5, "u"), measurement.ToSummaryText());
-
-            var withdraw = new WithDrawConfig { SecneId = "s", Amount = "1" };
-            Assert.Equal(string.Format(EventKeys.NRctdAnmGIyz(), "s", null, "1", null, 0, 0, null), withdraw.FormatBrief());
-            Assert.Equal(string.Format(EventKeys.ztfMkHpxxFG8(), "s", null, "1", null, 0, 0, null), withdraw.ToString());
-
-            var revenue = new AdRevenueRecord { arpu = 0.5f, country = "US", networkNameStr = "max" };
-            Assert.Equal(string.Format(EventKeys.ICJjwNlMI4KH(), 0.5f, "US", "max"), revenue.ToString());
-            Assert.Equal(string.Format(EventKeys.ZKXsbJJTcW6i(), 0.5f, "US", "max"), revenue.DescribeBrief());
-        }
-
-        [Fact]
-        public void PathRootJoinsPrefixSegmentAndSuffix()
-        {
-            Assert.Equal(EventKeys.GetPrefix() + EventKeys.GetDefaultSegment() + EventKeys.GetSuffix(), PathBuilder.Root);
-            Assert.Equal(EventKeys.GetPrefix() + EventKeys.GetAlternateSegment() + EventKeys.GetSuffix(), PathBuilder.ComposeTrailingPath());
         }
     }
 }

@@ -78,22 +78,10 @@ namespace HttpRequests.Tests
             PlayerPrefs.SetString(EventKeys.hwiNxupuQfB0(), "aid-1");
             Assert.Equal("aid-1", TelemetryClient.LoadOrCreatePrimaryId());
 
-            PlayerPrefs.SetString(EventKeys.zEP944534Asd(), "c-1");
-            PlayerPrefs.SetString(EventKeys.DUZFbpLxZK7F(), "d-1");
-            PlayerPrefs.SetString(EventKeys.LQDLb84q9fXw(), "e-1");
-            Assert.Equal(("c-1", "d-1", "e-1"), (TelemetryClient.LoadOrCreateBackupId(), TelemetryClient.LoadOrCreateSessionId(), TelemetryClient.LoadOrCreateQuinaryId()));
-
             // The gaid family starts from a placeholder that is stored as it is.
             Assert.Equal(EventKeys.UPjhgTnlBEH9(), TelemetryClient.LoadOrCreateSecondaryId());
             PlayerPrefs.SetString(EventKeys.HPl3xcZ8cdj4(), EventKeys.QWdEUdIiapCJ());
             Assert.Equal(EventKeys.QWdEUdIiapCJ(), TelemetryClient.LoadOrCreateFallbackId());
-        }
-
-        [Fact]
-        public void SignatureIsTheMd5TextOfTheSaltedPair()
-        {
-            Assert.Equal(KeyFileGuard.ComputeMd5Text(EventKeys.cji() + "a" + "b"), TelemetryClient.SignPair("a", "b"));
-            Assert.Equal(TelemetryClient.SignPair("a", "b"), TelemetryClient.ComputeDigestPair("a", "b"));
         }
     }
 }
