@@ -69,7 +69,6 @@ namespace HttpSupport
         public static string CB11nWHjzg4G() => nameof(CB11nWHjzg4G);
         public static string CCekCFoj0nzN() => nameof(CCekCFoj0nzN);
         public static string CFKDOR4T77pX() => nameof(CFKDOR4T77pX);
-        public static string CI1y9dyb4j9_() => nameof(CI1y9dyb4j9_);
         public static string CLL4SZV795nW() => nameof(CLL4SZV795nW);
         public static string CUoWt06pXyC4() => nameof(CUoWt06pXyC4);
         public static string C_bcko6A8iFI() => nameof(C_bcko6A8iFI);
@@ -138,7 +137,6 @@ namespace HttpSupport
         public static string EKzDeVk8MHKQ() => nameof(EKzDeVk8MHKQ);
         public static string EN7M0Xnfu34Y() => nameof(EN7M0Xnfu34Y);
         public static string EPNh6IopK8gU() => nameof(EPNh6IopK8gU);
-        public static string E_O9jvcBAfPa() => nameof(E_O9jvcBAfPa);
         public static string EcPp8QGDQnnb() => nameof(EcPp8QGDQnnb);
         public static string ElapsedEventName() => nameof(ElapsedEventName);
         public static string ElapsedKey() => nameof(ElapsedKey);
@@ -258,7 +256,6 @@ namespace HttpSupport
         public static string IBQFrKzkJu63() => nameof(IBQFrKzkJu63);
         public static string ICJjwNlMI4KH() => nameof(ICJjwNlMI4KH);
         public static string IHOmBfpUVxef() => nameof(IHOmBfpUVxef);
-        public static string INJPVqpcMgWp() => nameof(INJPVqpcMgWp);
         public static string IQ77olOTd80W() => nameof(IQ77olOTd80W);
         public static string IRCJ1Lkc6SEP() => nameof(IRCJ1Lkc6SEP);
         public static string IWL7dXJ6S_oN() => nameof(IWL7dXJ6S_oN);
@@ -397,7 +394,6 @@ namespace HttpSupport
         public static string MissingSecretKeyMessage() => nameof(MissingSecretKeyMessage);
         public static string MuteScript() => nameof(MuteScript);
         public static string N37vzXUzv0yb() => nameof(N37vzXUzv0yb);
-        public static string N3ZxjneSXmuW() => nameof(N3ZxjneSXmuW);
         public static string N4zP1w3kbHYB() => nameof(N4zP1w3kbHYB);
         public static string NHOuwjlNmR3n() => nameof(NHOuwjlNmR3n);
         public static string NRctdAnmGIyz() => nameof(NRctdAnmGIyz);
@@ -424,7 +420,6 @@ namespace HttpSupport
         public static string OKbmKiff5Fyt() => nameof(OKbmKiff5Fyt);
         public static string OLaAsbXYYUbd() => nameof(OLaAsbXYYUbd);
         public static string OOHgriZUvLwA() => nameof(OOHgriZUvLwA);
-        public static string OVq77k4An8ci() => nameof(OVq77k4An8ci);
         public static string Oe4tBGQG3Cp1() => nameof(Oe4tBGQG3Cp1);
         public static string OjNYmVAvsUnJ() => nameof(OjNYmVAvsUnJ);
         public static string OoR7DDcgkCEw() => nameof(OoR7DDcgkCEw);
@@ -486,7 +481,6 @@ namespace HttpSupport
         public static string PurchaseSourceValue() => nameof(PurchaseSourceValue);
         public static string PurchaseTagKey() => nameof(PurchaseTagKey);
         public static string PyNhme_9ZbSt() => nameof(PyNhme_9ZbSt);
-        public static string Q2bmx2jWxuIH() => nameof(Q2bmx2jWxuIH);
         public static string Q5xgm4U6zywL() => nameof(Q5xgm4U6zywL);
         public static string Q91Bs4uTV8nI() => nameof(Q91Bs4uTV8nI);
         public static string QDEx33BwDxOc() => nameof(QDEx33BwDxOc);
@@ -540,9 +534,6 @@ namespace HttpSupport
         public static string RelaySeparatorF() => nameof(RelaySeparatorF);
         public static string RelaySeparatorG() => nameof(RelaySeparatorG);
         public static string RelaySeparatorH() => nameof(RelaySeparatorH);
-        public static string RequestCompletedFormat() => nameof(RequestCompletedFormat);
-        public static string RequestErrorFormat() => nameof(RequestErrorFormat);
-        public static string RequestResultFormat() => nameof(RequestResultFormat);
         public static string RestartScript() => nameof(RestartScript);
         public static string RevenueKey() => nameof(RevenueKey);
         public static string Rgm0tZ79TUUq() => nameof(Rgm0tZ79TUUq);
@@ -638,7 +629,6 @@ namespace HttpSupport
         public static string UserEventFormat() => nameof(UserEventFormat);
         public static string UserKey() => nameof(UserKey);
         public static string UserValue() => nameof(UserValue);
-        public static string V4wwjW6Aekdy() => nameof(V4wwjW6Aekdy);
         public static string V6Gz6bpZSdWG() => nameof(V6Gz6bpZSdWG);
         public static string V7vAZ0epqAxC() => nameof(V7vAZ0epqAxC);
         public static string VLNfriYgeeZE() => nameof(VLNfriYgeeZE);
@@ -663,7 +653,6 @@ namespace HttpSupport
         public static string WMZCRQxCuhPF() => nameof(WMZCRQxCuhPF);
         public static string WRoN0mVYiZFw() => nameof(WRoN0mVYiZFw);
         public static string WU8jkecReB6I() => nameof(WU8jkecReB6I);
-        public static string WXtmk1zeXL6w() => nameof(WXtmk1zeXL6w);
         public static string WatchTimeAmountFormat() => nameof(WatchTimeAmountFormat);
         public static string WatchTimeAmountKey() => nameof(WatchTimeAmountKey);
         public static string WatchTimeDefault() => nameof(WatchTimeDefault);
@@ -676,7 +665,6 @@ namespace HttpSupport
         public static string WatchTimeQueue() => nameof(WatchTimeQueue);
         public static string WatchTimeSourceKey() => nameof(WatchTimeSourceKey);
         public static string WatchTimeSourceValue() => nameof(WatchTimeSourceValue);
-        public static string WatchTimeStoreKey() => nameof(WatchTimeStoreKey);
         public static string Wb4T7NriXbMi() => nameof(Wb4T7NriXbMi);
         public static string WeightFactorKey() => nameof(WeightFactorKey);
         public static string WeightedCommonKey() => nameof(WeightedCommonKey);
@@ -765,7 +753,6 @@ namespace HttpSupport
         public static string aEcXOKULWfZv() => nameof(aEcXOKULWfZv);
         public static string aHTbiuGsaVTT() => nameof(aHTbiuGsaVTT);
         public static string aHpt24m8uDeY() => nameof(aHpt24m8uDeY);
-        public static string aRHFu1t8owyF() => nameof(aRHFu1t8owyF);
         public static string aXSOWsMllLFI() => nameof(aXSOWsMllLFI);
         public static string aXb6FrIRvgqD() => nameof(aXb6FrIRvgqD);
         public static string a_utWpcM5yxz() => nameof(a_utWpcM5yxz);
@@ -825,7 +812,6 @@ namespace HttpSupport
         public static string cdj() => nameof(cdj);
         public static string cdk() => nameof(cdk);
         public static string cdl() => nameof(cdl);
-        public static string cdm() => nameof(cdm);
         public static string cdn() => nameof(cdn);
         public static string cdo() => nameof(cdo);
         public static string cdp() => nameof(cdp);
@@ -934,7 +920,6 @@ namespace HttpSupport
         public static string cja() => nameof(cja);
         public static string cjb() => nameof(cjb);
         public static string cjc() => nameof(cjc);
-        public static string cjd() => nameof(cjd);
         public static string cje() => nameof(cje);
         public static string cjf() => nameof(cjf);
         public static string cjg() => nameof(cjg);
@@ -943,7 +928,6 @@ namespace HttpSupport
         public static string cjj() => nameof(cjj);
         public static string cjk() => nameof(cjk);
         public static string cjl() => nameof(cjl);
-        public static string cjm() => nameof(cjm);
         public static string cjn() => nameof(cjn);
         public static string cjo() => nameof(cjo);
         public static string cmg() => nameof(cmg);
@@ -1055,7 +1039,6 @@ namespace HttpSupport
         public static string hlSjeTno4c3l() => nameof(hlSjeTno4c3l);
         public static string hnGAWgmXaya9() => nameof(hnGAWgmXaya9);
         public static string hoKszMhmxccZ() => nameof(hoKszMhmxccZ);
-        public static string hwHYs_hqbrF7() => nameof(hwHYs_hqbrF7);
         public static string hwiNxupuQfB0() => nameof(hwiNxupuQfB0);
         public static string i008KFolwA8p() => nameof(i008KFolwA8p);
         public static string i7b_jwHsQggW() => nameof(i7b_jwHsQggW);
@@ -1177,13 +1160,11 @@ namespace HttpSupport
         public static string pYvD0XVJA9m1() => nameof(pYvD0XVJA9m1);
         public static string p_sVBYbV7vpf() => nameof(p_sVBYbV7vpf);
         public static string pfxPwpJIqRDP() => nameof(pfxPwpJIqRDP);
-        public static string pg5MQcgg3UQs() => nameof(pg5MQcgg3UQs);
         public static string pjSrWScrP6rB() => nameof(pjSrWScrP6rB);
         public static string pkVF7FmUQedi() => nameof(pkVF7FmUQedi);
         public static string poQRsrr7K8R0() => nameof(poQRsrr7K8R0);
         public static string psEvndsIFe5d() => nameof(psEvndsIFe5d);
         public static string pt1KB04Zxc6E() => nameof(pt1KB04Zxc6E);
-        public static string pu3WsX8v3_y5() => nameof(pu3WsX8v3_y5);
         public static string puXSOeLpG3Ts() => nameof(puXSOeLpG3Ts);
         public static string pyhp3IdYkT7X() => nameof(pyhp3IdYkT7X);
         public static string pysv1itelmvz() => nameof(pysv1itelmvz);
@@ -1194,7 +1175,6 @@ namespace HttpSupport
         public static string qPadQi_MdlYy() => nameof(qPadQi_MdlYy);
         public static string qXNlg73raPlD() => nameof(qXNlg73raPlD);
         public static string qeWl5jGDNUL4() => nameof(qeWl5jGDNUL4);
-        public static string qf3Cz6nzRy_g() => nameof(qf3Cz6nzRy_g);
         public static string qgG3_zsCUdB1() => nameof(qgG3_zsCUdB1);
         public static string qhoXx0D4g5n9() => nameof(qhoXx0D4g5n9);
         public static string qiWf6Si_Yfln() => nameof(qiWf6Si_Yfln);
@@ -1228,7 +1208,6 @@ namespace HttpSupport
         public static string scY2nWj4JrDF() => nameof(scY2nWj4JrDF);
         public static string sdbfRLjqjIzs() => nameof(sdbfRLjqjIzs);
         public static string setPpDZw1tUf() => nameof(setPpDZw1tUf);
-        public static string sm1io4H6kbda() => nameof(sm1io4H6kbda);
         public static string snJsdgP4N0ni() => nameof(snJsdgP4N0ni);
         public static string stD0BmAsWbcE() => nameof(stD0BmAsWbcE);
         public static string swpdXEkKar_d() => nameof(swpdXEkKar_d);

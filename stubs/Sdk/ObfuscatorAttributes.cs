@@ -4,9 +4,7 @@ namespace OPS.Obfuscator.Attribute
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
     public class NotObfuscatedCauseAttribute : System.Attribute
     {
-        public NotObfuscatedCauseAttribute(string cause) { Cause = cause; }
-
-        public string Cause { get; }
+        public NotObfuscatedCauseAttribute(string cause) { }
     }
 
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]

@@ -14,20 +14,14 @@ namespace UnityTimer
 
         private readonly float duration;
         private readonly Action onComplete;
-        private readonly Action<float> onUpdate;
         private readonly bool isLooped;
-        private readonly MonoBehaviour owner;
-        private readonly bool hasOwner;
         private float startTime;
 
-        private Timer(float duration, Action onComplete, Action<float> onUpdate, bool isLooped, MonoBehaviour owner)
+        private Timer(float duration, Action onComplete, bool isLooped)
         {
             this.duration = duration;
             this.onComplete = onComplete;
-            this.onUpdate = onUpdate;
             this.isLooped = isLooped;
-            this.owner = owner;
-            hasOwner = owner != null;
             startTime = Time.realtimeSinceStartup;
         }
 
@@ -43,21 +37,14 @@ namespace UnityTimer
                 manager = holder.AddComponent<Manager>();
             }
 
-            var timer = new Timer(duration, onComplete, onUpdate, isLooped, autoDestroyOwner);
+            var timer = new Timer(duration, onComplete, isLooped);
             manager.timers.Add(timer);
             return timer;
         }
 
         private void Update()
         {
-            if (hasOwner && owner == null)
-            {
-                isDone = true;
-                return;
-            }
-
             float elapsed = Time.realtimeSinceStartup - startTime;
-            onUpdate?.Invoke(elapsed);
             if (elapsed < duration) return;
             onComplete?.Invoke();
             if (isLooped) startTime += duration;

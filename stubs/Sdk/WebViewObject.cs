@@ -17,8 +17,6 @@ public class WebViewObject
 
     public bool Visible { get; private set; }
 
-    public (int left, int top, int right, int bottom) Margins { get; private set; }
-
     public void Init(Action<string> cb) => callback = cb;
 
     public void LoadHTML(string html, string name)
@@ -27,7 +25,7 @@ public class WebViewObject
         Debug.Log("WebView.LoadHTML " + name);
     }
 
-    public void SetMargins(int left, int top, int right, int bottom) => Margins = (left, top, right, bottom);
+    public void SetMargins(int left, int top, int right, int bottom) { }
 
     public void SetVisible(bool visible)
     {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class AndroidJavaObject : IDisposable
+    public class AndroidJavaObject
     {
         /// <summary>Every call made on the device, in order: the Java class, the member and its arguments.</summary>
         public static readonly List<(string className, string member, object[] args)> Calls = new List<(string, string, object[])>();
@@ -29,8 +29,6 @@ namespace UnityEngine
             Record(fieldName, Array.Empty<object>());
             return default;
         }
-
-        public void Dispose() { }
 
         private void Record(string member, object[] args) { lock (Calls) Calls.Add((className, member, args)); }
     }

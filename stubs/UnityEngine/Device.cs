@@ -44,8 +44,6 @@ namespace UnityEngine
 
     public static partial class Application
     {
-        public static string identifier => "com.example.game";
-
         /// <summary>The language of this machine's culture; Unknown where it names none.</summary>
         public static SystemLanguage systemLanguage =>
             Enum.TryParse(CultureInfo.CurrentUICulture.EnglishName.Split(' ')[0], out SystemLanguage language) ? language : SystemLanguage.Unknown;

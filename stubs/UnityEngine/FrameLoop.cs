@@ -115,11 +115,11 @@ namespace UnityEngine
             return coroutine;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine, Coroutine handle)
+        internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine)
         {
             foreach (var coroutine in coroutines)
             {
-                if (coroutine.owner == (object)owner && (routine == null || coroutine.routine == routine) && (handle == null || coroutine == (object)handle))
+                if (coroutine.owner == (object)owner && (routine == null || coroutine.routine == routine))
                     coroutine.done = true;
             }
         }
@@ -134,7 +134,7 @@ namespace UnityEngine
                     if (part is MonoBehaviour behaviour)
                     {
                         SendMessage(behaviour, "OnDestroy");
-                        StopCoroutines(behaviour, null, null);
+                        StopCoroutines(behaviour, null);
                         behaviours.Remove(behaviour);
                     }
 

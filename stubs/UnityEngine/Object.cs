@@ -54,8 +54,6 @@ namespace UnityEngine
     {
         internal readonly List<Component> components = new List<Component>();
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name) { this.name = name; }
 
         public T AddComponent<T>() where T : Component
@@ -85,11 +83,9 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine) => FrameLoop.StartCoroutine(this, routine);
 
-        public void StopCoroutine(IEnumerator routine) => FrameLoop.StopCoroutines(this, routine, null);
+        public void StopCoroutine(IEnumerator routine) => FrameLoop.StopCoroutines(this, routine);
 
-        public void StopCoroutine(Coroutine routine) => FrameLoop.StopCoroutines(this, null, routine);
-
-        public void StopAllCoroutines() => FrameLoop.StopCoroutines(this, null, null);
+        public void StopAllCoroutines() => FrameLoop.StopCoroutines(this, null);
     }
 
     /// <summary>What a coroutine may yield; the frame loop resumes it once KeepWaiting is false.</summary>
@@ -165,8 +161,6 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Method)]
     public class RuntimeInitializeOnLoadMethodAttribute : Attribute
     {
-        public RuntimeInitializeOnLoadMethodAttribute() : this(RuntimeInitializeLoadType.AfterSceneLoad) { }
-
         public RuntimeInitializeOnLoadMethodAttribute(RuntimeInitializeLoadType loadType) { this.loadType = loadType; }
 
         public RuntimeInitializeLoadType loadType { get; }
@@ -192,16 +186,12 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
     public class HeaderAttribute : Attribute
     {
-        public HeaderAttribute(string header) { this.header = header; }
-
-        public readonly string header;
+        public HeaderAttribute(string header) { }
     }
 
     [AttributeUsage(AttributeTargets.Field)]
     public class TooltipAttribute : Attribute
     {
-        public TooltipAttribute(string tooltip) { this.tooltip = tooltip; }
-
-        public readonly string tooltip;
+        public TooltipAttribute(string tooltip) { }
     }
 }

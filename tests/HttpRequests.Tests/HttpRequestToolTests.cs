@@ -64,6 +64,7 @@ namespace HttpRequests.Tests
             foreach (string path in new[] { "a", "b", "c", "d" })
                 tool.SendTextRequest(server.Url + path, Method.Default, null, (ok, text) => done.Add(text));
 
+            Assert.True(FrameLoop.RunUntil(() => server.Requests.Count == 1, 5));
             FrameLoop.RunUntil(() => false, 0.5);
             Assert.Single(server.Requests);
             gate.Set();
