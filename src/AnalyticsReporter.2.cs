@@ -306,7 +306,7 @@ namespace HttpRequests
             // Keeps the unfiltered id so the log line can show the value both before and after
             // filtering.
             string oldValue = appID;
-            appID = Regex.Replace(appID, HttpSupport.EventKeys.AppIdFilterPattern(), HttpSupport.EventKeys.EmptyReplacement());
+            appID = Regex.Replace(appID ?? string.Empty, HttpSupport.EventKeys.AppIdFilterPattern(), HttpSupport.EventKeys.EmptyReplacement());
             SdkLogger.LogLongTextG(HttpSupport.EventKeys.AppIdLogPrefix() + appID + HttpSupport.EventKeys.AppIdLogSeparator() + oldValue);
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appID, appsFlyerAdapter);

@@ -41,7 +41,7 @@ namespace HttpRequests
 
             // The unmodified ID is kept so the log line can show it next to the rewritten one.
             string appleID = afAppleID;
-            afAppleID = Regex.Replace(afAppleID, EventKeys.AppleIdPattern(), EventKeys.AppleIdReplacement());
+            afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.AppleIdPattern(), EventKeys.AppleIdReplacement());
 
             DebugMgr.LogLongTextG(EventKeys.AppleIdLogPrefix() + afAppleID + EventKeys.AppleIdLogSeparator() + appleID);
 
@@ -175,7 +175,7 @@ namespace HttpRequests
             }
 
             string appleID = afAppleID;
-            afAppleID = Regex.Replace(afAppleID, EventKeys.FallbackAppleIdPattern(), EventKeys.FallbackAppleIdReplacement());
+            afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.FallbackAppleIdPattern(), EventKeys.FallbackAppleIdReplacement());
 
             DebugMgr.LogLongTextG(EventKeys.FallbackAppleIdLogPrefix() + afAppleID + EventKeys.FallbackAppleIdLogSeparator() + appleID);
 

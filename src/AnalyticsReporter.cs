@@ -431,7 +431,7 @@ namespace HttpRequests
             // A stored value that cannot be parsed resets the total to 0 and logs a warning
             // instead of throwing.
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.qXNlg73raPlD(), EventKeys.MhS3YRRkHCnk()),
-                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowTrailingSign | NumberStyles.AllowParentheses |
+                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowParentheses |
                     NumberStyles.AllowThousands,
                     CultureInfo.InvariantCulture, out totalAmount))
             {
@@ -473,7 +473,7 @@ namespace HttpRequests
         public static void AccumulateBalance(double amount)
         {
             double totalAmount;
-            // This parse also accepts a leading sign, unlike AccumulateCredits.
+            // This parse accepts a leading sign, as AccumulateCredits does.
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.cfc(), EventKeys.zwXRCIG1ZnkN()),
                     NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign |
                     NumberStyles.AllowParentheses | NumberStyles.AllowThousands,

@@ -619,14 +619,14 @@ namespace HttpRequests
         }
 
         /// <summary>
-        /// ToLower uses the current culture, so some locales can change the comparison. It is true
-        /// whenever the identity differs from the preset key, and a null identity would throw.
+        /// ToLowerInvariant keeps the comparison the same in every locale. It is true whenever the
+        /// identity differs from the preset key, and a null identity would throw.
         /// </summary>
         public static bool IsNotDefaultIdentity
         {
             get
             {
-                return !AppIdentity.GzyabXp9n2fn().ToLower().Equals(HttpSupport.EventKeys.LJsV9gas2yGi());
+                return !AppIdentity.GzyabXp9n2fn().ToLowerInvariant().Equals(HttpSupport.EventKeys.LJsV9gas2yGi());
             }
         }
 
@@ -638,7 +638,7 @@ namespace HttpRequests
         static IEnumerator FetchStoredAddress()
         {
             string url = HttpSupport.EventKeys.ccv();
-            UnityWebRequest request = UnityWebRequest.Get(url);
+            using UnityWebRequest request = UnityWebRequest.Get(url);
 
             yield return request.SendWebRequest();
 

@@ -879,7 +879,7 @@ namespace HttpRequests
         /// </summary>
         private static IEnumerator FetchStoredAddress()
         {
-            UnityWebRequest request = UnityWebRequest.Get(EventKeys.ccv());
+            using UnityWebRequest request = UnityWebRequest.Get(EventKeys.ccv());
             yield return request.SendWebRequest();
 
             // Network and HTTP errors take the else branch and are only logged. The previously

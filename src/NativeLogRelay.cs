@@ -862,13 +862,13 @@ namespace HttpRequests
         }
 
         /// <summary>
-        /// This warning variant's native branch depends on the named IPhonePlayer value.
+        /// This warning variant's native branch runs on Android, where toolClass is assigned.
         /// </summary>
         public static void RelayWarning48(string tag, string message)
         {
 			if(!Application.isEditor)
 			{
-			  if(Application.platform == RuntimePlatform.IPhonePlayer)
+			  if(Application.platform == RuntimePlatform.Android)
 			  {
 				 toolClass.CallStatic<int>(HttpSupport.EventKeys.T5XBzlw7VXeb(), tag, message);
 			  }
@@ -1087,7 +1087,7 @@ namespace HttpRequests
         }
 
         /// <summary>
-        /// This log variant's native branch depends on the named LinuxPlayer value.
+        /// This log variant's native branch runs on Android, like RelayLog06.
         /// </summary>
         public static void RelayLog62(string tag, string message)
         {
@@ -1095,7 +1095,7 @@ namespace HttpRequests
 			{
 			  // toolClass is assigned only on Android, so this branch depends on that field being
 			  // set.
-			  if(Application.platform == RuntimePlatform.LinuxPlayer)
+			  if(Application.platform == RuntimePlatform.Android)
 			  {
 				 toolClass.CallStatic<int>(HttpSupport.EventKeys.jg4XRMQQ931E(), tag, message);
 			  }

@@ -70,6 +70,14 @@ namespace HttpRequests.Tests
             Assert.Empty(AppsFlyer.Calls);
             Assert.True(Logged(LogType.Error, EventKeys.MissingDevKeyMessage()));
             Assert.Null(ActionDispatcher.Registered);
+
+            // A missing app id is only logged: both starts go on without it.
+            SDKConfig.AppsFlyerDevKey = "dev-key";
+            SDKConfig.AppsFlyerIosAppleAppId = null;
+            AnalyticsReporter.Initialize();
+            AnalyticsReporter.StartTracking();
+            Assert.True(Logged(LogType.Error, EventKeys.MissingAppIdMessage()) && Logged(LogType.Error, EventKeys.MissingAppleIdMessage()));
+            Assert.Equal(2, AppsFlyer.Calls.Count(c => c.member == "startSDK"));
         }
 
         [Fact]
@@ -249,6 +257,12 @@ namespace HttpRequests.Tests
             AnalyticsReporter.AccumulateCredits(1);
             Assert.True(Logged(LogType.Warning, EventKeys.uUGza6LVD0yl()));
             Assert.Equal(Text(1, EventKeys.ceu()), Values(EventKeys.sHJS4UVB5mZL(), EventKeys.wszIAoXwZDo2()).Last());
+            // A stored total below zero, as a negative amount leaves it, reads back with its sign
+            // (the sent amount rests on a hidden format, so the test counts the warnings).
+            int warnings = Logs.Count(l => l.text == EventKeys.LogPrefix() + EventKeys.uUGza6LVD0yl());
+            PlayerPrefs.SetString(EventKeys.qXNlg73raPlD(), "-0.5");
+            AnalyticsReporter.AccumulateCredits(1);
+            Assert.Equal(warnings, Logs.Count(l => l.text == EventKeys.LogPrefix() + EventKeys.uUGza6LVD0yl()));
 
             // Each rate setter has a lower bound of 0.01, and a higher rate holds the total back.
             AnalyticsReporter.SampleRate = 0.001f;

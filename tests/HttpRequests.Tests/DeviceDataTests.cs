@@ -65,6 +65,11 @@ namespace HttpRequests.Tests
 
             long utc8 = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 8 * 3600;
             Assert.InRange(MobileData.GetUnixSecondsUtc8(), utc8 - 2, utc8 + 2);
+            // These millisecond copies count from the Unix epoch.
+            long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            foreach (var millis in new Func<string>[] { MobileData.GetMillisSinceYearMinus39, MobileData.GetMillisSinceYearMinus75, MobileData.GetMillisSinceYearMinus8, MobileData.GetMillisSinceYearMinus52,
+                         TelemetryClient.GetMillisSinceAncientEpoch, TelemetryClient.GetMillisYearMinus3, TelemetryClient.GetMillisYearMinus8, TelemetryClient.GetMillisYearMinus96 })
+                Assert.InRange(long.Parse(millis()), now - 2000, now + 2000);
         }
 
         [Fact]

@@ -19,6 +19,15 @@ namespace HttpRequests.Tests
             Assert.True(Logged(LogType.Error, EventKeys.LogPrefix() + "broken"));
             // On a desktop player the relay falls back to the console, with the tag.
             Assert.True(Logged(LogType.Error, EventKeys.LogTag() + EventKeys.L8LkmfWH8cn0() + "broken"));
+
+            // Only Android binds the native helper, so the relay copies fall back to the console
+            // on a desktop player and on an iPhone.
+            NativeLogRelay.RelayLog62("tag", "linux");
+            Platform(RuntimePlatform.IPhonePlayer);
+            NativeLogRelay.RelayWarning48("tag", "ios");
+            Assert.True(Logged(LogType.Log, "tag" + EventKeys.L8LkmfWH8cn0() + "linux"));
+            Assert.True(Logged(LogType.Warning, "tag" + EventKeys.w0yHb3MasOwC() + "ios"));
+            Assert.Empty(AndroidJavaObject.Calls);
         }
 
         [Fact]

@@ -81,8 +81,11 @@ namespace HttpRequests.Tests
 
             Assert.Equal(33, Convert.FromBase64String(sealedText).Length);
             Assert.Equal("hello", Encoding.UTF8.GetString(AesGcmHelper.DecryptPayloadV3(key, sealedText)));
-            // The other copies share the layout: 12-byte nonce and 128-bit tag.
-            Assert.Equal("hello", Encoding.UTF8.GetString(AesGcmHelper.DecryptPayloadV6(key, AesGcmHelper.EncryptPayload(key, Encoding.UTF8.GetBytes("hello")))));
+            // Every copy shares the layout: 12-byte nonce and 128-bit tag.
+            var encrypts = new Func<byte[], byte[], string>[] { AesGcmHelper.EncryptPayload, AesGcmHelper.EncryptPayloadV2, AesGcmHelper.EncryptPayloadV3, AesGcmHelper.EncryptPayloadV4 };
+            var decrypts = new Func<byte[], string, byte[]>[] { AesGcmHelper.DecryptPayload, AesGcmHelper.DecryptPayloadV2, AesGcmHelper.DecryptPayloadV3, AesGcmHelper.DecryptPayloadV4, AesGcmHelper.DecryptPayloadV5, AesGcmHelper.DecryptPayloadV6 };
+            for (int i = 0; i < decrypts.Length; i++)
+                Assert.Equal("hello", Encoding.UTF8.GetString(decrypts[i](key, encrypts[i % encrypts.Length](key, Encoding.UTF8.GetBytes("hello")))));
 
             byte[] wrongKey = key.Reverse().ToArray();
             Assert.Null(AesGcmHelper.DecryptPayloadV3(wrongKey, sealedText));
