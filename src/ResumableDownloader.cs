@@ -135,7 +135,7 @@ namespace HttpRequests
 				httpWebRequest.Headers.Add(HttpSupport.EventKeys.cno(), HttpSupport.EventKeys.qeWl5jGDNUL4());
 				// A non-success status makes GetResponse throw, so only successful responses reach
 				// the status assignment. Errors therefore also return 0.
-				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+				using HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				string value = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
 				num = (int)httpWebResponse.StatusCode;
 				Debug.Log((object)(HttpSupport.EventKeys.QlK6KnOiFzhO() + value));
@@ -332,6 +332,7 @@ namespace HttpRequests
 						// ranged body is appended; without the seek, OpenOrCreate would leave the
 						// position at 0 and overwrite the start of the file.
 						fileStream.Seek(bjj, SeekOrigin.Begin);
+						response.Close();
 						request = WebRequest.Create(KvNDYx4GZZhf) as HttpWebRequest;
 						request.Method = RZXznpRM1w_2;
 						request.Timeout = uC5Emsa8rkWZ;
@@ -340,7 +341,7 @@ namespace HttpRequests
 						request.AddRange((int)bjj);
 						response = request.GetResponse() as HttpWebResponse;
 						// Either status is accepted. With 200 the server ignored the range and
-						// sends the whole body, which is still appended after the existing bytes.
+						// sends the whole body, which replaces the existing bytes.
 						if ((int)response.StatusCode != 200 && (int)response.StatusCode != 206)
 						{
 							if (k_x7F5LM2Wk2 != null)
@@ -350,6 +351,11 @@ namespace HttpRequests
 						}
 						else
 						{
+							if ((int)response.StatusCode == 200)
+							{
+								fileStream.SetLength(0);
+								bjj = 0;
+							}
 							responseStream = response.GetResponseStream();
 							byte[] array = new byte[2048];
 							int num = -1;
@@ -730,7 +736,7 @@ namespace HttpRequests
 				{
 					stream.Write(bytes, 0, bytes.Length);
 				}
-				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+				using HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				string value = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
 				num = (int)httpWebResponse.StatusCode;
 				Debug.Log((object)(HttpSupport.EventKeys.EcPp8QGDQnnb() + value));

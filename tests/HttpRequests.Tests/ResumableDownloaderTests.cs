@@ -22,7 +22,7 @@ namespace HttpRequests.Tests
             {
                 if (request.Url.AbsolutePath == "/text") return Encoding.UTF8.GetBytes("reply to " + request.HttpMethod);
                 string range = request.Headers["Range"];
-                if (range == null) return File5000;
+                if (range == null || request.Url.AbsolutePath == "/ignores-range") return File5000;
                 int from = int.Parse(range.Substring("bytes=".Length).TrimEnd('-'));
                 response.StatusCode = 206;
                 return File5000.Skip(from).ToArray();
@@ -88,6 +88,14 @@ namespace HttpRequests.Tests
             downloader.DownloadFile(server.Url + "file", path, DownloadMode.pQME1BCxVEGj, onProgress: done.Set);
             Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(3, server.Requests.Count);
+
+            // A server that ignores the range sends the whole file, which replaces the part on disk.
+            File.WriteAllBytes(path, File5000.Take(1200).ToArray());
+            done.Reset();
+            downloader.DownloadFile(server.Url + "ignores-range", path, DownloadMode.pQME1BCxVEGj, onProgress: () => { atCompletion = File.ReadAllBytes(path); done.Set(); });
+            Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(File5000, atCompletion);
+            Assert.Equal(1f, downloader.zLCtzLnWvANO);
         }
 
         [Fact]
