@@ -1,4 +1,3 @@
-using NejOTecnUBbr = HttpRequests.Logs;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
@@ -42,7 +41,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.SPUdlRUC1EJm() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.SPUdlRUC1EJm() + ex.Message);
                 return null;
             }
         }
@@ -75,7 +74,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.e2kOikS_DQ1J() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.e2kOikS_DQ1J() + ex.Message);
                 return null;
             }
         }
@@ -110,7 +109,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.nqG2IM7f_6yT() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.nqG2IM7f_6yT() + ex.Message);
                 return string.Empty;
             }
         }
@@ -162,7 +161,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.HrZ2TiWGQbTY() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.HrZ2TiWGQbTY() + ex.Message);
                 return null;
             }
         }
@@ -198,7 +197,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.NvAwEaSyUA00() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.NvAwEaSyUA00() + ex.Message);
                 return string.Empty;
             }
         }
@@ -233,7 +232,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.SpOxnzvcGfOn() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.SpOxnzvcGfOn() + ex.Message);
                 return null;
             }
         }
@@ -268,7 +267,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.NvAwEaSyUA00() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.NvAwEaSyUA00() + ex.Message);
                 return string.Empty;
             }
         }
@@ -305,7 +304,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.s4MvILYiqI7X() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.s4MvILYiqI7X() + ex.Message);
                 return null;
             }
         }
@@ -340,7 +339,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.SpOxnzvcGfOn() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.SpOxnzvcGfOn() + ex.Message);
                 return null;
             }
         }
@@ -383,7 +382,7 @@ namespace HttpRequests
             }
             catch (Exception ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.nqG2IM7f_6yT() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.nqG2IM7f_6yT() + ex.Message);
                 return string.Empty;
             }
         }

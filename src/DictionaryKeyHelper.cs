@@ -1,4 +1,3 @@
-using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections.Generic;
 
@@ -28,7 +27,7 @@ namespace HttpRequests
             // A null dictionary is logged and treated as a miss instead of throwing.
             if (dictionary == null)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.cmg());
+                Logs.ErrorTextK(HttpSupport.EventKeys.cmg());
                 return false;
             }
 
@@ -57,7 +56,7 @@ namespace HttpRequests
 
             if (dictionary == null)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.lG1m5xkF45JT());
+                Logs.ErrorTextK(HttpSupport.EventKeys.lG1m5xkF45JT());
                 return false;
             }
 
@@ -84,7 +83,7 @@ namespace HttpRequests
 
             if (dictionary == null)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.cmg());
+                Logs.ErrorTextK(HttpSupport.EventKeys.cmg());
                 return false;
             }
 
