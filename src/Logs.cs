@@ -1,4 +1,3 @@
-using NativeLogBridge = HttpRequests.NativeLogRelay;
 using Newtonsoft.Json;
 
 namespace HttpRequests
@@ -7,7 +6,7 @@ namespace HttpRequests
     /// Static logging facade. Every public method follows one pattern. It returns at once when
     /// IsLoggingEnabled is false, and does nothing unless SDKConfig.IsPrintLog is also true. It
     /// then forces the Unity logger on and writes one console line starting with ConsolePrefix.
-    /// Last, it sends the matching text without that prefix to NativeLogBridge under RelayTag. The
+    /// Last, it sends the matching text without that prefix to NativeLogRelay under RelayTag. The
     /// console write always comes before the relay call, so an exception while building or writing
     /// the console line means the relay never gets that message.
     /// </summary>
@@ -59,7 +58,7 @@ namespace HttpRequests
                 // Warnings go through RelayWarning34, errors through RelayErrorTraced05 and info
                 // through RelayLog06. Copies of these methods keep that pairing with the Debug
                 // call above.
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorA() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorA() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -79,7 +78,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -98,7 +97,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -117,7 +116,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -155,7 +154,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -174,7 +173,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -194,7 +193,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderA() + label + HttpSupport.EventKeys.ConsoleSeparatorB() + JsonConvert.SerializeObject(payload));
                 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -214,7 +213,7 @@ namespace HttpRequests
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -233,7 +232,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -252,7 +251,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -271,7 +270,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + message);
 
-                NativeLogBridge.RelayWarning34(RelayTag, message);
+                NativeLogRelay.RelayWarning34(RelayTag, message);
             }
         }
 
@@ -299,7 +298,7 @@ namespace HttpRequests
                 // relayed pieces carry no prefix.
                 UnityEngine.Debug.Log(ConsolePrefix + chunk);
 
-                NativeLogBridge.RelayLog06(RelayTag, chunk);
+                NativeLogRelay.RelayLog06(RelayTag, chunk);
                 // Offset grows by chunkSize even after the short last piece. That overshoots
                 // text.Length, which ends the loop.
                 offset += chunkSize;
@@ -321,7 +320,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -341,7 +340,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderB() + label + HttpSupport.EventKeys.ConsoleSeparatorC() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorC() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorC() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -359,7 +358,7 @@ namespace HttpRequests
             {
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -378,7 +377,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -398,7 +397,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -417,7 +416,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -436,7 +435,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + message);
 
-                NativeLogBridge.RelayWarning34(RelayTag, message);
+                NativeLogRelay.RelayWarning34(RelayTag, message);
             }
         }
 
@@ -455,7 +454,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -474,7 +473,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -494,7 +493,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderC() + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -513,7 +512,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.ConsoleSeparatorD() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorD() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorD() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -532,7 +531,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -551,7 +550,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -570,7 +569,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -589,7 +588,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label  + HttpSupport.EventKeys.ConsoleSeparatorE() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -608,7 +607,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -627,7 +626,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -663,7 +662,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + message);
 
-                NativeLogBridge.RelayWarning34(RelayTag, message);
+                NativeLogRelay.RelayWarning34(RelayTag, message);
             }
         }
 
@@ -682,7 +681,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -701,7 +700,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -721,7 +720,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderB() + label + HttpSupport.EventKeys.ConsoleSeparatorC() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorC() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorC() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -739,7 +738,7 @@ namespace HttpRequests
             {
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -759,7 +758,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderD() + label + HttpSupport.EventKeys.ConsoleSeparatorF() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -795,7 +794,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderA() + label + HttpSupport.EventKeys.ConsoleSeparatorB() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -814,7 +813,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -833,7 +832,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + message);
 
-                NativeLogBridge.RelayWarning34(RelayTag, message);
+                NativeLogRelay.RelayWarning34(RelayTag, message);
             }
         }
 
@@ -852,7 +851,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -889,7 +888,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderE() + label + HttpSupport.EventKeys.ConsoleSeparatorG() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorG() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorG() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -924,7 +923,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderC() + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -943,7 +942,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -962,7 +961,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -981,7 +980,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1000,7 +999,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -1019,7 +1018,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + message);
 
-                NativeLogBridge.RelayWarning34(RelayTag, message);
+                NativeLogRelay.RelayWarning34(RelayTag, message);
             }
         }
 
@@ -1038,7 +1037,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1057,7 +1056,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderE() + label + HttpSupport.EventKeys.ConsoleSeparatorG() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorG() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorG() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1076,7 +1075,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label  + HttpSupport.EventKeys.ConsoleSeparatorE() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1095,7 +1094,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -1114,7 +1113,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1133,7 +1132,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderD() + label + HttpSupport.EventKeys.ConsoleSeparatorF() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1152,7 +1151,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1171,7 +1170,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.ConsoleSeparatorD() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorD() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorD() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1190,7 +1189,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -1209,7 +1208,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1228,7 +1227,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label  + HttpSupport.EventKeys.ConsoleSeparatorE() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1247,7 +1246,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1266,7 +1265,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1285,7 +1284,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1304,7 +1303,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1323,7 +1322,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1342,7 +1341,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderB() + label + HttpSupport.EventKeys.ConsoleSeparatorC() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorC() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorC() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1361,7 +1360,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + message);
 
-                NativeLogBridge.RelayWarning34(RelayTag, message);
+                NativeLogRelay.RelayWarning34(RelayTag, message);
             }
         }
 
@@ -1380,7 +1379,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1399,7 +1398,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label  + HttpSupport.EventKeys.ConsoleSeparatorE() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1435,7 +1434,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1454,7 +1453,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderE() + label + HttpSupport.EventKeys.ConsoleSeparatorG() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorG() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorG() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1473,7 +1472,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1492,7 +1491,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderC() + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1545,7 +1544,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderA() + label + HttpSupport.EventKeys.ConsoleSeparatorB() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1564,7 +1563,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + message);
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, message);
+                NativeLogRelay.RelayErrorTraced05(RelayTag, message);
             }
         }
 
@@ -1600,7 +1599,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1619,7 +1618,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderD() + label + HttpSupport.EventKeys.ConsoleSeparatorF() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1638,7 +1637,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1674,7 +1673,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + message);
 
-                NativeLogBridge.RelayWarning34(RelayTag, message);
+                NativeLogRelay.RelayWarning34(RelayTag, message);
             }
         }
 
@@ -1693,7 +1692,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderA() + label + HttpSupport.EventKeys.ConsoleSeparatorB() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorB() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1712,7 +1711,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.Log(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayLog06(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1748,7 +1747,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderC() + label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.PayloadSeparator() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1767,7 +1766,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label  + HttpSupport.EventKeys.ConsoleSeparatorE() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorE() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1786,7 +1785,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1806,7 +1805,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogWarning(ConsolePrefix + label + HttpSupport.EventKeys.ConsoleSeparatorH() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorH() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayWarning34(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorH() + JsonConvert.SerializeObject(payload));
             }
         }
 
@@ -1825,7 +1824,7 @@ namespace HttpRequests
                 EnsureUnityLoggerEnabled();
                 UnityEngine.Debug.LogError(ConsolePrefix + HttpSupport.EventKeys.ErrorHeaderD() + label + HttpSupport.EventKeys.ConsoleSeparatorF() + JsonConvert.SerializeObject(payload));
 
-                NativeLogBridge.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
+                NativeLogRelay.RelayErrorTraced05(RelayTag, label + HttpSupport.EventKeys.RelaySeparatorF() + JsonConvert.SerializeObject(payload));
             }
         }
     }
