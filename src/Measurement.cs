@@ -84,25 +84,23 @@ namespace HttpRequests
 
         public string ToReportText()
         {
-            string valueStr = string.Format(
+            return string.Format(
                 EventKeys.ValueFormat()
                 , Amount
                 , Label
                 , Weight
                 , Unit);
-            return valueStr;
         }
 
         public string ToSummaryText()
         {
-            string valueStr =
+            return
                 string.Format(
                     EventKeys.ValueFormat()
                     , Amount
                     , Label
                     , Weight
                     , Unit);
-            return valueStr;
         }
     }
 }
