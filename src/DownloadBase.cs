@@ -14,9 +14,9 @@ namespace HttpRequests
     public enum DownloadMode
     {
         // From scratch, on an asynchronous request.
-        ZF40B1EzbpYj,
+        FromScratch,
         // On a thread, resuming a partly written file with a Range request.
-        pQME1BCxVEGj
+        Resume
     }
 
     public class DownloadOptions
@@ -29,47 +29,47 @@ namespace HttpRequests
     public abstract class DownloadBase
     {
         // Url, timeout in milliseconds, method and save path of the download.
-        protected string KvNDYx4GZZhf;
-        protected int uC5Emsa8rkWZ;
-        protected string RZXznpRM1w_2;
-        protected string IHKktOLCHIA0;
-        protected StartHandler PnCsYE0t1pKy;
-        protected ErrorHandler k_x7F5LM2Wk2;
-        protected ProgressHandler xrQtiEI10yxJ;
-        protected ResultCallback bjk;
+        protected string downloadUrl;
+        protected int timeoutMs;
+        protected string requestMethod;
+        protected string downloadPath;
+        protected StartHandler startHandler;
+        protected ErrorHandler errorHandler;
+        protected ProgressHandler progressHandler;
+        protected ResultCallback resultCallback;
 
         // Bytes on disk, total length and progress (bytes / total) of the download.
-        public long bjj;
-        public long va24kABtcL9u;
-        public float zLCtzLnWvANO;
+        public long DownloadedBytes;
+        public long TotalBytes;
+        public float Progress;
 
         // Set by the caller to stop the copy loop at its next block.
-        public bool QYMG_2RDCgp2;
+        public bool StopRequested;
 
         public virtual void FetchNotes(string url, ResultCallback callback = null)
         {
-            bjk = callback;
+            resultCallback = callback;
         }
 
         public virtual void PostText(string url, string body, ResultCallback callback = null)
         {
-            bjk = callback;
+            resultCallback = callback;
         }
 
-        public virtual void DownloadCore(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+        public virtual void DownloadCore(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
         {
-            KvNDYx4GZZhf = url;
-            IHKktOLCHIA0 = savePath;
+            downloadUrl = url;
+            downloadPath = savePath;
             // The same timeout and GET as the downloader's text requests.
-            uC5Emsa8rkWZ = 20000;
-            RZXznpRM1w_2 = HttpSupport.EventKeys.VyvsYO3xOIIk();
-            PnCsYE0t1pKy = onStart;
-            k_x7F5LM2Wk2 = onError;
-            xrQtiEI10yxJ = onProgress;
-            bjj = 0;
-            va24kABtcL9u = 0;
-            zLCtzLnWvANO = 0f;
-            QYMG_2RDCgp2 = false;
+            timeoutMs = 20000;
+            requestMethod = HttpSupport.EventKeys.VyvsYO3xOIIk();
+            startHandler = onStart;
+            errorHandler = onError;
+            progressHandler = onProgress;
+            DownloadedBytes = 0;
+            TotalBytes = 0;
+            Progress = 0f;
+            StopRequested = false;
         }
 
         public abstract void CleanUp();

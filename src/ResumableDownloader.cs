@@ -64,7 +64,7 @@ namespace HttpRequests
 			var (text, num) = SendGet(url);
 			// Success means a non-empty body. A successful response with an empty body is reported
 			// as a failure even though its status code is set.
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		/// <summary>
@@ -76,21 +76,21 @@ namespace HttpRequests
 		{
 			try
 			{
-				request = WebRequest.Create(KvNDYx4GZZhf) as HttpWebRequest;
-				request.Timeout = uC5Emsa8rkWZ;
-				request.Method = RZXznpRM1w_2;
+				request = WebRequest.Create(downloadUrl) as HttpWebRequest;
+				request.Timeout = timeoutMs;
+				request.Method = requestMethod;
 				AsyncCallback callback = OnResponse;
 				request.BeginGetResponse(callback, null);
-				if (PnCsYE0t1pKy != null)
+				if (startHandler != null)
 				{
-					PnCsYE0t1pKy();
+					startHandler();
 				}
 			}
 			catch (Exception ex)
 			{
-				if (k_x7F5LM2Wk2 != null)
+				if (errorHandler != null)
 				{
-					k_x7F5LM2Wk2(ex.Message);
+					errorHandler(ex.Message);
 				}
 				if (request != null)
 				{
@@ -114,7 +114,7 @@ namespace HttpRequests
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		/// <summary>
@@ -185,20 +185,20 @@ namespace HttpRequests
 		{
 			base.PostText(url, body, callback);
 			var (text, num) = SendPost(url, body);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
-		public virtual void DownloadFile(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		public virtual void DownloadFile(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
 		{
 			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
 			// A mode other than the two handled values does nothing beyond the base setup, and no
 			// handler is called.
 			switch (mode)
 			{
-			case DownloadMode.ZF40B1EzbpYj:
+			case DownloadMode.FromScratch:
 				BeginAsyncDownload();
 				break;
-			case DownloadMode.pQME1BCxVEGj:
+			case DownloadMode.Resume:
 				StartThreadDownload();
 				break;
 			}
@@ -266,25 +266,25 @@ namespace HttpRequests
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		public virtual void FetchReply(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
-		public virtual void DownloadToPath(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		public virtual void DownloadToPath(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
 		{
 			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
 			switch (mode)
 			{
-			case DownloadMode.ZF40B1EzbpYj:
+			case DownloadMode.FromScratch:
 				BeginAsyncDownload();
 				break;
-			case DownloadMode.pQME1BCxVEGj:
+			case DownloadMode.Resume:
 				StartThreadDownload();
 				break;
 			}
@@ -296,57 +296,57 @@ namespace HttpRequests
 			{
 				// OpenOrCreate keeps any earlier partial file, so its length becomes the resume
 				// offset.
-				fileStream = new FileStream(IHKktOLCHIA0, FileMode.OpenOrCreate, FileAccess.Write);
-				bjj = fileStream.Length;
-				request = WebRequest.Create(KvNDYx4GZZhf) as HttpWebRequest;
+				fileStream = new FileStream(downloadPath, FileMode.OpenOrCreate, FileAccess.Write);
+				DownloadedBytes = fileStream.Length;
+				request = WebRequest.Create(downloadUrl) as HttpWebRequest;
 				request.Method = HttpSupport.EventKeys.FuluuqUBowMP();
-				request.Timeout = uC5Emsa8rkWZ;
+				request.Timeout = timeoutMs;
 				response = request.GetResponse() as HttpWebResponse;
 				// Reached only after the size probe succeeds: the probe reads ContentLength, and
 				// the ratio of bytes already on disk to that length decides whether a ranged
 				// request is needed.
 				if ((int)response.StatusCode != 200)
 				{
-					if (k_x7F5LM2Wk2 != null)
+					if (errorHandler != null)
 					{
-						k_x7F5LM2Wk2(response.StatusDescription);
+						errorHandler(response.StatusDescription);
 					}
 				}
 				else
 				{
-					va24kABtcL9u = response.ContentLength;
+					TotalBytes = response.ContentLength;
 					// If the server sends no length, ContentLength is -1 and the ratio goes
 					// negative, which is below 1, so the ranged download still runs. Example: 500
 					// bytes on disk with a length of 2000 gives 0.25.
-					zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
-					if (PnCsYE0t1pKy != null)
+					Progress = (float)DownloadedBytes / (float)TotalBytes;
+					if (startHandler != null)
 					{
-						PnCsYE0t1pKy();
+						startHandler();
 					}
 					// A ratio of 1 or more means the local file already holds at least as many
 					// bytes as the server reports, so no second request is sent and completion is
 					// raised at once.
-					if (zLCtzLnWvANO < 1f)
+					if (Progress < 1f)
 					{
 						// The write position must sit at the end of the existing bytes before the
 						// ranged body is appended; without the seek, OpenOrCreate would leave the
 						// position at 0 and overwrite the start of the file.
-						fileStream.Seek(bjj, SeekOrigin.Begin);
+						fileStream.Seek(DownloadedBytes, SeekOrigin.Begin);
 						response.Close();
-						request = WebRequest.Create(KvNDYx4GZZhf) as HttpWebRequest;
-						request.Method = RZXznpRM1w_2;
-						request.Timeout = uC5Emsa8rkWZ;
+						request = WebRequest.Create(downloadUrl) as HttpWebRequest;
+						request.Method = requestMethod;
+						request.Timeout = timeoutMs;
 						// The range starts at the byte count already on disk. The cast to int
 						// limits resume offsets to files below 2 GiB.
-						request.AddRange((int)bjj);
+						request.AddRange((int)DownloadedBytes);
 						response = request.GetResponse() as HttpWebResponse;
 						// Either status is accepted. With 200 the server ignored the range and
 						// sends the whole body, which replaces the existing bytes.
 						if ((int)response.StatusCode != 200 && (int)response.StatusCode != 206)
 						{
-							if (k_x7F5LM2Wk2 != null)
+							if (errorHandler != null)
 							{
-								k_x7F5LM2Wk2(response.StatusDescription);
+								errorHandler(response.StatusDescription);
 							}
 						}
 						else
@@ -354,7 +354,7 @@ namespace HttpRequests
 							if ((int)response.StatusCode == 200)
 							{
 								fileStream.SetLength(0);
-								bjj = 0;
+								DownloadedBytes = 0;
 							}
 							responseStream = response.GetResponseStream();
 							byte[] array = new byte[2048];
@@ -364,7 +364,7 @@ namespace HttpRequests
 								// The cancel flag is checked only between 2048-byte reads, so a
 								// cancel request takes effect after at most one more blocking
 								// read.
-								if (QYMG_2RDCgp2)
+								if (StopRequested)
 								{
 									// Returning here still runs the finally block, so CleanUp is
 									// called a second time. It is idempotent because each handle
@@ -373,31 +373,31 @@ namespace HttpRequests
 									return;
 								}
 								fileStream.Write(array, 0, num);
-								bjj += num;
-								zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
+								DownloadedBytes += num;
+								Progress = (float)DownloadedBytes / (float)TotalBytes;
 							}
 							fileStream.Flush();
-							if (xrQtiEI10yxJ != null)
+							if (progressHandler != null)
 							{
-								xrQtiEI10yxJ();
+								progressHandler();
 							}
 						}
 					}
 					else
 					{
-						zLCtzLnWvANO = 1f;
-						if (xrQtiEI10yxJ != null)
+						Progress = 1f;
+						if (progressHandler != null)
 						{
-							xrQtiEI10yxJ();
+							progressHandler();
 						}
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				if (k_x7F5LM2Wk2 != null)
+				if (errorHandler != null)
 				{
-					k_x7F5LM2Wk2(ex.Message);
+					errorHandler(ex.Message);
 				}
 			}
 			finally
@@ -410,18 +410,18 @@ namespace HttpRequests
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
-		public virtual void DownloadInBackground(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		public virtual void DownloadInBackground(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
 		{
 			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
 			switch (mode)
 			{
-			case DownloadMode.ZF40B1EzbpYj:
+			case DownloadMode.FromScratch:
 				BeginAsyncDownload();
 				break;
-			case DownloadMode.pQME1BCxVEGj:
+			case DownloadMode.Resume:
 				StartThreadDownload();
 				break;
 			}
@@ -431,14 +431,14 @@ namespace HttpRequests
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		public virtual void FetchSource(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		public virtual void AbortTransfer()
@@ -561,14 +561,14 @@ namespace HttpRequests
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		public virtual void FetchRecord(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		private void OnResponse(IAsyncResult result)
@@ -578,50 +578,50 @@ namespace HttpRequests
 				// This runs on a thread-pool callback, so the handlers below are invoked off the
 				// Unity main thread.
 				response = request.EndGetResponse(result) as HttpWebResponse;
-				va24kABtcL9u = response.ContentLength;
+				TotalBytes = response.ContentLength;
 				if ((int)response.StatusCode == 200)
 				{
 					// The asynchronous path always starts from scratch: any existing file is
 					// deleted and recreated, so the progress starts at 0 over the full length.
-					if (File.Exists(IHKktOLCHIA0))
+					if (File.Exists(downloadPath))
 					{
-						File.Delete(IHKktOLCHIA0);
+						File.Delete(downloadPath);
 					}
-					fileStream = new FileStream(IHKktOLCHIA0, FileMode.Create, FileAccess.Write);
-					bjj = fileStream.Length;
+					fileStream = new FileStream(downloadPath, FileMode.Create, FileAccess.Write);
+					DownloadedBytes = fileStream.Length;
 					// If ContentLength is -1 here, progress becomes negative or zero divided by -1
 					// and stays non-positive during the whole transfer.
-					zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
+					Progress = (float)DownloadedBytes / (float)TotalBytes;
 					responseStream = response.GetResponseStream();
 					byte[] array = new byte[2048];
 					int num = -1;
 					while ((num = responseStream.Read(array, 0, array.Length)) > 0)
 					{
-						if (QYMG_2RDCgp2)
+						if (StopRequested)
 						{
 							CleanUp();
 							return;
 						}
 						fileStream.Write(array, 0, num);
-						bjj += num;
-						zLCtzLnWvANO = (float)bjj / (float)va24kABtcL9u;
+						DownloadedBytes += num;
+						Progress = (float)DownloadedBytes / (float)TotalBytes;
 					}
 					fileStream.Flush();
-					if (xrQtiEI10yxJ != null)
+					if (progressHandler != null)
 					{
-						xrQtiEI10yxJ();
+						progressHandler();
 					}
 				}
-				else if (k_x7F5LM2Wk2 != null)
+				else if (errorHandler != null)
 				{
-					k_x7F5LM2Wk2(response.StatusDescription);
+					errorHandler(response.StatusDescription);
 				}
 			}
 			catch (Exception ex)
 			{
-				if (k_x7F5LM2Wk2 != null)
+				if (errorHandler != null)
 				{
-					k_x7F5LM2Wk2(ex.Message);
+					errorHandler(ex.Message);
 				}
 			}
 			finally
@@ -659,15 +659,15 @@ namespace HttpRequests
 			}
 		}
 
-		public virtual void DownloadAsync(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		public virtual void DownloadAsync(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
 		{
 			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
 			switch (mode)
 			{
-			case DownloadMode.ZF40B1EzbpYj:
+			case DownloadMode.FromScratch:
 				BeginAsyncDownload();
 				break;
-			case DownloadMode.pQME1BCxVEGj:
+			case DownloadMode.Resume:
 				StartThreadDownload();
 				break;
 			}
@@ -677,39 +677,39 @@ namespace HttpRequests
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
 		public virtual void FetchPayload(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
-		public virtual void DownloadWithProgress(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		public virtual void DownloadWithProgress(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
 		{
 			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
 			switch (mode)
 			{
-			case DownloadMode.ZF40B1EzbpYj:
+			case DownloadMode.FromScratch:
 				BeginAsyncDownload();
 				break;
-			case DownloadMode.pQME1BCxVEGj:
+			case DownloadMode.Resume:
 				StartThreadDownload();
 				break;
 			}
 		}
 
-		public override void DownloadCore(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		public override void DownloadCore(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
 		{
 			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
 			switch (mode)
 			{
-			case DownloadMode.ZF40B1EzbpYj:
+			case DownloadMode.FromScratch:
 				BeginAsyncDownload();
 				break;
-			case DownloadMode.pQME1BCxVEGj:
+			case DownloadMode.Resume:
 				StartThreadDownload();
 				break;
 			}
@@ -757,18 +757,18 @@ namespace HttpRequests
 		{
 			base.FetchNotes(url, callback);
 			var (text, num) = SendGet(url);
-			bjk?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
 		}
 
-		public virtual void DownloadWithOptions(string url, string savePath, DownloadMode mode = DownloadMode.ZF40B1EzbpYj, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
+		public virtual void DownloadWithOptions(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
 		{
 			base.DownloadCore(url, savePath, mode, options, onStart, onError, onProgress);
 			switch (mode)
 			{
-			case DownloadMode.ZF40B1EzbpYj:
+			case DownloadMode.FromScratch:
 				BeginAsyncDownload();
 				break;
-			case DownloadMode.pQME1BCxVEGj:
+			case DownloadMode.Resume:
 				StartThreadDownload();
 				break;
 			}

@@ -67,7 +67,7 @@ namespace HttpRequests.Tests
             Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             Assert.True(started);
             Assert.Equal(File5000, atCompletion);
-            Assert.Equal(1f, downloader.zLCtzLnWvANO);
+            Assert.Equal(1f, downloader.Progress);
         }
 
         [Fact]
@@ -76,7 +76,7 @@ namespace HttpRequests.Tests
             File.WriteAllBytes(path, File5000.Take(1200).ToArray());
             var done = new ManualResetEventSlim();
             byte[] atCompletion = null;
-            downloader.DownloadFile(server.Url + "file", path, DownloadMode.pQME1BCxVEGj, onProgress: () => { atCompletion = File.ReadAllBytes(path); done.Set(); });
+            downloader.DownloadFile(server.Url + "file", path, DownloadMode.Resume, onProgress: () => { atCompletion = File.ReadAllBytes(path); done.Set(); });
 
             Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(File5000, atCompletion);
@@ -85,17 +85,17 @@ namespace HttpRequests.Tests
 
             // A file already complete is not asked for again.
             done.Reset();
-            downloader.DownloadFile(server.Url + "file", path, DownloadMode.pQME1BCxVEGj, onProgress: done.Set);
+            downloader.DownloadFile(server.Url + "file", path, DownloadMode.Resume, onProgress: done.Set);
             Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(3, server.Requests.Count);
 
             // A server that ignores the range sends the whole file, which replaces the part on disk.
             File.WriteAllBytes(path, File5000.Take(1200).ToArray());
             done.Reset();
-            downloader.DownloadFile(server.Url + "ignores-range", path, DownloadMode.pQME1BCxVEGj, onProgress: () => { atCompletion = File.ReadAllBytes(path); done.Set(); });
+            downloader.DownloadFile(server.Url + "ignores-range", path, DownloadMode.Resume, onProgress: () => { atCompletion = File.ReadAllBytes(path); done.Set(); });
             Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(File5000, atCompletion);
-            Assert.Equal(1f, downloader.zLCtzLnWvANO);
+            Assert.Equal(1f, downloader.Progress);
         }
 
         [Fact]
@@ -112,8 +112,8 @@ namespace HttpRequests.Tests
                 gate.Wait(TimeSpan.FromSeconds(10));
                 return null;
             });
-            downloader.DownloadFile(slow.Url + "file", path, DownloadMode.pQME1BCxVEGj, onError: message => failed.Set(), onProgress: () => completed = true);
-            Assert.True(SpinWait.SpinUntil(() => downloader.bjj >= 3000, 5000));
+            downloader.DownloadFile(slow.Url + "file", path, DownloadMode.Resume, onError: message => failed.Set(), onProgress: () => completed = true);
+            Assert.True(SpinWait.SpinUntil(() => downloader.DownloadedBytes >= 3000, 5000));
 
             downloader.StopDownload();
             Assert.True(failed.Wait(TimeSpan.FromSeconds(10)));
