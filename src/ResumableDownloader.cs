@@ -61,10 +61,10 @@ namespace HttpRequests
 		public virtual void FetchText(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
+			var (text, status) = SendGet(url);
 			// Success means a non-empty body. A successful response with an empty body is reported
 			// as a failure even though its status code is set.
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		/// <summary>
@@ -79,8 +79,7 @@ namespace HttpRequests
 				request = WebRequest.Create(downloadUrl) as HttpWebRequest;
 				request.Timeout = timeoutMs;
 				request.Method = requestMethod;
-				AsyncCallback callback = OnResponse;
-				request.BeginGetResponse(callback, null);
+				request.BeginGetResponse(OnResponse, null);
 				if (startHandler != null)
 				{
 					startHandler();
@@ -113,8 +112,8 @@ namespace HttpRequests
 		public virtual void FetchPage(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		/// <summary>
@@ -124,8 +123,8 @@ namespace HttpRequests
 		private (string body, int status) SendGet(string url)
 		{
 			string text = string.Empty;
-			string text2 = string.Empty;
-			int num = 0;
+			string error = string.Empty;
+			int status = 0;
 			try
 			{
 				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
@@ -137,19 +136,19 @@ namespace HttpRequests
 				// the status assignment. Errors therefore also return 0.
 				using HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				string value = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
-				num = (int)httpWebResponse.StatusCode;
-				Debug.Log((object)(HttpSupport.EventKeys.QlK6KnOiFzhO() + value));
+				status = (int)httpWebResponse.StatusCode;
+				Debug.Log(HttpSupport.EventKeys.QlK6KnOiFzhO() + value);
 				text = value;
 			}
 			catch (Exception ex)
 			{
-				text2 = ex.Message;
+				error = ex.Message;
 			}
-			if (text2 != string.Empty)
+			if (error != string.Empty)
 			{
-				Debug.LogError((object)text2);
+				Debug.LogError(error);
 			}
-			return (text, num);
+			return (text, status);
 		}
 
 		public virtual void CloseAndAbort()
@@ -184,8 +183,8 @@ namespace HttpRequests
 		public override void PostText(string url, string body, ResultCallback callback = null)
 		{
 			base.PostText(url, body, callback);
-			var (text, num) = SendPost(url, body);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendPost(url, body);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void DownloadFile(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
@@ -265,15 +264,15 @@ namespace HttpRequests
 		public virtual void FetchData(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void FetchReply(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void DownloadToPath(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
@@ -357,9 +356,9 @@ namespace HttpRequests
 								DownloadedBytes = 0;
 							}
 							responseStream = response.GetResponseStream();
-							byte[] array = new byte[2048];
-							int num = -1;
-							while ((num = responseStream.Read(array, 0, array.Length)) > 0)
+							byte[] buffer = new byte[2048];
+							int bytesRead = -1;
+							while ((bytesRead = responseStream.Read(buffer, 0, buffer.Length)) > 0)
 							{
 								// The cancel flag is checked only between 2048-byte reads, so a
 								// cancel request takes effect after at most one more blocking
@@ -372,8 +371,8 @@ namespace HttpRequests
 									CleanUp();
 									return;
 								}
-								fileStream.Write(array, 0, num);
-								DownloadedBytes += num;
+								fileStream.Write(buffer, 0, bytesRead);
+								DownloadedBytes += bytesRead;
 								Progress = (float)DownloadedBytes / (float)TotalBytes;
 							}
 							fileStream.Flush();
@@ -409,8 +408,8 @@ namespace HttpRequests
 		public virtual void FetchString(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void DownloadInBackground(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
@@ -430,15 +429,15 @@ namespace HttpRequests
 		public virtual void FetchDocument(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void FetchSource(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void AbortTransfer()
@@ -560,15 +559,15 @@ namespace HttpRequests
 		public virtual void FetchItem(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void FetchRecord(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		private void OnResponse(IAsyncResult result)
@@ -593,17 +592,17 @@ namespace HttpRequests
 					// and stays non-positive during the whole transfer.
 					Progress = (float)DownloadedBytes / (float)TotalBytes;
 					responseStream = response.GetResponseStream();
-					byte[] array = new byte[2048];
-					int num = -1;
-					while ((num = responseStream.Read(array, 0, array.Length)) > 0)
+					byte[] buffer = new byte[2048];
+					int bytesRead = -1;
+					while ((bytesRead = responseStream.Read(buffer, 0, buffer.Length)) > 0)
 					{
 						if (StopRequested)
 						{
 							CleanUp();
 							return;
 						}
-						fileStream.Write(array, 0, num);
-						DownloadedBytes += num;
+						fileStream.Write(buffer, 0, bytesRead);
+						DownloadedBytes += bytesRead;
 						Progress = (float)DownloadedBytes / (float)TotalBytes;
 					}
 					fileStream.Flush();
@@ -676,15 +675,15 @@ namespace HttpRequests
 		public virtual void FetchResource(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void FetchPayload(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void DownloadWithProgress(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
@@ -722,8 +721,8 @@ namespace HttpRequests
 		private (string body, int status) SendPost(string url, string body)
 		{
 			string text = string.Empty;
-			string text2 = string.Empty;
-			int num = 0;
+			string error = string.Empty;
+			int status = 0;
 			try
 			{
 				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
@@ -738,26 +737,26 @@ namespace HttpRequests
 				}
 				using HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				string value = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
-				num = (int)httpWebResponse.StatusCode;
-				Debug.Log((object)(HttpSupport.EventKeys.EcPp8QGDQnnb() + value));
+				status = (int)httpWebResponse.StatusCode;
+				Debug.Log(HttpSupport.EventKeys.EcPp8QGDQnnb() + value);
 				text = value;
 			}
 			catch (Exception ex)
 			{
-				text2 = ex.Message;
+				error = ex.Message;
 			}
-			if (text2 != string.Empty)
+			if (error != string.Empty)
 			{
-				Debug.LogError((object)text2);
+				Debug.LogError(error);
 			}
-			return (text, num);
+			return (text, status);
 		}
 
 		public override void FetchNotes(string url, ResultCallback callback = null)
 		{
 			base.FetchNotes(url, callback);
-			var (text, num) = SendGet(url);
-			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, num);
+			var (text, status) = SendGet(url);
+			resultCallback?.Invoke(!string.IsNullOrEmpty(text), text, status);
 		}
 
 		public virtual void DownloadWithOptions(string url, string savePath, DownloadMode mode = DownloadMode.FromScratch, DownloadOptions options = null, StartHandler onStart = null, ErrorHandler onError = null, ProgressHandler onProgress = null)
