@@ -1,4 +1,4 @@
-using NejOTecnUBbr = HttpRequests.Logs;
+using Logs = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -70,7 +70,7 @@ namespace HttpRequests
                                 owner.activeWebRequests[requestKey] = request;
                             }
                             startTime = Time.realtimeSinceStartup;
-                            swMDnakL8C_o = false;
+                            timedOut = false;
                             operation = request.SendWebRequest();
                         }
                         resumeWaiting = false;
@@ -86,7 +86,7 @@ namespace HttpRequests
                                 handled = true;
                                 return true;
                             }
-                            swMDnakL8C_o = true;
+                            timedOut = true;
                             request.Abort();
                         }
 
@@ -105,7 +105,7 @@ namespace HttpRequests
                         }
 
                         int num;
-                        if (swMDnakL8C_o)
+                        if (timedOut)
                         {
                             num = retryCount;
                             retryCount = num + 1;
@@ -122,7 +122,7 @@ namespace HttpRequests
                             return true;
                         }
 
-                        NejOTecnUBbr.LogLongTextG(string.Format(HttpSupport.EventKeys.cqf5tSYizckF(), request.result.ToString(), request.responseCode));
+                        Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.cqf5tSYizckF(), request.result.ToString(), request.responseCode));
                         if (request.result == UnityWebRequest.Result.Success)
                         {
                             responseBytes = request.downloadHandler?.data;
@@ -150,14 +150,14 @@ namespace HttpRequests
 
                     try
                     {
-                        NejOTecnUBbr.LogLongTextG(string.Format(HttpSupport.EventKeys.dbs(), succeeded, responseBytes));
+                        Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.dbs(), succeeded, responseBytes));
                         Options.OnBytesComplete?.Invoke(succeeded, responseBytes);
                         // A null body is reported to text listeners as an empty string.
                         Options.OnTextComplete?.Invoke(succeeded, (responseBytes == null) ? string.Empty : Encoding.UTF8.GetString(responseBytes));
                     }
                     catch (Exception ex)
                     {
-                        NejOTecnUBbr.WarnTextA(string.Format(HttpSupport.EventKeys.oLwrhF40mNEh(), ex));
+                        Logs.WarnTextA(string.Format(HttpSupport.EventKeys.oLwrhF40mNEh(), ex));
                     }
                     owner.ReleaseSlotSecond();
                     handled = true;

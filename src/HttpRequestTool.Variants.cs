@@ -123,25 +123,25 @@ namespace HttpRequests
         private UnityWebRequest BuildWebRequest(RequestOptions job)
         {
             UnityWebRequest www;
-            switch (job.Kind)
+            switch (job.Method)
             {
                 case HttpMethod.Post:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.PostVerb());
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.PostVerb());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
-                case HttpMethod.Secondary:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.SecondaryVerb());
+                case HttpMethod.Put:
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.SecondaryVerb());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
                 case HttpMethod.Patch:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.PatchVerb());
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.PatchVerb());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
-                case HttpMethod.Tertiary:
-                    www = UnityWebRequest.Delete(job.Payload);
+                case HttpMethod.Delete:
+                    www = UnityWebRequest.Delete(job.Url);
                     break;
                 default:
-                    www = UnityWebRequest.Get(job.Payload);
+                    www = UnityWebRequest.Get(job.Url);
                     break;
             }
 
@@ -207,25 +207,25 @@ namespace HttpRequests
         private UnityWebRequest BuildWebRequestAlt(RequestOptions job)
         {
             UnityWebRequest www;
-            switch (job.Kind)
+            switch (job.Method)
             {
                 case HttpMethod.Post:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.PostVerbAlt());
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.PostVerbAlt());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
-                case HttpMethod.Secondary:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.SecondaryVerbAlt());
+                case HttpMethod.Put:
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.SecondaryVerbAlt());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
                 case HttpMethod.Patch:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.PatchVerbAlt());
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.PatchVerbAlt());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
-                case HttpMethod.Tertiary:
-                    www = UnityWebRequest.Delete(job.Payload);
+                case HttpMethod.Delete:
+                    www = UnityWebRequest.Delete(job.Url);
                     break;
                 default:
-                    www = UnityWebRequest.Get(job.Payload);
+                    www = UnityWebRequest.Get(job.Url);
                     break;
             }
 
@@ -376,25 +376,25 @@ namespace HttpRequests
         private UnityWebRequest BuildWebRequestSecond(RequestOptions job)
         {
             UnityWebRequest www;
-            switch (job.Kind)
+            switch (job.Method)
             {
                 case HttpMethod.Post:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.PostVerbSecond());
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.PostVerbSecond());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
-                case HttpMethod.Secondary:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.SecondaryVerbSecond());
+                case HttpMethod.Put:
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.SecondaryVerbSecond());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
                 case HttpMethod.Patch:
-                    www = new UnityWebRequest(job.Payload, HttpSupport.EventKeys.PatchVerbSecond());
+                    www = new UnityWebRequest(job.Url, HttpSupport.EventKeys.PatchVerbSecond());
                     www.uploadHandler = new UploadHandlerRaw(job.Body);
                     break;
-                case HttpMethod.Tertiary:
-                    www = UnityWebRequest.Delete(job.Payload);
+                case HttpMethod.Delete:
+                    www = UnityWebRequest.Delete(job.Url);
                     break;
                 default:
-                    www = UnityWebRequest.Get(job.Payload);
+                    www = UnityWebRequest.Get(job.Url);
                     break;
             }
 

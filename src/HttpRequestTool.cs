@@ -51,8 +51,8 @@ namespace HttpRequests
         {
             Default,
             Post,
-            Secondary, //PUT方法
-            Tertiary,
+            Put, //PUT方法
+            Delete,
             DeleteWithBody,
             Patch
         }
@@ -62,8 +62,8 @@ namespace HttpRequests
         private struct RequestOptions
         {
             public string Key; // RequestId
-            public string Payload; // Url
-            public HttpMethod Kind; // Method
+            public string Url; // Url
+            public HttpMethod Method; // Method
             public byte[] Body; // RequestData
             public Action<bool, byte[]> OnBytesComplete; // Callback (byte)
             public Action<bool, string> OnTextComplete; // CallbackStr
@@ -180,28 +180,28 @@ namespace HttpRequests
         {
 
             UnityWebRequest request;
-            switch (options.Kind)
+            switch (options.Method)
             {
                 case HttpMethod.Post:
-                    request = new UnityWebRequest(options.Payload, "POST");
+                    request = new UnityWebRequest(options.Url, "POST");
                     request.uploadHandler = new UploadHandlerRaw(options.Body);
                     break;
-                case HttpMethod.Secondary:
-                    request = new UnityWebRequest(options.Payload, "PUT");
+                case HttpMethod.Put:
+                    request = new UnityWebRequest(options.Url, "PUT");
                     request.uploadHandler = new UploadHandlerRaw(options.Body);
                     break;
                 case HttpMethod.DeleteWithBody:
-                    request = new UnityWebRequest(options.Payload, "DELETE");
+                    request = new UnityWebRequest(options.Url, "DELETE");
                     request.uploadHandler = new UploadHandlerRaw(options.Body);
                     break;
-                case HttpMethod.Tertiary:
-                    // Tertiary sends a DELETE with no request body. DeleteWithBody is the variant
+                case HttpMethod.Delete:
+                    // Delete sends a DELETE with no request body. DeleteWithBody is the variant
                     // that uploads Body.
-                    request = UnityWebRequest.Delete(options.Payload);
+                    request = UnityWebRequest.Delete(options.Url);
                     break;
                 default:
                     // Any value without a case of its own, including Default, is sent as GET.
-                    request = UnityWebRequest.Get(options.Payload);
+                    request = UnityWebRequest.Get(options.Url);
                     break;
             }
             // Each request gets a fresh buffer handler so the response body can be read after
@@ -260,8 +260,8 @@ namespace HttpRequests
             options = new RequestOptions
             {
                 Key = requestId,
-                Payload = url.Replace("Http", "Https"),
-                Kind = method,
+                Url = url.Replace("Http", "Https"),
+                Method = method,
                 Body = body,
                 OnBytesComplete = onBytesComplete,
                 OnTextComplete = onTextComplete,

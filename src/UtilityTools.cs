@@ -1,4 +1,4 @@
-using NejOTecnUBbr = HttpRequests.Logs;
+using Logs = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -47,7 +47,7 @@ namespace HttpRequests
             private string requestKey;
             private float startTime;
             // Set when the request was aborted for taking longer than its timeout.
-            private bool swMDnakL8C_o;
+            private bool timedOut;
             private UnityWebRequestAsyncOperation operation;
 
             void IEnumerator.Reset() => throw new NotSupportedException();
@@ -96,13 +96,13 @@ namespace HttpRequests
                 // log line below.
                 using var response = (HttpWebResponse)request.GetResponse();
 
-                NejOTecnUBbr.LogLongTextG(string.Format(HttpSupport.EventKeys.dbv(), (int)response.StatusCode, url));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.dbv(), (int)response.StatusCode, url));
             }
             catch (WebException ex)
             {
                 // Only WebException is caught. Other exceptions, such as a malformed url from
                 // WebRequest.Create, propagate to the caller.
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.pt1KB04Zxc6E() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.pt1KB04Zxc6E() + ex.Message);
             }
         }
         
@@ -120,11 +120,11 @@ namespace HttpRequests
                 request.Method = HttpSupport.EventKeys.VyvsYO3xOIIk();
                 using var response = (HttpWebResponse)request.GetResponse();
 
-                NejOTecnUBbr.LogLongTextG(string.Format(HttpSupport.EventKeys.dbv(), (int)response.StatusCode, url));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.dbv(), (int)response.StatusCode, url));
             }
             catch (WebException ex)
             {
-                NejOTecnUBbr.ErrorTextK(HttpSupport.EventKeys.pt1KB04Zxc6E() + ex.Message);
+                Logs.ErrorTextK(HttpSupport.EventKeys.pt1KB04Zxc6E() + ex.Message);
             }
         }
         #endregion

@@ -45,8 +45,8 @@ namespace HttpRequests.Tests
             byte[] bytes = null;
             tool.SendRequest2(server.Url + "get", Method.Default, null, (ok, data) => bytes = data, (ok, text) => texts.Add(ok + text));
             tool.SendTextRequest(server.Url + "post", Method.Post, "p", (ok, text) => texts.Add(ok + text));
-            tool.SendTextRequest2(server.Url + "put", Method.Secondary, "u", (ok, text) => texts.Add(ok + text));
-            tool.SendTextWithCallback(server.Url + "delete", Method.Tertiary, null, (ok, text) => texts.Add(ok + text));
+            tool.SendTextRequest2(server.Url + "put", Method.Put, "u", (ok, text) => texts.Add(ok + text));
+            tool.SendTextWithCallback(server.Url + "delete", Method.Delete, null, (ok, text) => texts.Add(ok + text));
             tool.SendTextPayload2(server.Url + "deletebody", Method.DeleteWithBody, "d", (ok, text) => texts.Add(ok + text));
 
             Assert.True(FrameLoop.RunUntil(() => texts.Count == 5, 10));
