@@ -40,11 +40,11 @@ namespace HttpRequests
                         case 1:
                             // While suspended the state is reset to a running value, so a throw
                             // during the resumed step no longer matches a suspended state.
-                            state = -3;
+                            state = RequestInFlight;
                             resumeWaiting = true;
                             break;
                         case 2:
-                            state = -3;
+                            state = RequestInFlight;
                             // Runs after the retry pause; the timed-out request is only freed now,
                             // just before a new one is built.
                             DisposeWebRequest();
@@ -61,7 +61,7 @@ namespace HttpRequests
                         if (!resumeWaiting)
                         {
                             request = owner.CreateConfiguredRequest(Options);
-                            state = -3;
+                            state = RequestInFlight;
                             requestKey = Options.Key;
                             lock (owner.activeWebRequests)
                             {

@@ -253,10 +253,9 @@ namespace HttpRequests
             string requestId;
             RequestOptions options;
             // 生成请求id
-            Guid guid = Guid.NewGuid();
             // The "N" format produces 32 hex digits with no hyphens. This is the id returned to
             // callers for later cancellation.
-            requestId = guid.ToString("N");
+            requestId = Guid.NewGuid().ToString("N");
             options = new RequestOptions
             {
                 Key = requestId,
