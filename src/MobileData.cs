@@ -1,4 +1,3 @@
-using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -894,13 +893,13 @@ namespace HttpRequests
                 // when an address is present.
                 if (values != null && values.TryGetValue(EventKeys.SLD_4KNCpwQA(), out string address))
                 {
-                    NejOTecnUBbr.LogLongTextG(EventKeys._roVrnDKIdDl() + address);
+                    Logs.LogLongTextG(EventKeys._roVrnDKIdDl() + address);
                     PlayerPrefs.SetString(EventKeys.XMASnfcXN1RX(), address);
                 }
             }
             else
             {
-                NejOTecnUBbr.ErrorTextK(EventKeys.eN4mxptJ2v2_() + request.error);
+                Logs.ErrorTextK(EventKeys.eN4mxptJ2v2_() + request.error);
             }
         }
 
