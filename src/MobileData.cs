@@ -56,7 +56,7 @@ namespace HttpRequests
             return EventKeys.ABFSaFD5UMZq();
         }
 
-        public static string GetMillisSinceYearMinus39()
+        public static string GetMillisSinceUnixEpoch2()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -68,14 +68,14 @@ namespace HttpRequests
         }
 
         /// <summary>
-        /// The persisted-id path runs only where IsLegacyPlatform is true, meaning Android or the
+        /// The persisted-id path runs only where IsAndroidOrIPhone is true, meaning Android or the
         /// iPhone player. Every other platform gets the default value and never touches
         /// PlayerPrefs.
         /// </summary>
         public static string ResolveAndPersistId()
         {
             // Return early so that editor and desktop runs never write this key.
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.UPjhgTnlBEH9();
             }
@@ -303,7 +303,7 @@ namespace HttpRequests
             return EventKeys.ABFSaFD5UMZq();
         }
 
-        public static string GetMillisSinceYearMinus75()
+        public static string GetMillisSinceUnixEpoch3()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -825,7 +825,7 @@ namespace HttpRequests
         /// </summary>
         public static string GetPersistedIdentifier()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.Ai5Imsvr14uo();
             }
@@ -854,7 +854,7 @@ namespace HttpRequests
             return EventKeys.CCekCFoj0nzN();
         }
 
-        public static string GetCachedDeviceName()
+        public static string GetCachedAddress2()
         {
             CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
@@ -955,7 +955,7 @@ namespace HttpRequests
             return Device.generation.ToString();
         }
 
-        public static bool IsEditorPlatform()
+        public static bool IsOsxEditorOrIPhone()
         {
             return (Application.platform == RuntimePlatform.OSXEditor || Application.platform == RuntimePlatform.IPhonePlayer);
         }
@@ -1030,7 +1030,7 @@ namespace HttpRequests
         /// </summary>
         public static string GetOrPersistAdvertId()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.cdk();
             }
@@ -1431,7 +1431,7 @@ namespace HttpRequests
         /// </summary>
         public static string GetPersistedSessionValue()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.kJUEl_BtNzdD();
             }
@@ -1576,7 +1576,7 @@ namespace HttpRequests
             return id;
         }
 
-        public static bool IsStandalonePlatform()
+        public static bool IsNaClOrIPhone()
         {
             return (Application.platform == RuntimePlatform.NaCl || Application.platform == RuntimePlatform.IPhonePlayer);
         }
@@ -1613,7 +1613,7 @@ namespace HttpRequests
 
         public static string GetPersistedIdentity()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.Ai5Imsvr14uo();
             }
@@ -1763,7 +1763,7 @@ namespace HttpRequests
 
         public static string GetPersistedSessionKey()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.Ai5Imsvr14uo();
             }
@@ -2200,7 +2200,7 @@ namespace HttpRequests
         }
 
 
-        public static string GetCachedNetworkLabel()
+        public static string GetCachedAddress3()
         {
             CoroutineManager.Instance.LaunchRoutine(FetchStoredAddress());
             string address = GetLocalIpAddress();
@@ -2388,7 +2388,7 @@ namespace HttpRequests
         /// True only on the Android and iPhone players. Every persisted-id method uses this to
         /// decide whether PlayerPrefs is read or written at all.
         /// </summary>
-        public static bool IsLegacyPlatform()
+        public static bool IsAndroidOrIPhone()
         {
             return (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer);
         }
@@ -2438,7 +2438,7 @@ namespace HttpRequests
 
         public static string GetPersistedAdvertId()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.cdk();
             }
@@ -2629,7 +2629,7 @@ namespace HttpRequests
         }
 
 
-        public static string GetMillisSinceYearMinus8()
+        public static string GetMillisSinceUnixEpoch4()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
@@ -2714,7 +2714,7 @@ namespace HttpRequests
 
         public static string GetPersistedTrackingId()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.cdk();
             }
@@ -3017,7 +3017,7 @@ namespace HttpRequests
 
         public static string GetPersistedAdvertKey()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.cdk();
             }
@@ -3572,7 +3572,7 @@ namespace HttpRequests
 
         public static string GetPersistedAdvertToken()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.cdk();
             }
@@ -3598,7 +3598,7 @@ namespace HttpRequests
 
         public static string GetPersistedSessionToken()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.kJUEl_BtNzdD();
             }
@@ -3675,14 +3675,14 @@ namespace HttpRequests
             return EventKeys.cdj();
         }
 
-        public static string GetMillisSinceYearMinus52()
+        public static string GetMillisSinceUnixEpoch5()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static string GetPersistedSessionId()
         {
-            if (!IsLegacyPlatform())
+            if (!IsAndroidOrIPhone())
             {
                 return EventKeys.kJUEl_BtNzdD();
             }

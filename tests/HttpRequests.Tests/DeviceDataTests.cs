@@ -67,7 +67,7 @@ namespace HttpRequests.Tests
             Assert.InRange(MobileData.GetUnixSecondsUtc8(), utc8 - 2, utc8 + 2);
             // These millisecond copies count from the Unix epoch.
             long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-            foreach (var millis in new Func<string>[] { MobileData.GetMillisSinceYearMinus39, MobileData.GetMillisSinceYearMinus75, MobileData.GetMillisSinceYearMinus8, MobileData.GetMillisSinceYearMinus52,
+            foreach (var millis in new Func<string>[] { MobileData.GetMillisSinceUnixEpoch2, MobileData.GetMillisSinceUnixEpoch3, MobileData.GetMillisSinceUnixEpoch4, MobileData.GetMillisSinceUnixEpoch5,
                          TelemetryClient.GetMillisSinceAncientEpoch, TelemetryClient.GetMillisYearMinus3, TelemetryClient.GetMillisYearMinus8, TelemetryClient.GetMillisYearMinus96 })
                 Assert.InRange(long.Parse(millis()), now - 2000, now + 2000);
         }
