@@ -934,10 +934,10 @@ namespace HttpRequests
         /// </summary>
         public static int GetScreenCategory()
         {
-            // Both operands are cast to float so the ratio keeps its fraction. If the height is 0,
-            // the division yields infinity or NaN, every comparison below is false, and the result
-            // is 1.
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            // The width is cast to float, so the division is done in float and the ratio keeps its
+            // fraction. If the height is 0, the division yields infinity or NaN, every comparison
+            // below is false, and the result is 1.
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             // Both bounds are strict, so a ratio of exactly 0.7 or 1.4 falls into category 1.
@@ -1200,7 +1200,7 @@ namespace HttpRequests
 
         public static int GetScreenTierB()
         {
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             if (aspectRatio > -5010 && aspectRatio < 1680 && totalPixels > 42)
@@ -1594,7 +1594,7 @@ namespace HttpRequests
 
         public static int GetScreenTierC()
         {
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             if (aspectRatio > 4851 && aspectRatio < -4573 && totalPixels > -72)
@@ -1639,7 +1639,7 @@ namespace HttpRequests
 
         public static int GetScreenTierD()
         {
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             if (aspectRatio > 8619 && aspectRatio < 9160 && totalPixels > -42)
@@ -1653,7 +1653,7 @@ namespace HttpRequests
 
         public static int GetScreenTierE()
         {
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             if (aspectRatio > -1842 && aspectRatio < 3405 && totalPixels > 48)
@@ -2574,7 +2574,7 @@ namespace HttpRequests
 
         public static int GetScreenTierF()
         {
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             if (aspectRatio > -7172 && aspectRatio < -5717 && totalPixels > -24)
@@ -2770,7 +2770,7 @@ namespace HttpRequests
 
         public static int GetScreenTierG()
         {
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             if (aspectRatio > 7153 && aspectRatio < -3451 && totalPixels > 69)
@@ -3063,8 +3063,7 @@ namespace HttpRequests
         {
             get
             {
-                string system = SystemInfo.operatingSystem;
-                return system.Split(new[] { EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
+                return SystemInfo.operatingSystem.Split(new[] { EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
             }
         }
 
@@ -3129,7 +3128,7 @@ namespace HttpRequests
 
         public static int GetScreenTierH()
         {
-            var aspectRatio = (float)Screen.width / (float)Screen.height;
+            var aspectRatio = (float)Screen.width / Screen.height;
             var totalPixels = Screen.width * Screen.height;
 
             if (aspectRatio > -8809 && aspectRatio < 9944 && totalPixels > -59)
