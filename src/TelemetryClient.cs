@@ -1,4 +1,3 @@
-using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -173,11 +172,11 @@ namespace HttpRequests
         {
             // An empty params array serializes as an EventBatch with no entries. The startup
             // endpoint receives only whatever EventBatch adds by itself.
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + str);
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + json);
             // The ?: expression assigns the cached handler the first time and reuses it
             // afterwards. Every startup-style send in this class shares this one delegate.
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         /// <summary>
@@ -231,15 +230,15 @@ namespace HttpRequests
         /// Each argument becomes one entry of the EventBatch, in argument order. Passing no
         /// arguments sends an empty batch to eventUrl.
         /// </summary>
-        public static void SendTrackedEvent(params string[] evtDatas)
+        public static void SendTrackedEvent(params string[] events)
         {
             // Logging happens before the send is queued, so a payload appears in the log even if
             // the request later fails.
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.EB0DkIwEae8F() + str);
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.EB0DkIwEae8F() + json);
             // This send is fire-and-forget. The method returns before the request completes, and
             // the caller gets no result.
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static string GetLogEndpoint()
@@ -257,11 +256,11 @@ namespace HttpRequests
             return eventUrl;
         }
 
-        public static void SendQueuedEvent(params string[] evtDatas)
+        public static void SendQueuedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static string ReadStoredKeyOrDefaultB()
@@ -284,11 +283,11 @@ namespace HttpRequests
             return 0;
         }
 
-        public static void SendBufferedEvent(params string[] evtDatas)
+        public static void SendBufferedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static string ReadStoredKeyOrDefaultC()
@@ -305,9 +304,9 @@ namespace HttpRequests
 
         public static void SendStartupEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.zRhBFXo_0ki3() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.zRhBFXo_0ki3() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         /// <summary>
@@ -495,9 +494,9 @@ namespace HttpRequests
 
         public static void SendEmptyStartEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetReportEndpoint()
@@ -527,9 +526,9 @@ namespace HttpRequests
         /// </summary>
         public static void SendQuadEvent(string first, string second, string third, string fourth)
         {
-            string str = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
+            string json = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
+            Logs.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogReportSuccess)));
         }
 
         public static string GetCrashEndpoint()
@@ -537,7 +536,7 @@ namespace HttpRequests
             return reportUrl;
         }
 
-        public static string GetMillisSinceAncientEpoch()
+        public static string GetUnixEpochMillis2()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
@@ -614,7 +613,7 @@ namespace HttpRequests
             return startupUrl;
         }
 
-        public static string GetMillisYearMinus3()
+        public static string GetUnixEpochMillis3()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
@@ -681,18 +680,18 @@ namespace HttpRequests
             PostEventPayload(eventName, json);
         }
 
-        public static void SendDeferredEvent(params string[] evtDatas)
+        public static void SendDeferredEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
-        public static void SendDelayedEvent(params string[] evtDatas)
+        public static void SendDelayedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.TUL56obZMmQA() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.TUL56obZMmQA() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static string GetLoginEndpoint()
@@ -710,12 +709,12 @@ namespace HttpRequests
 
         public static void SendQuadReport(string first, string second, string third, string fourth)
         {
-            string str = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.a4r0RVN4TNzI() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
+            string json = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
+            Logs.LogLongTextG(HttpSupport.EventKeys.a4r0RVN4TNzI() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogReportSuccess)));
         }
 
-        public static string GetMillisYearMinus8()
+        public static string GetUnixEpochMillis4()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
@@ -727,9 +726,9 @@ namespace HttpRequests
 
         public static void SendEmptyHeartbeat()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetHeartbeatEndpoint()
@@ -811,11 +810,11 @@ namespace HttpRequests
         /// <summary>
         /// Every dictionary-based send ends here, so changing this method changes all of them.
         /// </summary>
-        public static void PostEventPayload(params string[] evtDatas)
+        public static void PostEventPayload(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static string ReadStoredKeyOrDefaultF()
@@ -859,14 +858,14 @@ namespace HttpRequests
                 // else branch and is passed to the callback as success.
                 if (request.result == UnityWebRequest.Result.ConnectionError || request.result == UnityWebRequest.Result.ProtocolError)
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.An69CgqJdXoZ() + request.error);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.An69CgqJdXoZ() + request.error);
                     // The null-conditional call lets SendRequest run with no callback, since the
                     // default is null. The send methods shown always pass one.
                     callback?.Invoke(false, request.error);
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.U90EC4LOIfI4() + request.downloadHandler.text);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.U90EC4LOIfI4() + request.downloadHandler.text);
                     // For a response with no body, downloadHandler.text is an empty string. The
                     // handler receives that empty string as success.
                     callback?.Invoke(true, request.downloadHandler.text);
@@ -874,7 +873,7 @@ namespace HttpRequests
             }
         }
 
-        public static string GetMillisYearMinus96()
+        public static string GetUnixEpochMillis5()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
@@ -893,9 +892,9 @@ namespace HttpRequests
 
         public static void SendEmptyCheckpoint()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetNetworkTierCode()
@@ -940,9 +939,9 @@ namespace HttpRequests
 
         public static void SendEmptyRefresh()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.y51nQtUbJfeR() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetBatchEndpoint()
@@ -1035,9 +1034,9 @@ namespace HttpRequests
 
         public static void SendEmptySessionEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string ReadStoredKeyOrDefaultH()
@@ -1070,11 +1069,11 @@ namespace HttpRequests
             return reportUrl;
         }
 
-        public static void SendStampedEvent(params string[] evtDatas)
+        public static void SendStampedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         /// <summary>
@@ -1146,25 +1145,25 @@ namespace HttpRequests
             }
         }
 
-        public static void SendCachedEvent(params string[] evtDatas)
+        public static void SendCachedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static void SendEmptyAuditEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.vxg5SPEPf2KE() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.vxg5SPEPf2KE() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
-        public static void SendPendingEvent(params string[] evtDatas)
+        public static void SendPendingEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         /// <summary>
@@ -1195,9 +1194,9 @@ namespace HttpRequests
 
         public static void SendEmptyPingEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetConnectionKindLabelB()
@@ -1222,9 +1221,9 @@ namespace HttpRequests
 
         public static void SendEmptyTickEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetMonitorEndpoint()
@@ -1249,11 +1248,11 @@ namespace HttpRequests
             return baseAddress;
         }
 
-        public static void SendLoggedEvent(params string[] evtDatas)
+        public static void SendLoggedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static string GetFeedbackEndpoint()
@@ -1286,11 +1285,11 @@ namespace HttpRequests
             return 0;
         }
 
-        public static void SendSignedEvent(params string[] evtDatas)
+        public static void SendSignedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.cjf() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.cjf() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         public static int GetDefaultAttempts()
@@ -1300,9 +1299,9 @@ namespace HttpRequests
 
         public static void SendQuadMarker(string first, string second, string third, string fourth)
         {
-            string str = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, str, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessM)));
+            string json = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
+            Logs.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogReportSuccess)));
         }
 
         public static string GetConfigEndpoint()
@@ -1337,9 +1336,9 @@ namespace HttpRequests
 
         public static void SendEmptyLaunchEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetNetworkTierLabelC()
@@ -1483,9 +1482,9 @@ namespace HttpRequests
 
         public static void SendEmptyBeacon()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.vxg5SPEPf2KE() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.vxg5SPEPf2KE() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         /// <summary>
@@ -1541,9 +1540,9 @@ namespace HttpRequests
 
         public static void SendEmptyCloseEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetBaseUrlForCore()
@@ -1666,16 +1665,16 @@ namespace HttpRequests
 
         public static void SendEmptyKeepAlive()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.B4nbsfLehkj9() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static void SendEmptyFlushEvent()
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, str, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreTokensD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
+            Logs.LogLongTextG(HttpSupport.EventKeys.R7ZdjpT2Hs_o() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(startupUrl, json, ResponseHandlers.OnStartupResponse != null ? ResponseHandlers.OnStartupResponse : ResponseHandlers.OnStartupResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.ParseAndStoreToken)));
         }
 
         public static string GetMediaEndpoint()
@@ -1713,11 +1712,11 @@ namespace HttpRequests
             return 0;
         }
 
-        public static void SendRetriedEvent(params string[] evtDatas)
+        public static void SendRetriedEvent(params string[] events)
         {
-            string str = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + str);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, str, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccessD)));
+            string json = JsonConvert.SerializeObject(new EventBatch(events));
+            Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
         }
 
         /// <summary>
@@ -1758,23 +1757,23 @@ namespace HttpRequests
             /// Logs only on success. Failures are already logged inside SendRequest, so this adds
             /// no second failure line.
             /// </summary>
-            internal void LogOnSuccessD(bool success, string text)
+            internal void LogEventSuccess(bool success, string text)
             {
                 if (success)
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys._c09LK8fXj6R());
+                    Logs.LogLongTextG(HttpSupport.EventKeys._c09LK8fXj6R());
                 }
             }
 
             /// <summary>
-            /// This has the same body as LogOnSuccessD but is kept as the separate target for
+            /// This has the same body as LogEventSuccess but is kept as the separate target for
             /// report sends. Changing one does not change the other.
             /// </summary>
-            internal void LogOnSuccessM(bool success, string text)
+            internal void LogReportSuccess(bool success, string text)
             {
                 if (success)
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys._c09LK8fXj6R());
+                    Logs.LogLongTextG(HttpSupport.EventKeys._c09LK8fXj6R());
                 }
             }
 
@@ -1784,17 +1783,17 @@ namespace HttpRequests
             /// matches the pattern is stored under storedValueKey, which every
             /// ReadStoredKeyOrDefault* and LoadStoredValue* method reads back.
             /// </summary>
-            internal void ParseAndStoreTokensD(bool success, string text)
+            internal void ParseAndStoreToken(bool success, string text)
             {
                 if (success)
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.ciz());
+                    Logs.LogLongTextG(HttpSupport.EventKeys.ciz());
                     // JObject.Parse throws if the response body is not a JSON object, for example
                     // a top-level array or plain text. A 2xx reply with an empty body throws here
                     // too.
                     foreach (KeyValuePair<string, JToken> entry in JObject.Parse(text))
                     {
-                        NejOTecnUBbr.LogLongTextG(string.Format(HttpSupport.EventKeys.cja(), entry.Key, entry.Value));
+                        Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.cja(), entry.Key, entry.Value));
                         // HasValues is false for scalars and empty containers, so those entries
                         // are logged and then skipped.
                         if (entry.Value.HasValues)
@@ -1808,7 +1807,7 @@ namespace HttpRequests
                                 // null, which happens when the JSON value is null.
                                 if (Regex.IsMatch(item.Value, HttpSupport.EventKeys.SWWlYtOXdGH1()))
                                 {
-                                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.cjb() + item.Value);
+                                    Logs.LogLongTextG(HttpSupport.EventKeys.cjb() + item.Value);
                                     // The write goes to the shared storedValueKey, so it
                                     // overwrites whatever an earlier startup response stored.
                                     PlayerPrefs.SetString(storedValueKey, item.Value);

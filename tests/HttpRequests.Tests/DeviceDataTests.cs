@@ -68,7 +68,7 @@ namespace HttpRequests.Tests
             // These millisecond copies count from the Unix epoch.
             long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
             foreach (var millis in new Func<string>[] { MobileData.GetMillisSinceUnixEpoch2, MobileData.GetMillisSinceUnixEpoch3, MobileData.GetMillisSinceUnixEpoch4, MobileData.GetMillisSinceUnixEpoch5,
-                         TelemetryClient.GetMillisSinceAncientEpoch, TelemetryClient.GetMillisYearMinus3, TelemetryClient.GetMillisYearMinus8, TelemetryClient.GetMillisYearMinus96 })
+                         TelemetryClient.GetUnixEpochMillis2, TelemetryClient.GetUnixEpochMillis3, TelemetryClient.GetUnixEpochMillis4, TelemetryClient.GetUnixEpochMillis5 })
                 Assert.InRange(long.Parse(millis()), now - 2000, now + 2000);
         }
 
