@@ -315,14 +315,12 @@ namespace HttpRequests
         /// </summary>
         public static void PostDictionaryPayload(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static void PostDictionaryBatch(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static string ReadStoredKeyOrDefaultD()
@@ -465,8 +463,7 @@ namespace HttpRequests
 
         public static void SendDictionaryEvent(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static int GetDefaultStatusCode()
@@ -511,8 +508,7 @@ namespace HttpRequests
 
         public static void SendDictionaryReport(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static string GetBaseUrlForReports()
@@ -664,20 +660,17 @@ namespace HttpRequests
 
         public static void SendDictionaryMetrics(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static void SendDictionaryTelemetry(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static void SendDictionaryLog(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static void SendDeferredEvent(params string[] events)
@@ -847,8 +840,7 @@ namespace HttpRequests
             {
                 // The body is encoded as UTF-8 with no byte order mark. The header set below has
                 // to agree with this encoding.
-                byte[] bodyBytes = System.Text.Encoding.UTF8.GetBytes(body);
-                request.uploadHandler = new UploadHandlerRaw(bodyBytes);
+                request.uploadHandler = new UploadHandlerRaw(System.Text.Encoding.UTF8.GetBytes(body));
                 request.downloadHandler = new DownloadHandlerBuffer();
                 request.SetRequestHeader(HttpSupport.EventKeys.t2C0rv05I_RL(), HttpSupport.EventKeys.fZHJUJqEdLQD());
                 // The coroutine suspends here until the request finishes. Nothing below runs until
@@ -1388,8 +1380,7 @@ namespace HttpRequests
 
         public static void SendDictionaryBeacon(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         /// <summary>
@@ -1420,8 +1411,7 @@ namespace HttpRequests
 
         public static void SendDictionaryHeartbeat(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         /// <summary>
@@ -1564,8 +1554,7 @@ namespace HttpRequests
 
         public static void SendDictionaryTrace(string eventName, Dictionary<string, string> values)
         {
-            var json = JsonConvert.SerializeObject(values);
-            PostEventPayload(eventName, json);
+            PostEventPayload(eventName, JsonConvert.SerializeObject(values));
         }
 
         public static string ReadStoredKeyOrDefaultL()
