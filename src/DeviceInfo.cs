@@ -1,4 +1,3 @@
-using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,8 +26,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.UPjhgTnlBEH9();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetwork)
                     {
@@ -175,9 +173,7 @@ namespace HttpRequests
         /// </summary>
         public static string GetOperatingSystemName()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.JGT07IRaUUGS() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.JGT07IRaUUGS() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         /// <summary>
@@ -186,16 +182,12 @@ namespace HttpRequests
         /// </summary>
         public static string GetOperatingSystemVersion()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string GetOperatingSystemShortName()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.JGT07IRaUUGS() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.JGT07IRaUUGS() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         /// <summary>
@@ -204,60 +196,44 @@ namespace HttpRequests
         /// </summary>
         public static string GetOperatingSystemBuild()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string GetOperatingSystemFull()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string GetOperatingSystemRelease()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string GetOperatingSystemPlatform()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string GetOperatingSystemKernel()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string GetOperatingSystemVendor()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.NyEF6_Qxljgr() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string GetOperatingSystemMajor()
         {
-            string a = SystemInfo.operatingSystem;
-
-            return a.Split(new[] { HttpSupport.EventKeys.JGT07IRaUUGS() }, StringSplitOptions.RemoveEmptyEntries)[0];
+            return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.JGT07IRaUUGS() }, StringSplitOptions.RemoveEmptyEntries)[0];
         }
 
         public static string OperatingSystemFamily
         {
             get
             {
-                string a = SystemInfo.operatingSystem;
-
-                return a.Split(new[] { HttpSupport.EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
+                return SystemInfo.operatingSystem.Split(new[] { HttpSupport.EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.RemoveEmptyEntries)[0];
             }
         }
 
@@ -269,8 +245,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.UPjhgTnlBEH9();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetwork)
                     {
@@ -294,7 +269,7 @@ namespace HttpRequests
         /// </summary>
         public static string BuildDeviceSummary()
         {
-            string a = HttpSupport.EventKeys.b8uLbR81sMlA() + SystemInfo.deviceModel + HttpSupport.EventKeys.vB_lCl7XsSkM() + SystemInfo.deviceName +
+            return HttpSupport.EventKeys.b8uLbR81sMlA() + SystemInfo.deviceModel + HttpSupport.EventKeys.vB_lCl7XsSkM() + SystemInfo.deviceName +
                        HttpSupport.EventKeys.vU0AiKH9Ese8() + string.Format(HttpSupport.EventKeys.cxb(), SystemInfo.deviceType) + HttpSupport.EventKeys.uEqPLlpr5pPv() +
                        SystemInfo.deviceUniqueIdentifier + HttpSupport.EventKeys.LzvGvhDvRNCc() +
                        string.Format(HttpSupport.EventKeys.f6iGLzD9o9mo(), SystemInfo.graphicsDeviceID) + HttpSupport.EventKeys.bq7RGDV1QjHd() +
@@ -313,8 +288,6 @@ namespace HttpRequests
                        SystemInfo.processorType + HttpSupport.EventKeys.u5OkaAY_K1mJ() +
                        string.Format(HttpSupport.EventKeys.a0MDp7fDX97X(), SystemInfo.systemMemorySize) + HttpSupport.EventKeys.cxf() +
                        SystemInfo.operatingSystem + HttpSupport.EventKeys.u5OkaAY_K1mJ();
-
-            return a;
         }
 
         /// <summary>
@@ -326,8 +299,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.UPjhgTnlBEH9();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetwork)
                     {
@@ -372,8 +344,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.cxn();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetwork)
                     {
@@ -399,8 +370,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.cxn();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetwork)
                     {
@@ -426,8 +396,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.cxn();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetwork)
                     {
@@ -453,8 +422,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.cxn();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetwork)
                     {
@@ -480,8 +448,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.ZWmCYmhpbT7v();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.Unknown)
                     {
@@ -503,8 +470,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.ZWmCYmhpbT7v();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.Unknown)
                     {
@@ -526,8 +492,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.ZWmCYmhpbT7v();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.Unknown)
                     {
@@ -549,8 +514,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.ZWmCYmhpbT7v();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.Unknown)
                     {
@@ -637,8 +601,7 @@ namespace HttpRequests
         /// </summary>
         static IEnumerator FetchStoredAddress()
         {
-            string url = HttpSupport.EventKeys.ccv();
-            using UnityWebRequest request = UnityWebRequest.Get(url);
+            using UnityWebRequest request = UnityWebRequest.Get(HttpSupport.EventKeys.ccv());
 
             yield return request.SendWebRequest();
 
@@ -728,8 +691,7 @@ namespace HttpRequests
             var ipAddress = HttpSupport.EventKeys.UPjhgTnlBEH9();
             try
             {
-                var ip = Dns.GetHostEntry(Dns.GetHostName());
-                foreach (var addr in ip.AddressList)
+                foreach (var addr in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
                 {
                     if (addr.AddressFamily == AddressFamily.InterNetworkV6)
                     {
