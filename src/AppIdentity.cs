@@ -10,7 +10,7 @@ namespace HttpRequests
         /// <summary>
         /// The device's two-letter region code, from its culture; never null.
         /// </summary>
-        public static string GzyabXp9n2fn()
+        public static string GetDeviceRegionCode()
         {
             return RegionInfo.CurrentRegion.TwoLetterISORegionName;
         }

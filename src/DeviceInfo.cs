@@ -321,17 +321,17 @@ namespace HttpRequests
         /// </summary>
         public static string SessionKey
         {
-            get { return SessionKeys.YNZd_WLOFjwI(); }
+            get { return SessionKeys.GetSessionKey(); }
         }
 
         public static string GetSessionKeyAlt()
         {
-            return SessionKeys.YNZd_WLOFjwI();
+            return SessionKeys.GetSessionKey();
         }
 
         public static string GetSessionKeyValue()
         {
-            return SessionKeys.YNZd_WLOFjwI();
+            return SessionKeys.GetSessionKey();
         }
 
         /// <summary>
@@ -567,9 +567,9 @@ namespace HttpRequests
             return HttpSupport.EventKeys.VrkBV3recdSC();
         }
 
-        public static string Identity
+        public static string DeviceRegionCode
         {
-            get { return AppIdentity.GzyabXp9n2fn(); }
+            get { return AppIdentity.GetDeviceRegionCode(); }
         }
 
         public static string StoredKeyName
@@ -584,13 +584,13 @@ namespace HttpRequests
 
         /// <summary>
         /// ToLowerInvariant keeps the comparison the same in every locale. It is true whenever the
-        /// identity differs from the preset key, and a null identity would throw.
+        /// region code differs from the preset key, and a null region code would throw.
         /// </summary>
-        public static bool IsNotDefaultIdentity
+        public static bool IsNotDefaultRegion
         {
             get
             {
-                return !AppIdentity.GzyabXp9n2fn().ToLowerInvariant().Equals(HttpSupport.EventKeys.LJsV9gas2yGi());
+                return !AppIdentity.GetDeviceRegionCode().ToLowerInvariant().Equals(HttpSupport.EventKeys.LJsV9gas2yGi());
             }
         }
 
@@ -614,10 +614,10 @@ namespace HttpRequests
                 // body gives null, which the check below handles.
                 var jsonResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(request.downloadHandler.text);
 
-                if (jsonResponse != null && jsonResponse.TryGetValue(HttpSupport.EventKeys.SLD_4KNCpwQA(), out var gclid))
+                if (jsonResponse != null && jsonResponse.TryGetValue(HttpSupport.EventKeys.SLD_4KNCpwQA(), out var address))
                 {
                     // This overwrites any earlier value, so the latest successful response wins.
-                    PlayerPrefs.SetString(HttpSupport.EventKeys.XMASnfcXN1RX(), gclid);
+                    PlayerPrefs.SetString(HttpSupport.EventKeys.XMASnfcXN1RX(), address);
                 }
             }
         }

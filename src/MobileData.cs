@@ -39,7 +39,7 @@ namespace HttpRequests
 
         public static string GetAppId()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace HttpRequests
 
         public static string GetAppKey()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace HttpRequests
         private static readonly string GuidKey = EventKeys.qmQkmgzEDgId();
 
 
-        public static string AppIdentifier => AppIdentity.GzyabXp9n2fn();
+        public static string AppIdentifier => AppIdentity.GetDeviceRegionCode();
 
         /// <summary>
         /// Unity calls every method marked AfterAssembliesLoaded once per launch, in no guaranteed
@@ -289,7 +289,7 @@ namespace HttpRequests
 
         public static string GetAppToken()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         [RuntimeInitializeOnLoadMethod(RuntimeInitializeLoadType.AfterAssembliesLoaded)]
@@ -374,7 +374,7 @@ namespace HttpRequests
 
         public static string GetAppSignature()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -397,7 +397,7 @@ namespace HttpRequests
 
         public static string GetAppVersion()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -1003,7 +1003,7 @@ namespace HttpRequests
 
         public static string GetAppBundleId()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static string GetBlankIdentifier()
@@ -1342,7 +1342,7 @@ namespace HttpRequests
 
         public static string GetAppRevision()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static string GetBuildChannel()
@@ -1478,12 +1478,12 @@ namespace HttpRequests
 
         public static string GetAppVendor()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static string GetAppBuild()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -1583,7 +1583,7 @@ namespace HttpRequests
 
         public static string GetAppSeedValue()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -1680,7 +1680,7 @@ namespace HttpRequests
 
         public static string GetAppPackage()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static string GetOrCreateGuidSeedAlt()
@@ -1819,7 +1819,7 @@ namespace HttpRequests
 
         public static string GetAppRelease()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -1830,7 +1830,7 @@ namespace HttpRequests
 
         public static string GetAppFlavor()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -1855,7 +1855,7 @@ namespace HttpRequests
 
         public static string GetAppChannel()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -1867,7 +1867,7 @@ namespace HttpRequests
 
         public static string GetAppLabel()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static long GetUnixSecondsMinus77()
@@ -1922,7 +1922,7 @@ namespace HttpRequests
 
         public static string GetAppCookie()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static string GetDefaultCode()
@@ -2098,7 +2098,7 @@ namespace HttpRequests
 
         public static string GetAppCodename()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static (string, string) GetStoredPairFallback()
@@ -2317,7 +2317,7 @@ namespace HttpRequests
 
         public static string GetAppMarker()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static string GetRuntimeCode()
@@ -2661,7 +2661,7 @@ namespace HttpRequests
 
         public static string GetAppSecretKey()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -2702,13 +2702,13 @@ namespace HttpRequests
 
         public static string GetAppPublisher()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
         public static string GetAppOwner()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
 
@@ -2738,7 +2738,7 @@ namespace HttpRequests
             return value;
         }
 
-        public static string AppSecret => AppIdentity.GzyabXp9n2fn();
+        public static string AppSecret => AppIdentity.GetDeviceRegionCode();
 
         public static string GetStoredAlternateId()
         {
@@ -2765,7 +2765,7 @@ namespace HttpRequests
 
         public static string GetAppBranch()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static int GetScreenTierG()
@@ -3007,7 +3007,7 @@ namespace HttpRequests
 
         public static string GetAppAlias()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         public static string GetMillisSinceYear60()
@@ -3458,7 +3458,7 @@ namespace HttpRequests
 
         public static string GetAppHandle()
         {
-            return AppIdentity.GzyabXp9n2fn();
+            return AppIdentity.GetDeviceRegionCode();
         }
 
         [RuntimeInitializeOnLoadMethod(RuntimeInitializeLoadType.AfterAssembliesLoaded)]

@@ -7,7 +7,7 @@ namespace Sytarix
         /// <summary>
         /// The key of this run of the game: made once per process.
         /// </summary>
-        public static string YNZd_WLOFjwI()
+        public static string GetSessionKey()
         {
             return sessionKey;
         }

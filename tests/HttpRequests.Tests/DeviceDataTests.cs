@@ -32,7 +32,7 @@ namespace HttpRequests.Tests
         {
             Assert.Equal(SystemInfo.deviceUniqueIdentifier, MobileData.GetDeviceUniqueId());
             Assert.Equal(RegionInfo.CurrentRegion.TwoLetterISORegionName, MobileData.AppSecret);
-            Assert.Equal(MobileData.AppSecret.ToLower() != EventKeys.LJsV9gas2yGi(), DeviceInfo.IsNotDefaultIdentity);
+            Assert.Equal(MobileData.AppSecret.ToLower() != EventKeys.LJsV9gas2yGi(), DeviceInfo.IsNotDefaultRegion);
             // The OS name is the text before a hidden separator.
             Assert.Equal(SystemInfo.operatingSystem.Split(new[] { EventKeys.LiPwy4qZ_5eN() }, StringSplitOptions.None)[0], MobileData.OperatingSystemName);
 
