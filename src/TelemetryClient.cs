@@ -238,7 +238,7 @@ namespace HttpRequests
             Logs.LogLongTextG(HttpSupport.EventKeys.EB0DkIwEae8F() + json);
             // This send is fire-and-forget. The method returns before the request completes, and
             // the caller gets no result.
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static string GetLogEndpoint()
@@ -260,7 +260,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static string ReadStoredKeyOrDefaultB()
@@ -287,7 +287,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static string ReadStoredKeyOrDefaultC()
@@ -524,7 +524,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
             Logs.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogReportSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess2)));
         }
 
         public static string GetCrashEndpoint()
@@ -677,14 +677,14 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static void SendDelayedEvent(params string[] events)
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.TUL56obZMmQA() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static string GetLoginEndpoint()
@@ -704,7 +704,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
             Logs.LogLongTextG(HttpSupport.EventKeys.a4r0RVN4TNzI() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogReportSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess2)));
         }
 
         public static string GetUnixEpochMillis4()
@@ -807,7 +807,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static string ReadStoredKeyOrDefaultF()
@@ -1065,7 +1065,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         /// <summary>
@@ -1141,7 +1141,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static void SendEmptyAuditEvent()
@@ -1155,7 +1155,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         /// <summary>
@@ -1244,7 +1244,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.ilPm9Qo7Sn4P() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static string GetFeedbackEndpoint()
@@ -1281,7 +1281,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.cjf() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         public static int GetDefaultAttempts()
@@ -1293,7 +1293,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new ReportPayload(first, second, third, fourth));
             Logs.LogLongTextG(HttpSupport.EventKeys.IWL7dXJ6S_oN() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogReportSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(reportUrl, json, ResponseHandlers.OnReportResponse != null ? ResponseHandlers.OnReportResponse : ResponseHandlers.OnReportResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess2)));
         }
 
         public static string GetConfigEndpoint()
@@ -1705,7 +1705,7 @@ namespace HttpRequests
         {
             string json = JsonConvert.SerializeObject(new EventBatch(events));
             Logs.LogLongTextG(HttpSupport.EventKeys.y6DL7zgGErWV() + json);
-            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogEventSuccess)));
+            CoroutineManager.Instance.LaunchRoutine(SendRequest(eventUrl, json, ResponseHandlers.OnEventResponse != null ? ResponseHandlers.OnEventResponse : ResponseHandlers.OnEventResponse = new Action<bool, string>(ResponseHandlers.SharedInstance.LogOnSuccess)));
         }
 
         /// <summary>
@@ -1746,7 +1746,7 @@ namespace HttpRequests
             /// Logs only on success. Failures are already logged inside SendRequest, so this adds
             /// no second failure line.
             /// </summary>
-            internal void LogEventSuccess(bool success, string text)
+            internal void LogOnSuccess(bool success, string text)
             {
                 if (success)
                 {
@@ -1755,10 +1755,10 @@ namespace HttpRequests
             }
 
             /// <summary>
-            /// This has the same body as LogEventSuccess but is kept as the separate target for
+            /// This has the same body as LogOnSuccess but is kept as the separate target for
             /// report sends. Changing one does not change the other.
             /// </summary>
-            internal void LogReportSuccess(bool success, string text)
+            internal void LogOnSuccess2(bool success, string text)
             {
                 if (success)
                 {
