@@ -5,7 +5,7 @@ using AppsFlyerSDK;
 using Newtonsoft.Json;
 using UnityEngine;
 using EventKeys = HttpSupport.EventKeys;
-using NejOTecnUBbr = HttpRequests.Logs;
+using SdkLogger = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -74,7 +74,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.WarnTextA(EventKeys.syzy2GS4FOAa());
+                    SdkLogger.WarnTextA(EventKeys.syzy2GS4FOAa());
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace HttpRequests
             dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.GetIdentifier());
             dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.ConfigVersion);
             // The full payload is logged as JSON before it is handed to AppsFlyer.
-            NejOTecnUBbr.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
+            SdkLogger.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
                                       JsonConvert.SerializeObject(dictionary));
             AppsFlyer.sendEvent(eventName, dictionary);
         }
@@ -325,7 +325,7 @@ namespace HttpRequests
             dictionary.TryAdd(EventKeys.JsngcoXo2ud3(), PathBuilder.Root);
             dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.GetIdentifier());
             dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.ConfigVersion);
-            NejOTecnUBbr.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
+            SdkLogger.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
                                       JsonConvert.SerializeObject(dictionary));
             AppsFlyer.sendEvent(eventName, dictionary);
         }
@@ -436,7 +436,7 @@ namespace HttpRequests
                     CultureInfo.InvariantCulture, out totalAmount))
             {
                 totalAmount = 0;
-                NejOTecnUBbr.WarnTextA(EventKeys.uUGza6LVD0yl());
+                SdkLogger.WarnTextA(EventKeys.uUGza6LVD0yl());
             }
 
             totalAmount += amount;
@@ -463,7 +463,7 @@ namespace HttpRequests
             // Writes to disk immediately so the total is not lost if the app is killed before
             // Unity's own save.
             PlayerPrefs.Save();
-            NejOTecnUBbr.LogLongTextG(string.Format(EventKeys.yTIPAFK9y_Wc(), totalAmount));
+            SdkLogger.LogLongTextG(string.Format(EventKeys.yTIPAFK9y_Wc(), totalAmount));
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace HttpRequests
                     CultureInfo.InvariantCulture, out totalAmount))
             {
                 totalAmount = 0;
-                NejOTecnUBbr.WarnTextA(EventKeys.Jpo5WkXWqft6());
+                SdkLogger.WarnTextA(EventKeys.Jpo5WkXWqft6());
             }
 
             totalAmount += amount;
@@ -501,7 +501,7 @@ namespace HttpRequests
             // 更新并存储新的总金额
             PlayerPrefs.SetString(EventKeys.cfc(), totalAmount.ToString(EventKeys.wyYIi8voE7dx(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            NejOTecnUBbr.LogLongTextG(string.Format(EventKeys.wPu3Kup_ff7e(), totalAmount));
+            SdkLogger.LogLongTextG(string.Format(EventKeys.wPu3Kup_ff7e(), totalAmount));
         }
 
         #endregion
@@ -571,7 +571,7 @@ namespace HttpRequests
             }
             else
             {
-                NejOTecnUBbr.WarnTextA(EventKeys.uh1togfhwOYn());
+                SdkLogger.WarnTextA(EventKeys.uh1togfhwOYn());
             }
         }
 
@@ -706,13 +706,13 @@ namespace HttpRequests
         /// <summary>
         /// The ad network in use, set by the game; RevenueTracker reports the ARPU for it.
         /// </summary>
-        public static string mQJIymr6gWZa;
+        public static string AdNetworkName;
 
         /// <summary>
         /// Sends one value under the given event name, with the country and the ad network it
         /// belongs to, in the keys of the revenue event.
         /// </summary>
-        public static void w20_GscaiSch(string eventName, string value, string country, string network)
+        public static void SendNetworkValueEvent(string eventName, string value, string country, string network)
         {
             var a = new Dictionary<string, string>
             {

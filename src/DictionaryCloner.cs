@@ -13,7 +13,7 @@ namespace HttpRequests
         /// The player's country, set by the game once it knows it. RevenueTracker picks the ARPU
         /// row by it.
         /// </summary>
-        public static string UYn1PlMyhVL7;
+        public static string Country;
 
         /// <summary>
         /// A shallow copy: the new dictionary holds the same keys and values, and later changes to

@@ -28,7 +28,7 @@ namespace HttpRequests
         /// <summary>
         /// Subscribes a listener to the ARPU feed.
         /// </summary>
-        public static void aef(Action<List<AdRevenueRecord>> listener)
+        public static void SubscribeArpuFeed(Action<List<AdRevenueRecord>> listener)
         {
             ArpuFeedUpdated += listener;
         }

@@ -17,7 +17,7 @@ namespace HttpRequests
 
         public void SubscribeRevenueFeed()
         {
-            RemoteConfigSource.aef(OnRevenueFeedUpdated);
+            RemoteConfigSource.SubscribeArpuFeed(OnRevenueFeedUpdated);
         }
 
         public void OnRevenueFeedUpdated(List<AdRevenueRecord> records)
@@ -36,8 +36,8 @@ namespace HttpRequests
         {
             try
             {
-                var p = DictionaryCloner.UYn1PlMyhVL7;
-                var m = AnalyticsReporter.mQJIymr6gWZa;
+                var p = DictionaryCloner.Country;
+                var m = AnalyticsReporter.AdNetworkName;
                 float ARPU = 0f;
 
                 AdRevenueRecord record = FindMatchingUnit(revenueUnits, p, m);
@@ -52,7 +52,7 @@ namespace HttpRequests
                 {
                     // Invariant culture keeps a dot as the decimal separator whatever the device
                     // locale.
-                    AnalyticsReporter.w20_GscaiSch(ArpuEventName, ARPU.ToString(CultureInfo.InvariantCulture), p, m);
+                    AnalyticsReporter.SendNetworkValueEvent(ArpuEventName, ARPU.ToString(CultureInfo.InvariantCulture), p, m);
                 }
             }
             catch (Exception e)

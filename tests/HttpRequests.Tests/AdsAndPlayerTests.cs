@@ -78,8 +78,8 @@ namespace HttpRequests.Tests
         [Fact]
         public void ArpuOfTheCountryAndNetworkIsReportedEverySixtySeconds()
         {
-            DictionaryCloner.UYn1PlMyhVL7 = " U S ";
-            AnalyticsReporter.mQJIymr6gWZa = "Kwai";
+            DictionaryCloner.Country = " U S ";
+            AnalyticsReporter.AdNetworkName = "Kwai";
             RevenueTracker.Instance.SubscribeRevenueFeed();
             // A second feed replaces the first one's records, and still one event a minute is sent.
             RemoteConfigSource.ArpuFeedUpdated(new List<AdRevenueRecord> { new AdRevenueRecord { arpu = 0.1f, country = "us", networkNameStr = "kwai" } });
@@ -99,11 +99,11 @@ namespace HttpRequests.Tests
             Assert.Equal(new[] { "Kwai" }, Values(EventKeys.UPjhgTnlBEH9(), EventKeys.ceo()));
 
             // The default country's row; then nothing for a zero ARPU or no row at all.
-            AnalyticsReporter.mQJIymr6gWZa = "MAX";
+            AnalyticsReporter.AdNetworkName = "MAX";
             FrameLoop.Skip(60);
-            AnalyticsReporter.mQJIymr6gWZa = "zero";
+            AnalyticsReporter.AdNetworkName = "zero";
             FrameLoop.Skip(60);
-            AnalyticsReporter.mQJIymr6gWZa = "none";
+            AnalyticsReporter.AdNetworkName = "none";
             FrameLoop.Skip(60);
             Assert.Equal(new[] { "0.5", 0.2f.ToString(CultureInfo.InvariantCulture) }, Arpu());
         }
