@@ -82,8 +82,8 @@ namespace HttpRequests
         /// getters read it back.
         /// </summary>
         private static string sessionId = HttpSupport.EventKeys.DefaultSessionId();
-        private static bool isEnabled = false;
-        private static float multiplier = 0.01f;
+        private static bool sessionStartReported = false;
+        private static float sampleRate = 0.01f;
         private static float startTime;
         private static long installTimestamp;
         private static string customerId;

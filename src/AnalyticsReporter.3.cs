@@ -10,7 +10,7 @@ using System.Globalization;
 using Newtonsoft.Json;
 using System.Collections;
 using EventKeys = HttpSupport.EventKeys;
-using DebugMgr = HttpRequests.Logs;
+using SdkLogger = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -22,7 +22,7 @@ namespace HttpRequests
             // recorded.
             if (string.IsNullOrEmpty(SDKConfig.AppsFlyerDevKey))
             {
-                DebugMgr.ErrorTextK(EventKeys.MissingDevKeyMessage());
+                SdkLogger.ErrorTextK(EventKeys.MissingDevKeyMessage());
                 return;
             }
 
@@ -36,14 +36,14 @@ namespace HttpRequests
             // A missing Apple ID is only logged; initialization still continues.
             if (string.IsNullOrEmpty(afAppleID))
             {
-                DebugMgr.ErrorTextK(EventKeys.MissingAppleIdMessage());
+                SdkLogger.ErrorTextK(EventKeys.MissingAppleIdMessage());
             }
 
             // The unmodified ID is kept so the log line can show it next to the rewritten one.
             string appleID = afAppleID;
             afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.AppleIdPattern(), EventKeys.AppleIdReplacement());
 
-            DebugMgr.LogLongTextG(EventKeys.AppleIdLogPrefix() + afAppleID + EventKeys.AppleIdLogSeparator() + appleID);
+            SdkLogger.LogLongTextG(EventKeys.AppleIdLogPrefix() + afAppleID + EventKeys.AppleIdLogSeparator() + appleID);
 
             // The debug flag is set before initSDK, and initSDK runs before startSDK.
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
@@ -158,7 +158,7 @@ namespace HttpRequests
         {
             if (string.IsNullOrEmpty(SDKConfig.AppsFlyerDevKey))
             {
-                DebugMgr.ErrorTextK(EventKeys.FallbackMissingDevKeyMessage());
+                SdkLogger.ErrorTextK(EventKeys.FallbackMissingDevKeyMessage());
                 return;
             }
 
@@ -171,13 +171,13 @@ namespace HttpRequests
             string? afAppleID = SDKConfig.AppsFlyerIosAppleAppId;
             if (string.IsNullOrEmpty(afAppleID))
             {
-                DebugMgr.ErrorTextK(EventKeys.FallbackMissingAppleIdMessage());
+                SdkLogger.ErrorTextK(EventKeys.FallbackMissingAppleIdMessage());
             }
 
             string appleID = afAppleID;
             afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.FallbackAppleIdPattern(), EventKeys.FallbackAppleIdReplacement());
 
-            DebugMgr.LogLongTextG(EventKeys.FallbackAppleIdLogPrefix() + afAppleID + EventKeys.FallbackAppleIdLogSeparator() + appleID);
+            SdkLogger.LogLongTextG(EventKeys.FallbackAppleIdLogPrefix() + afAppleID + EventKeys.FallbackAppleIdLogSeparator() + appleID);
 
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, afAppleID, af);
@@ -259,7 +259,7 @@ namespace HttpRequests
         {
             get
             {
-                return multiplier;
+                return sampleRate;
             }
             set
             {
@@ -267,10 +267,10 @@ namespace HttpRequests
                 // kept.
                 if (value >= 0.01f)
                 {
-                    multiplier = value;
+                    sampleRate = value;
                     return;
                 }
-                DebugMgr.WarnTextA(EventKeys.InvalidMultiplierMessage());
+                SdkLogger.WarnTextA(EventKeys.InvalidMultiplierMessage());
             }
         }
 
@@ -405,7 +405,7 @@ namespace HttpRequests
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.PlayTimePrefsKey(), EventKeys.PlayTimeDefault()), NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double total))
             {
                 total = 0d;
-                DebugMgr.WarnTextA(EventKeys.PlayTimeParseWarning());
+                SdkLogger.WarnTextA(EventKeys.PlayTimeParseWarning());
             }
             total += seconds;
             // The running total is kept in PlayerPrefs across sessions. Once it reaches
@@ -427,7 +427,7 @@ namespace HttpRequests
             // time added between reports is not lost.
             PlayerPrefs.SetString(EventKeys.PlayTimePrefsKey(), total.ToString(EventKeys.PlayTimeFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            DebugMgr.LogLongTextG(string.Format(EventKeys.PlayTimeLogFormat(), total));
+            SdkLogger.LogLongTextG(string.Format(EventKeys.PlayTimeLogFormat(), total));
         }
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace HttpRequests
             eventValues.TryAdd(EventKeys.IdentifierKey(), DictionaryCloner.GetIdentifier());
             eventValues.TryAdd(EventKeys.ConfigVersionKey(), RemoteConfigSource.ConfigVersion);
             // The full payload is logged as JSON before it is handed to AppsFlyer.
-            DebugMgr.LogLongTextG(ReportEndpoints.LogTag + EventKeys.AppsFlyerEventLogPrefix() + eventName + EventKeys.AppsFlyerEventLogSeparator() + Newtonsoft.Json.JsonConvert.SerializeObject(eventValues));
+            SdkLogger.LogLongTextG(ReportEndpoints.LogTag + EventKeys.AppsFlyerEventLogPrefix() + eventName + EventKeys.AppsFlyerEventLogSeparator() + Newtonsoft.Json.JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 
@@ -490,7 +490,7 @@ namespace HttpRequests
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.WatchTimePrefsKey(), EventKeys.WatchTimeDefault()), NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double total))
             {
                 total = 0d;
-                DebugMgr.WarnTextA(EventKeys.WatchTimeParseWarning());
+                SdkLogger.WarnTextA(EventKeys.WatchTimeParseWarning());
             }
             total += seconds;
             // The same threshold-and-carry rule as play time applies, and it uses the same
@@ -510,7 +510,7 @@ namespace HttpRequests
             // The total is saved on every call, even when nothing was reported.
             PlayerPrefs.SetString(EventKeys.WatchTimePrefsKey(), total.ToString(EventKeys.WatchTimeFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            DebugMgr.LogLongTextG(string.Format(EventKeys.WatchTimeLogFormat(), total));
+            SdkLogger.LogLongTextG(string.Format(EventKeys.WatchTimeLogFormat(), total));
         }
 
         public static void SendDictionaryEvents(string eventName, Dictionary<string, string> data)

@@ -61,7 +61,7 @@ namespace HttpRequests
         {
             get
             {
-                return multiplier;
+                return sampleRate;
             }
 
             set
@@ -70,7 +70,7 @@ namespace HttpRequests
                 // the rate never drops under 0.01 through this setter.
                 if (value >= 0.01f)
                 {
-                    multiplier = value;
+                    sampleRate = value;
                 }
                 else
                 {
@@ -567,7 +567,7 @@ namespace HttpRequests
         {
             if (value >= 0.01f)
             {
-                multiplier = value;
+                sampleRate = value;
             }
             else
             {
@@ -660,7 +660,7 @@ namespace HttpRequests
         public static void ReportSessionStart()
         {
             // The flag makes this event fire at most once per run; it is set only after the send.
-            if (isEnabled)
+            if (sessionStartReported)
             {
                 return;
             }
@@ -671,7 +671,7 @@ namespace HttpRequests
             };
             a.Add(EventKeys.UdRkfXQN2vaj(), sessionId);
             SendEvent(EventKeys.WyvNJY52hHnT(), a);
-            isEnabled = true;
+            sessionStartReported = true;
         }
 
         public static void ReportInitialization()
