@@ -103,13 +103,13 @@ namespace HttpRequests
             }
             // The chunk count is the text length divided by the divisor, rounded up. For example,
             // a length of 1000 gives ceil(1000 / 826.0) = 2.
-            int num = (int)Math.Ceiling((double)text.Length / 826.0);
-            for (int i = 0; i < num; i++)
+            int chunkCount = (int)Math.Ceiling((double)text.Length / 826.0);
+            for (int i = 0; i < chunkCount; i++)
             {
-                int num2 = i * 826;
-                int num3 = text.Length - num2;
-                int count = Math.Min(826, num3);
-                string chunk = text.Substring(num2, count);
+                int start = i * 826;
+                int remaining = text.Length - start;
+                int count = Math.Min(826, remaining);
+                string chunk = text.Substring(start, count);
                 list.Add(chunk);
             }
             return list;
@@ -125,18 +125,18 @@ namespace HttpRequests
 
         private static void TrackScaledEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 1f;
+            float factor = 1f;
             // The factor is used only if the key is present and its ToString() parses as a float.
             // float.TryParse without a provider uses the current culture. If parsing fails, the
             // default above is kept.
             if (commonParams.TryGetValue(HttpSupport.EventKeys.ScaleFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
-                num = result;
+                factor = result;
             }
             // The revenue is multiplied by the factor in double. For example, revenue 0.5 with
             // factor 2 gives 1.
-            double d = revenue * (double)num;
-            string strValue = d.ToString(CultureInfo.InvariantCulture).Replace('R', '\\');
+            double scaled = revenue * (double)factor;
+            string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('R', '\\');
             // Dictionary.Add throws ArgumentException on a duplicate key, so every key method used
             // here must return a distinct string.
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
@@ -148,7 +148,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.FormatKey(), format);
             dictionary.Add(HttpSupport.EventKeys.NetworkKey(), network);
             dictionary.Add(HttpSupport.EventKeys.UnitIdKey(), unitId);
-            dictionary.Add(HttpSupport.EventKeys.RevenueKey(), strValue);
+            dictionary.Add(HttpSupport.EventKeys.RevenueKey(), revenueText);
             dictionary.Add(HttpSupport.EventKeys.PlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.SceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.ExtraKey(), extra);
@@ -188,12 +188,12 @@ namespace HttpRequests
         {
             // startTime is set in InitializeAppsFlyer. It measures real time since startup, which
             // keeps counting while the game is paused.
-            float num = Time.realtimeSinceStartup - startTime;
+            float elapsed = Time.realtimeSinceStartup - startTime;
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(HttpSupport.EventKeys.CommonKey(), HttpSupport.EventKeys.CommonValue());
             // The float is formatted with the invariant culture so the value parses the same way
             // on every locale.
-            dictionary.Add(HttpSupport.EventKeys.ElapsedKey(), num.ToString(CultureInfo.InvariantCulture));
+            dictionary.Add(HttpSupport.EventKeys.ElapsedKey(), elapsed.ToString(CultureInfo.InvariantCulture));
             Dictionary<string, string> map = dictionary;
             SendEvent(HttpSupport.EventKeys.ElapsedEventName(), map);
         }
@@ -215,16 +215,16 @@ namespace HttpRequests
 
         private static void TrackLevelEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 1f;
+            float factor = 1f;
             if (commonParams.TryGetValue(HttpSupport.EventKeys.LevelFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
-                num = result;
+                factor = result;
             }
             // When the currency matches the local currency, ignoring case, revenue passes through
             // unscaled. Any other currency is multiplied by the level factor. For example, revenue
             // 2 with factor 3 gives 6.
-            double d = ((!currency.Equals(HttpSupport.EventKeys.LocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * (double)num) : revenue);
-            string strValue = d.ToString(CultureInfo.InvariantCulture).Replace('\u001e', 'õ');
+            double scaled = ((!currency.Equals(HttpSupport.EventKeys.LocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * (double)factor) : revenue);
+            string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('\u001e', 'õ');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(HttpSupport.EventKeys.CommonKey(), HttpSupport.EventKeys.CommonValue());
             dictionary.Add(HttpSupport.EventKeys.PlatformKey(), platform.ToString());
@@ -232,7 +232,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.FormatKey(), format);
             dictionary.Add(HttpSupport.EventKeys.NetworkKey(), network);
             dictionary.Add(HttpSupport.EventKeys.UnitIdKey(), unitId);
-            dictionary.Add(HttpSupport.EventKeys.RevenueKey(), strValue);
+            dictionary.Add(HttpSupport.EventKeys.RevenueKey(), revenueText);
             dictionary.Add(HttpSupport.EventKeys.PlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.SceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.ExtraKey(), extra);
@@ -242,15 +242,15 @@ namespace HttpRequests
 
         private static void TrackWeightedEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 1f;
+            float factor = 1f;
             if (commonParams.TryGetValue(HttpSupport.EventKeys.WeightFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
-                num = result;
+                factor = result;
             }
             // Same rule as TrackLevelEvent, but with the weight factor and the weighted local
             // currency.
-            double d = ((!currency.Equals(HttpSupport.EventKeys.WeightedLocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * (double)num) : revenue);
-            string strValue = d.ToString(CultureInfo.InvariantCulture).Replace('<', 'ì');
+            double scaled = ((!currency.Equals(HttpSupport.EventKeys.WeightedLocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * (double)factor) : revenue);
+            string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('<', 'ì');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             // This event uses the Weighted key set throughout, so its parameter names differ from
             // the common events.
@@ -260,7 +260,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.WeightedFormatKey(), format);
             dictionary.Add(HttpSupport.EventKeys.WeightedNetworkKey(), network);
             dictionary.Add(HttpSupport.EventKeys.WeightedUnitIdKey(), unitId);
-            dictionary.Add(HttpSupport.EventKeys.WeightedRevenueKey(), strValue);
+            dictionary.Add(HttpSupport.EventKeys.WeightedRevenueKey(), revenueText);
             dictionary.Add(HttpSupport.EventKeys.WeightedPlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.WeightedSceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.WeightedExtraKey(), extra);
@@ -305,9 +305,9 @@ namespace HttpRequests
             }
             // Keeps the unfiltered id so the log line can show the value both before and after
             // filtering.
-            string oldValue = appID;
+            string rawAppId = appID;
             appID = Regex.Replace(appID ?? string.Empty, HttpSupport.EventKeys.AppIdFilterPattern(), HttpSupport.EventKeys.EmptyReplacement());
-            SdkLogger.LogLongTextG(HttpSupport.EventKeys.AppIdLogPrefix() + appID + HttpSupport.EventKeys.AppIdLogSeparator() + oldValue);
+            SdkLogger.LogLongTextG(HttpSupport.EventKeys.AppIdLogPrefix() + appID + HttpSupport.EventKeys.AppIdLogSeparator() + rawAppId);
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appID, appsFlyerAdapter);
             AppsFlyer.startSDK();
@@ -328,13 +328,13 @@ namespace HttpRequests
 
         private static void TrackScaledSession(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 1f;
+            float factor = 1f;
             if (commonParams.TryGetValue(HttpSupport.EventKeys.ScaleFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
-                num = result;
+                factor = result;
             }
-            double d = revenue * (double)num;
-            string strValue = d.ToString(CultureInfo.InvariantCulture).Replace('@', '\a');
+            double scaled = revenue * (double)factor;
+            string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('@', '\a');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(HttpSupport.EventKeys.CommonKey(), HttpSupport.EventKeys.CommonValue());
             dictionary.Add(HttpSupport.EventKeys.PlatformKey(), platform.ToString());
@@ -342,7 +342,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.FormatKey(), format);
             dictionary.Add(HttpSupport.EventKeys.NetworkKey(), network);
             dictionary.Add(HttpSupport.EventKeys.UnitIdKey(), unitId);
-            dictionary.Add(HttpSupport.EventKeys.RevenueKey(), strValue);
+            dictionary.Add(HttpSupport.EventKeys.RevenueKey(), revenueText);
             dictionary.Add(HttpSupport.EventKeys.PlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.SceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.ExtraKey(), extra);
@@ -374,23 +374,23 @@ namespace HttpRequests
             Queue<Dictionary<string, string>> queue = new Queue<Dictionary<string, string>>();
             foreach (KeyValuePair<string, string> item in parameters ?? new Dictionary<string, string>())
             {
-                List<string> list = SplitIntoChunks(item.Value);
-                if (list.Count > 1)
+                List<string> chunks = SplitIntoChunks(item.Value);
+                if (chunks.Count > 1)
                 {
-                    for (int i = 0; i < list.Count; i++)
+                    for (int i = 0; i < chunks.Count; i++)
                     {
-                        Dictionary<string, string> dictionary = new Dictionary<string, string>();
-                        dictionary.Add(item.Key, list[i]);
-                        dictionary.Add(HttpSupport.EventKeys.ChunkIndexKey(), i.ToString());
-                        Dictionary<string, string> item2 = dictionary;
+                        Dictionary<string, string> part = new Dictionary<string, string>();
+                        part.Add(item.Key, chunks[i]);
+                        part.Add(HttpSupport.EventKeys.ChunkIndexKey(), i.ToString());
+                        Dictionary<string, string> item2 = part;
                         queue.Enqueue(item2);
                     }
                 }
                 else
                 {
-                    Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                    dictionary2.Add(item.Key, item.Value);
-                    Dictionary<string, string> item3 = dictionary2;
+                    Dictionary<string, string> single = new Dictionary<string, string>();
+                    single.Add(item.Key, item.Value);
+                    Dictionary<string, string> item3 = single;
                     queue.Enqueue(item3);
                 }
             }
@@ -430,26 +430,26 @@ namespace HttpRequests
             Dictionary<string, string> dictionary2 = dictionary;
             // Each of the four events gets its own dictionary, so a change made while sending one
             // map cannot reach the others.
-            Dictionary<string, string> dictionary3 = DictionaryCloner.Clone<string, string>(dictionary2);
-            Dictionary<string, string> dictionary4 = DictionaryCloner.Clone<string, string>(dictionary2);
-            Dictionary<string, string> dictionary5 = DictionaryCloner.Clone<string, string>(dictionary2);
+            Dictionary<string, string> secondDictionary = DictionaryCloner.Clone<string, string>(dictionary2);
+            Dictionary<string, string> thirdDictionary = DictionaryCloner.Clone<string, string>(dictionary2);
+            Dictionary<string, string> fourthDictionary = DictionaryCloner.Clone<string, string>(dictionary2);
             SendEvent(HttpSupport.EventKeys.ManualRevenueEventName(), dictionary2);
-            SendEvent(HttpSupport.EventKeys.ScaledRevenueEventName(), dictionary3);
-            SendEvent(HttpSupport.EventKeys.AltRevenueEventName(), dictionary4);
-            SendEvent(HttpSupport.EventKeys.LevelRevenueEventName(), dictionary5);
+            SendEvent(HttpSupport.EventKeys.ScaledRevenueEventName(), secondDictionary);
+            SendEvent(HttpSupport.EventKeys.AltRevenueEventName(), thirdDictionary);
+            SendEvent(HttpSupport.EventKeys.LevelRevenueEventName(), fourthDictionary);
         }
 
         private static void TrackRatedEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
         {
-            float num = 1f;
+            float factor = 1f;
             // The rate factor falls back to the default when the key is missing or does not parse.
             // The product is taken in double.
             if (commonParams.TryGetValue(HttpSupport.EventKeys.RateFactorKey(), out object value) && float.TryParse(value.ToString(), out var result))
             {
-                num = result;
+                factor = result;
             }
-            double d = revenue * (double)num;
-            string strValue = d.ToString(CultureInfo.InvariantCulture).Replace('¢', 'K');
+            double scaled = revenue * (double)factor;
+            string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('¢', 'K');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             // This event uses the Rated key set, separate from the common and weighted keys.
             dictionary.Add(HttpSupport.EventKeys.RatedCommonKey(), HttpSupport.EventKeys.RatedCommonValue());
@@ -458,7 +458,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.RatedFormatKey(), format);
             dictionary.Add(HttpSupport.EventKeys.RatedNetworkKey(), network);
             dictionary.Add(HttpSupport.EventKeys.RatedUnitIdKey(), unitId);
-            dictionary.Add(HttpSupport.EventKeys.RatedRevenueKey(), strValue);
+            dictionary.Add(HttpSupport.EventKeys.RatedRevenueKey(), revenueText);
             dictionary.Add(HttpSupport.EventKeys.RatedPlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.RatedSceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.RatedExtraKey(), extra);

@@ -40,10 +40,10 @@ namespace HttpRequests
             }
 
             // The unmodified ID is kept so the log line can show it next to the rewritten one.
-            string appleID = afAppleID;
+            string rawAppleId = afAppleID;
             afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.AppleIdPattern(), EventKeys.AppleIdReplacement());
 
-            SdkLogger.LogLongTextG(EventKeys.AppleIdLogPrefix() + afAppleID + EventKeys.AppleIdLogSeparator() + appleID);
+            SdkLogger.LogLongTextG(EventKeys.AppleIdLogPrefix() + afAppleID + EventKeys.AppleIdLogSeparator() + rawAppleId);
 
             // The debug flag is set before initSDK, and initSDK runs before startSDK.
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
@@ -174,10 +174,10 @@ namespace HttpRequests
                 SdkLogger.ErrorTextK(EventKeys.FallbackMissingAppleIdMessage());
             }
 
-            string appleID = afAppleID;
+            string rawAppleId = afAppleID;
             afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.FallbackAppleIdPattern(), EventKeys.FallbackAppleIdReplacement());
 
-            SdkLogger.LogLongTextG(EventKeys.FallbackAppleIdLogPrefix() + afAppleID + EventKeys.FallbackAppleIdLogSeparator() + appleID);
+            SdkLogger.LogLongTextG(EventKeys.FallbackAppleIdLogPrefix() + afAppleID + EventKeys.FallbackAppleIdLogSeparator() + rawAppleId);
 
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, afAppleID, af);

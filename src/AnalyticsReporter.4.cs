@@ -22,12 +22,12 @@ namespace HttpRequests
             /// </summary>
             internal void SendUserRequest(Int32 userId)
             {
-                Dictionary<string, string> a = new() {
+                Dictionary<string, string> parameters = new() {
                     { HttpSupport.EventKeys.UserKey(), HttpSupport.EventKeys.UserValue() }
                 };
                 // string.Format with a non-null object argument throws FormatException if the
                 // format string refers to an index above zero; only {0} is supplied here.
-                SendEvent(string.Format(HttpSupport.EventKeys.UserEventFormat(), userId), a);
+                SendEvent(string.Format(HttpSupport.EventKeys.UserEventFormat(), userId), parameters);
             }
 
             /// <summary>
@@ -36,36 +36,36 @@ namespace HttpRequests
             /// </summary>
             internal void SendUserRequestAlt(Int32 userId)
             {
-                Dictionary<string, string> a = new() {
+                Dictionary<string, string> parameters = new() {
                     { HttpSupport.EventKeys.UserKey(), HttpSupport.EventKeys.UserValue() }
                 };
-                SendEvent(string.Format(HttpSupport.EventKeys.UserEventFormat(), userId), a);
+                SendEvent(string.Format(HttpSupport.EventKeys.UserEventFormat(), userId), parameters);
             }
 
             internal void SendOrderRequest(Int32 orderId)
             {
-                Dictionary<string, string> a = new() {
+                Dictionary<string, string> parameters = new() {
                     { HttpSupport.EventKeys.OrderKey(), HttpSupport.EventKeys.OrderValue() }
                 };
                 // The number is formatted with the current culture, so its digits depend on the
                 // device locale.
-                SendEvent(string.Format(HttpSupport.EventKeys.OrderEventFormat(), orderId), a);
+                SendEvent(string.Format(HttpSupport.EventKeys.OrderEventFormat(), orderId), parameters);
             }
 
             internal void SendOrderRequestAlt(Int32 orderId)
             {
-                Dictionary<string, string> a = new() {
+                Dictionary<string, string> parameters = new() {
                     { HttpSupport.EventKeys.OrderKey(), HttpSupport.EventKeys.OrderValue() }
                 };
-                SendEvent(string.Format(HttpSupport.EventKeys.OrderEventFormat(), orderId), a);
+                SendEvent(string.Format(HttpSupport.EventKeys.OrderEventFormat(), orderId), parameters);
             }
 
             internal void SendInvoiceRequest(Int32 invoiceId)
             {
-                Dictionary<string, string> a = new() {
+                Dictionary<string, string> parameters = new() {
                     { HttpSupport.EventKeys.InvoiceKey(), HttpSupport.EventKeys.InvoiceValue() }
                 };
-                SendEvent(string.Format(HttpSupport.EventKeys.InvoiceEventFormat(), invoiceId), a);
+                SendEvent(string.Format(HttpSupport.EventKeys.InvoiceEventFormat(), invoiceId), parameters);
             }
 
             /// <summary>
@@ -74,18 +74,18 @@ namespace HttpRequests
             /// </summary>
             internal void SendOrderRetry(Int32 orderId)
             {
-                Dictionary<string, string> a = new() {
+                Dictionary<string, string> parameters = new() {
                     { HttpSupport.EventKeys.OrderKey(), HttpSupport.EventKeys.OrderValue() }
                 };
-                SendEvent(string.Format(HttpSupport.EventKeys.OrderEventFormat(), orderId), a);
+                SendEvent(string.Format(HttpSupport.EventKeys.OrderEventFormat(), orderId), parameters);
             }
 
             internal void SendInvoiceRequestAlt(Int32 invoiceId)
             {
-                Dictionary<string, string> a = new() {
+                Dictionary<string, string> parameters = new() {
                     { HttpSupport.EventKeys.InvoiceKey(), HttpSupport.EventKeys.InvoiceValue() }
                 };
-                SendEvent(string.Format(HttpSupport.EventKeys.InvoiceEventFormat(), invoiceId), a);
+                SendEvent(string.Format(HttpSupport.EventKeys.InvoiceEventFormat(), invoiceId), parameters);
             }
         }
 

@@ -591,7 +591,7 @@ namespace HttpRequests
 
         public static void ReportAttribution(string privacy, string terms, string eula, string kt_du)
         {
-            var a = new Dictionary<string, string>
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.TuJUiMy3wQyU(), EventKeys.wWwc45x93VJG()},
                 {EventKeys.akceUCUO8hwm(), EventKeys.cRAKDrBGpnGf()},
@@ -605,56 +605,56 @@ namespace HttpRequests
                 {EventKeys.d3WgNjEXATAi(), kt_du}
             };
             // The three copies give each of the four events its own dictionary instance.
-            var b = DictionaryCloner.Clone(a);
-            var c = DictionaryCloner.Clone(a);
-            var d = DictionaryCloner.Clone(a);
-            SendEvent(EventKeys.QtYFpr5vq9L8(), a);
-            SendEvent(EventKeys.DX_VSbfb3_gE(), b);
-            SendEvent(EventKeys.i7b_jwHsQggW(), c);
-            SendEvent(EventKeys.vYMoNVBkHFES(), d);
+            var secondParameters = DictionaryCloner.Clone(parameters);
+            var thirdParameters = DictionaryCloner.Clone(parameters);
+            var fourthParameters = DictionaryCloner.Clone(parameters);
+            SendEvent(EventKeys.QtYFpr5vq9L8(), parameters);
+            SendEvent(EventKeys.DX_VSbfb3_gE(), secondParameters);
+            SendEvent(EventKeys.i7b_jwHsQggW(), thirdParameters);
+            SendEvent(EventKeys.vYMoNVBkHFES(), fourthParameters);
         }
 
         private static void ReportConfig()
         {
-            var a = new Dictionary<string, string>
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.OoR7DDcgkCEw(), EventKeys.i9SKn1wzCsMS()},
                 {EventKeys.lH3OB4v1hvgT(), SDKConfig.LogReportUrl}
             };
-            SendEvent(EventKeys.oalesDdyzk1i(), a);
+            SendEvent(EventKeys.oalesDdyzk1i(), parameters);
         }
 
         public static void ReportElapsedTime()
         {
             // realtimeSinceStartup counts wall-clock seconds and is not affected by
             // Time.timeScale. For example, a start at 1.5 and a call at 4.0 report 2.5.
-            var c = Time.realtimeSinceStartup - startTime;
-            var a = new Dictionary<string, string>
+            var elapsed = Time.realtimeSinceStartup - startTime;
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.FSfCRvnnpXnb(), EventKeys.vvPOoNR4JyUo()},
-                {EventKeys.swpdXEkKar_d(), c.ToString(CultureInfo.InvariantCulture)}
+                {EventKeys.swpdXEkKar_d(), elapsed.ToString(CultureInfo.InvariantCulture)}
             };
-            SendEvent(EventKeys.cgp(), a);
+            SendEvent(EventKeys.cgp(), parameters);
         }
 
         public static void ReportUptimeSnapshot()
         {
-            var c = Time.realtimeSinceStartup - startTime;
-            var a = new Dictionary<string, string>
+            var elapsed = Time.realtimeSinceStartup - startTime;
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.FSfCRvnnpXnb(), EventKeys.vvPOoNR4JyUo()},
-                {EventKeys.swpdXEkKar_d(), c.ToString(CultureInfo.InvariantCulture)}
+                {EventKeys.swpdXEkKar_d(), elapsed.ToString(CultureInfo.InvariantCulture)}
             };
-            SendEvent(EventKeys.cgp(), a);
+            SendEvent(EventKeys.cgp(), parameters);
         }
 
         public static void ReportFirstLaunch()
         {
-            var a = new Dictionary<string, string>
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.OoR7DDcgkCEw(), EventKeys.i9SKn1wzCsMS()}
             };
-            SendEvent(EventKeys.cfx(), a);
+            SendEvent(EventKeys.cfx(), parameters);
         }
 
         public static void ReportSessionStart()
@@ -665,20 +665,20 @@ namespace HttpRequests
                 return;
             }
 
-            var a = new Dictionary<string, string>
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.jDXH1gaVWpzn(), (Time.realtimeSinceStartup - startTime).ToString(CultureInfo.InvariantCulture)}
             };
-            a.Add(EventKeys.UdRkfXQN2vaj(), sessionId);
-            SendEvent(EventKeys.WyvNJY52hHnT(), a);
+            parameters.Add(EventKeys.UdRkfXQN2vaj(), sessionId);
+            SendEvent(EventKeys.WyvNJY52hHnT(), parameters);
             sessionStartReported = true;
         }
 
         public static void ReportInitialization()
         {
-            var a = new Dictionary<string, string>();
-            a.Add(EventKeys.pQrxfZOu_j4B(), EventKeys.Iqu2GZnPMj1R());
-            SendEvent(EventKeys.EmpQTYa5VrLF(), a);
+            var parameters = new Dictionary<string, string>();
+            parameters.Add(EventKeys.pQrxfZOu_j4B(), EventKeys.Iqu2GZnPMj1R());
+            SendEvent(EventKeys.EmpQTYa5VrLF(), parameters);
             // The timestamp is overwritten on every call, so it always holds the time of the last
             // initialization report.
             installTimestamp = MobileData.GetUnixSecondsUtc8();
@@ -686,18 +686,18 @@ namespace HttpRequests
 
         public static void ReportTutorialComplete()
         {
-            var a = new Dictionary<string, string>
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.PJTkW41Ij_5B(), EventKeys.cgn()}
             };
-            SendEvent(EventKeys.cgo(), a);
+            SendEvent(EventKeys.cgo(), parameters);
         }
 
         public static void ReportInitializationAgain()
         {
-            var a = new Dictionary<string, string>();
-            a.Add(EventKeys.pQrxfZOu_j4B(), EventKeys.Iqu2GZnPMj1R());
-            SendEvent(EventKeys.EmpQTYa5VrLF(), a);
+            var parameters = new Dictionary<string, string>();
+            parameters.Add(EventKeys.pQrxfZOu_j4B(), EventKeys.Iqu2GZnPMj1R());
+            SendEvent(EventKeys.EmpQTYa5VrLF(), parameters);
             // Identical to ReportInitialization; each call sends the event again and overwrites
             // installTimestamp.
             installTimestamp = MobileData.GetUnixSecondsUtc8();
@@ -714,14 +714,14 @@ namespace HttpRequests
         /// </summary>
         public static void SendNetworkValueEvent(string eventName, string value, string country, string network)
         {
-            var a = new Dictionary<string, string>
+            var parameters = new Dictionary<string, string>
             {
                 {EventKeys.OoR7DDcgkCEw(), EventKeys.i9SKn1wzCsMS()},
                 {EventKeys.cWdEyIfH6NY7(), value},
                 {EventKeys.ceq(), country},
                 {EventKeys.ceo(), network}
             };
-            SendEvent(eventName, a);
+            SendEvent(eventName, parameters);
         }
     }
 }
