@@ -52,8 +52,7 @@ namespace HttpRequests
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             // The startup event carries only the common key/value pair.
             dictionary.Add(HttpSupport.EventKeys.CommonKey(), HttpSupport.EventKeys.CommonValue());
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.StartupEventName(), map);
+            SendEvent(HttpSupport.EventKeys.StartupEventName(), dictionary);
             // installTimestamp is stamped only after the startup event has been handed to
             // SendEvent.
             installTimestamp = MobileData.GetUnixSecondsUtc8();
@@ -95,32 +94,30 @@ namespace HttpRequests
 
         public static List<string> SplitIntoChunks(string text)
         {
-            List<string> list = new List<string>();
+            List<string> chunks = new List<string>();
             if (string.IsNullOrEmpty(text) || text.Length <= -8)
             {
-                list.Add(text);
-                return list;
+                chunks.Add(text);
+                return chunks;
             }
             // The chunk count is the text length divided by the divisor, rounded up. For example,
             // a length of 1000 gives ceil(1000 / 826.0) = 2.
-            int chunkCount = (int)Math.Ceiling((double)text.Length / 826.0);
+            int chunkCount = (int)Math.Ceiling(text.Length / 826.0);
             for (int i = 0; i < chunkCount; i++)
             {
                 int start = i * 826;
                 int remaining = text.Length - start;
                 int count = Math.Min(826, remaining);
-                string chunk = text.Substring(start, count);
-                list.Add(chunk);
+                chunks.Add(text.Substring(start, count));
             }
-            return list;
+            return chunks;
         }
 
         public static void SendInstallEvent()
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(HttpSupport.EventKeys.InstallKey(), HttpSupport.EventKeys.InstallValue());
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.InstallEventName(), map);
+            SendEvent(HttpSupport.EventKeys.InstallEventName(), dictionary);
         }
 
         private static void TrackScaledEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
@@ -135,7 +132,7 @@ namespace HttpRequests
             }
             // The revenue is multiplied by the factor in double. For example, revenue 0.5 with
             // factor 2 gives 1.
-            double scaled = revenue * (double)factor;
+            double scaled = revenue * factor;
             string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('R', '\\');
             // Dictionary.Add throws ArgumentException on a duplicate key, so every key method used
             // here must return a distinct string.
@@ -152,16 +149,14 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.PlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.SceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.ExtraKey(), extra);
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.ScaledRevenueEventName(), map);
+            SendEvent(HttpSupport.EventKeys.ScaledRevenueEventName(), dictionary);
         }
 
         public static void SendLaunchEvent()
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(HttpSupport.EventKeys.CommonKey(), HttpSupport.EventKeys.CommonValue());
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.LaunchEventName(), map);
+            SendEvent(HttpSupport.EventKeys.LaunchEventName(), dictionary);
         }
 
         public static void TrackSubscription(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
@@ -194,8 +189,7 @@ namespace HttpRequests
             // The float is formatted with the invariant culture so the value parses the same way
             // on every locale.
             dictionary.Add(HttpSupport.EventKeys.ElapsedKey(), elapsed.ToString(CultureInfo.InvariantCulture));
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.ElapsedEventName(), map);
+            SendEvent(HttpSupport.EventKeys.ElapsedEventName(), dictionary);
         }
 
         public static void TrackAdRevenue(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
@@ -223,7 +217,7 @@ namespace HttpRequests
             // When the currency matches the local currency, ignoring case, revenue passes through
             // unscaled. Any other currency is multiplied by the level factor. For example, revenue
             // 2 with factor 3 gives 6.
-            double scaled = ((!currency.Equals(HttpSupport.EventKeys.LocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * (double)factor) : revenue);
+            double scaled = ((!currency.Equals(HttpSupport.EventKeys.LocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * factor) : revenue);
             string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('\u001e', 'õ');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(HttpSupport.EventKeys.CommonKey(), HttpSupport.EventKeys.CommonValue());
@@ -236,8 +230,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.PlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.SceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.ExtraKey(), extra);
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.LevelRevenueEventName(), map);
+            SendEvent(HttpSupport.EventKeys.LevelRevenueEventName(), dictionary);
         }
 
         private static void TrackWeightedEvent(string platform, string format, string network, string currency, string unitId, double revenue, string placement, string scene, string extra = "")
@@ -249,7 +242,7 @@ namespace HttpRequests
             }
             // Same rule as TrackLevelEvent, but with the weight factor and the weighted local
             // currency.
-            double scaled = ((!currency.Equals(HttpSupport.EventKeys.WeightedLocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * (double)factor) : revenue);
+            double scaled = ((!currency.Equals(HttpSupport.EventKeys.WeightedLocalCurrency(), StringComparison.OrdinalIgnoreCase)) ? (revenue * factor) : revenue);
             string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('<', 'ì');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             // This event uses the Weighted key set throughout, so its parameter names differ from
@@ -264,8 +257,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.WeightedPlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.WeightedSceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.WeightedExtraKey(), extra);
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.WeightedRevenueEventName(), map);
+            SendEvent(HttpSupport.EventKeys.WeightedRevenueEventName(), dictionary);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -333,7 +325,7 @@ namespace HttpRequests
             {
                 factor = result;
             }
-            double scaled = revenue * (double)factor;
+            double scaled = revenue * factor;
             string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('@', '\a');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(HttpSupport.EventKeys.CommonKey(), HttpSupport.EventKeys.CommonValue());
@@ -346,8 +338,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.PlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.SceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.ExtraKey(), extra);
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.ScaledRevenueEventName(), map);
+            SendEvent(HttpSupport.EventKeys.ScaledRevenueEventName(), dictionary);
         }
 
         public static void TrackCustomEvent(string platform, string format, AdInfoSnapshot adInfo, string placement, string scene, string extra = "")
@@ -382,16 +373,14 @@ namespace HttpRequests
                         Dictionary<string, string> part = new Dictionary<string, string>();
                         part.Add(item.Key, chunks[i]);
                         part.Add(HttpSupport.EventKeys.ChunkIndexKey(), i.ToString());
-                        Dictionary<string, string> item2 = part;
-                        queue.Enqueue(item2);
+                        queue.Enqueue(part);
                     }
                 }
                 else
                 {
                     Dictionary<string, string> single = new Dictionary<string, string>();
                     single.Add(item.Key, item.Value);
-                    Dictionary<string, string> item3 = single;
-                    queue.Enqueue(item3);
+                    queue.Enqueue(single);
                 }
             }
             // The queue is empty only when parameters is empty or null. In that case the original
@@ -401,8 +390,7 @@ namespace HttpRequests
                 while (queue.Count > 0)
                 {
                     // Queued events are sent first in, first out, so pieces go out in index order.
-                    Dictionary<string, string> continueData = queue.Dequeue();
-                    SendEvent2(eventName, continueData);
+                    SendEvent2(eventName, queue.Dequeue());
                 }
             }
             else
@@ -427,13 +415,12 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.PlacementKey(), HttpSupport.EventKeys.ManualPlatform());
             dictionary.Add(HttpSupport.EventKeys.ManualSceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.ManualExtraKey(), extra);
-            Dictionary<string, string> dictionary2 = dictionary;
             // Each of the four events gets its own dictionary, so a change made while sending one
             // map cannot reach the others.
-            Dictionary<string, string> secondDictionary = DictionaryCloner.Clone<string, string>(dictionary2);
-            Dictionary<string, string> thirdDictionary = DictionaryCloner.Clone<string, string>(dictionary2);
-            Dictionary<string, string> fourthDictionary = DictionaryCloner.Clone<string, string>(dictionary2);
-            SendEvent(HttpSupport.EventKeys.ManualRevenueEventName(), dictionary2);
+            Dictionary<string, string> secondDictionary = DictionaryCloner.Clone<string, string>(dictionary);
+            Dictionary<string, string> thirdDictionary = DictionaryCloner.Clone<string, string>(dictionary);
+            Dictionary<string, string> fourthDictionary = DictionaryCloner.Clone<string, string>(dictionary);
+            SendEvent(HttpSupport.EventKeys.ManualRevenueEventName(), dictionary);
             SendEvent(HttpSupport.EventKeys.ScaledRevenueEventName(), secondDictionary);
             SendEvent(HttpSupport.EventKeys.AltRevenueEventName(), thirdDictionary);
             SendEvent(HttpSupport.EventKeys.LevelRevenueEventName(), fourthDictionary);
@@ -448,7 +435,7 @@ namespace HttpRequests
             {
                 factor = result;
             }
-            double scaled = revenue * (double)factor;
+            double scaled = revenue * factor;
             string revenueText = scaled.ToString(CultureInfo.InvariantCulture).Replace('¢', 'K');
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             // This event uses the Rated key set, separate from the common and weighted keys.
@@ -462,8 +449,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.RatedPlacementKey(), placement.ToString());
             dictionary.Add(HttpSupport.EventKeys.RatedSceneKey(), scene);
             dictionary.Add(HttpSupport.EventKeys.RatedExtraKey(), extra);
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.RatedRevenueEventName(), map);
+            SendEvent(HttpSupport.EventKeys.RatedRevenueEventName(), dictionary);
         }
 
         public static void SendLevelProgress(string levelName, float progress, string status, int level)
@@ -475,8 +461,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.LevelNameKey(), levelName);
             dictionary.Add(HttpSupport.EventKeys.ProgressKey(), progress.ToString(CultureInfo.InvariantCulture));
             dictionary.Add(HttpSupport.EventKeys.LevelStatusKey(), status);
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.LevelProgressEventName(), map);
+            SendEvent(HttpSupport.EventKeys.LevelProgressEventName(), dictionary);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -494,8 +479,7 @@ namespace HttpRequests
             dictionary.Add(HttpSupport.EventKeys.StatNameKey(), statName);
             dictionary.Add(HttpSupport.EventKeys.StatValueKey(), statValue.ToString(CultureInfo.InvariantCulture));
             dictionary.Add(HttpSupport.EventKeys.StatStatusKey(), status);
-            Dictionary<string, string> map = dictionary;
-            SendEvent(HttpSupport.EventKeys.PlayerStatsEventName(), map);
+            SendEvent(HttpSupport.EventKeys.PlayerStatsEventName(), dictionary);
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -377,8 +377,7 @@ namespace HttpRequests
                 // starting at 0.
                 while (queue.Count > 0)
                 {
-                    var eventDataPart = queue.Dequeue();
-                    SendEvent2(eventName, eventDataPart);
+                    SendEvent2(eventName, queue.Dequeue());
                 }
             }
             else
@@ -409,8 +408,7 @@ namespace HttpRequests
                 var length = Math.Min(9704, remainingLength);
                 // Substring throws if start or length fall outside the string, so the segment
                 // size, step and count must stay consistent with each other.
-                var segment = input.Substring(start, length);
-                segments.Add(segment);
+                segments.Add(input.Substring(start, length));
             }
 
             return segments;
