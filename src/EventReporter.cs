@@ -32,10 +32,9 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
             // The parameter set is built fresh on every call, so the caller shares no state with
             // the sender.
-            Dictionary<string, string> eventData = parameters;
             // Several reporters send under this same event name with the same key set. Only the
             // values and the fixed first entry tell them apart.
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -51,8 +50,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.Fj6SbADj3frF(), code);
             parameters.Add(HttpSupport.EventKeys.hR99pXA1rAk_(), message);
             parameters.Add(HttpSupport.EventKeys.HBPoEB2Iy2f5(), path);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), parameters);
         }
 
 
@@ -82,8 +80,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -105,8 +102,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.hLm3h0K5nJMd(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), parameters);
         }
 
 
@@ -118,8 +114,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.VysjB3LybxO6(), action);
             parameters.Add(HttpSupport.EventKeys.JICNC8aNUUZu(), category);
             parameters.Add(HttpSupport.EventKeys.BMrM4UiwZ3rp(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), parameters);
         }
 
 
@@ -143,8 +138,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -164,8 +158,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nCRBWlDuPvna(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nCRBWlDuPvna(), parameters);
             // A session tick is recorded after every call, so each call here advances the shared
             // throttle counter even when the tick itself sends nothing.
             ReportSessionTick(userId);
@@ -196,8 +189,7 @@ namespace HttpRequests
             // "2.75", and for end before start it is negative. No clamping is applied.
             parameters.Add(HttpSupport.EventKeys.ImJaroygfPMr(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.Bhb2Hgi8FyRJ(), result);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.hnGAWgmXaya9(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.hnGAWgmXaya9(), parameters);
         }
 
 
@@ -217,8 +209,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RG_T4mSElR3G(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.chs(), context);
             parameters.Add(HttpSupport.EventKeys.tKiUWzXzCum1(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), parameters);
         }
 
 
@@ -249,8 +240,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -275,8 +265,7 @@ namespace HttpRequests
             // The duration is negative if endTime is less than startTime.
             parameters.Add(HttpSupport.EventKeys.jcUwZePneKh4(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.Tqa2qUF_ebv4(), eventId);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chf(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chf(), parameters);
         }
 
 
@@ -294,8 +283,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.XwyQvnuZvtQt(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.KIXqae1klBAu(), context);
             parameters.Add(HttpSupport.EventKeys.nr1L1IvdNro2(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), parameters);
         }
 
 
@@ -311,8 +299,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.BH_pjxZJYbSe(), source);
             parameters.Add(HttpSupport.EventKeys.rWRpkDfoB2kS(), cleanDetail);
             parameters.Add(HttpSupport.EventKeys.SgMr_rSmUBI5(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Z0qKFznb6xYc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Z0qKFznb6xYc(), parameters);
         }
 
 
@@ -327,8 +314,7 @@ namespace HttpRequests
             // separator.
             parameters.Add(HttpSupport.EventKeys.ImJaroygfPMr(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.Bhb2Hgi8FyRJ(), result);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.hnGAWgmXaya9(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.hnGAWgmXaya9(), parameters);
         }
 
 
@@ -344,8 +330,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.ccvmI_eO_4Qt(), source);
             parameters.Add(HttpSupport.EventKeys.chv(), context);
             parameters.Add(HttpSupport.EventKeys.chw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JJWLeCViZ_Gh(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JJWLeCViZ_Gh(), parameters);
         }
 
 
@@ -361,8 +346,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.PyNhme_9ZbSt(), target);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.co5AYVyoW1iL(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.co5AYVyoW1iL(), parameters);
         }
 
 
@@ -381,8 +365,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.XwyQvnuZvtQt(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.KIXqae1klBAu(), context);
             parameters.Add(HttpSupport.EventKeys.nr1L1IvdNro2(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), parameters);
         }
 
 
@@ -402,8 +385,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -457,8 +439,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -473,8 +454,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.AXeFo05OVYJh(), action);
             parameters.Add(HttpSupport.EventKeys.fskVXK6GvxV_(), category);
             parameters.Add(HttpSupport.EventKeys.rftWG2fjwTBs(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.USm72CqtSJx0(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.USm72CqtSJx0(), parameters);
         }
 
 
@@ -490,8 +470,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.KqHITD1Lguv4(), source);
             parameters.Add(HttpSupport.EventKeys.lqT0DVIvUbwS(), context);
             parameters.Add(HttpSupport.EventKeys.eVqyHmn2hKmw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IfSq_qYXq8qg(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IfSq_qYXq8qg(), parameters);
         }
 
 
@@ -503,8 +482,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.KTzBvQRzcpKJ(), action);
             parameters.Add(HttpSupport.EventKeys.chh(), category);
             parameters.Add(HttpSupport.EventKeys.YptsZC6E5uPi(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chi(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chi(), parameters);
         }
 
 
@@ -523,8 +501,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nCRBWlDuPvna(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nCRBWlDuPvna(), parameters);
             // This shares the ReportSessionTick counter with the ad, match, trial and achievement
             // reporters.
             ReportSessionTick(userId);
@@ -548,8 +525,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -567,8 +543,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cid(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.mis1b5wHi7X0(), context);
             parameters.Add(HttpSupport.EventKeys.uazS_3XnlEgd(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), parameters);
         }
 
 
@@ -583,8 +558,7 @@ namespace HttpRequests
             // formatted invariantly.
             parameters.Add(HttpSupport.EventKeys.cix(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.BkiYHLBNcIRs(), tag);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.ciy(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.ciy(), parameters);
         }
 
 
@@ -596,8 +570,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.hLm3h0K5nJMd(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), parameters);
         }
 
 
@@ -612,8 +585,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.Fj6SbADj3frF(), code);
             parameters.Add(HttpSupport.EventKeys.hR99pXA1rAk_(), message);
             parameters.Add(HttpSupport.EventKeys.HBPoEB2Iy2f5(), path);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), parameters);
         }
 
 
@@ -636,8 +608,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -666,11 +637,10 @@ namespace HttpRequests
             // string as the event name.
             parameters.Add(HttpSupport.EventKeys.Fj_z8HB9zj5x(), string.Format(HttpSupport.EventKeys.cij(), count));
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
             // The event name itself carries the count through the format string. Each reported
             // count therefore arrives under its own event name, for example one name for 5 and
             // another for 10.
-            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.MYmT1yglokLj(), count), eventData);
+            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.MYmT1yglokLj(), count), parameters);
         }
 
 
@@ -695,8 +665,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), parameters);
         }
 
 
@@ -715,8 +684,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.ujGDkuSxLF_B(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.VfrcrNVbJK14(), context);
             parameters.Add(HttpSupport.EventKeys.pOHANYWDngRA(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Wb4T7NriXbMi(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Wb4T7NriXbMi(), parameters);
         }
 
 
@@ -731,8 +699,7 @@ namespace HttpRequests
             // come from the same clock.
             parameters.Add(HttpSupport.EventKeys.qj7W_tRWqNEW(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.eXhNtrk8ReHj(), tag);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FkVU18aPCOPG(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FkVU18aPCOPG(), parameters);
         }
 
 
@@ -781,8 +748,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.B4fJdwyPyTK6(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.oRNDPO1JvTVT(), context);
             parameters.Add(HttpSupport.EventKeys.tAtXuzyAXzc1(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.tl4VcVmxohJk(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.tl4VcVmxohJk(), parameters);
         }
 
 
@@ -798,8 +764,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.te3UHfGdyKER(), source);
             parameters.Add(HttpSupport.EventKeys.z3qda3bR0ocH(), context);
             parameters.Add(HttpSupport.EventKeys.vIdNXfgcsVnI(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), parameters);
         }
 
 
@@ -814,8 +779,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.Fj6SbADj3frF(), code);
             parameters.Add(HttpSupport.EventKeys.hR99pXA1rAk_(), message);
             parameters.Add(HttpSupport.EventKeys.HBPoEB2Iy2f5(), path);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), parameters);
         }
 
 
@@ -833,8 +797,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cid(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.mis1b5wHi7X0(), context);
             parameters.Add(HttpSupport.EventKeys.uazS_3XnlEgd(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), parameters);
         }
 
 
@@ -850,8 +813,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.ccvmI_eO_4Qt(), source);
             parameters.Add(HttpSupport.EventKeys.chv(), context);
             parameters.Add(HttpSupport.EventKeys.chw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JJWLeCViZ_Gh(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JJWLeCViZ_Gh(), parameters);
         }
 
 
@@ -869,8 +831,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RA5e5bcvifnJ(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F5lkfawgDimG(), context);
             parameters.Add(HttpSupport.EventKeys.chp(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.j8YEuMM_v0a6(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.j8YEuMM_v0a6(), parameters);
         }
 
 
@@ -886,8 +847,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.ceo(), label);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chc(), parameters);
         }
 
 
@@ -907,8 +867,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.EJAaccUtm0tM(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.EJAaccUtm0tM(), parameters);
         }
 
 
@@ -920,8 +879,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.PyNhme_9ZbSt(), target);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.co5AYVyoW1iL(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.co5AYVyoW1iL(), parameters);
         }
 
 
@@ -940,8 +898,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.FVC5us_Vc4HH(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.chj(), context);
             parameters.Add(HttpSupport.EventKeys.hPV3E63SnoXC(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chk(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chk(), parameters);
         }
 
 
@@ -957,8 +914,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.te3UHfGdyKER(), source);
             parameters.Add(HttpSupport.EventKeys.z3qda3bR0ocH(), context);
             parameters.Add(HttpSupport.EventKeys.vIdNXfgcsVnI(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), parameters);
         }
 
 
@@ -972,8 +928,7 @@ namespace HttpRequests
             // For start 3 and end 8.5 the duration is "5.5".
             parameters.Add(HttpSupport.EventKeys.fkiFfAGxfx9R(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.IhfLc7gI2j5Y(), tag);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.KMdDygnIi_Y9(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.KMdDygnIi_Y9(), parameters);
         }
 
 
@@ -988,8 +943,7 @@ namespace HttpRequests
             // told apart once sent.
             parameters.Add(HttpSupport.EventKeys.qj7W_tRWqNEW(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.eXhNtrk8ReHj(), tag);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FkVU18aPCOPG(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FkVU18aPCOPG(), parameters);
         }
 
 
@@ -1005,8 +959,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.ceo(), label);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chc(), parameters);
         }
 
 
@@ -1031,8 +984,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.bxaN7zORP1Gi(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.b_KCMFtCstCV(), context);
             parameters.Add(HttpSupport.EventKeys.cim(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), parameters);
         }
 
 
@@ -1060,8 +1012,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cRcYVXUtvkqw(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.qgG3_zsCUdB1(), context);
             parameters.Add(HttpSupport.EventKeys.WMZCRQxCuhPF(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), parameters);
         }
 
 
@@ -1080,8 +1031,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.bxaN7zORP1Gi(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.b_KCMFtCstCV(), context);
             parameters.Add(HttpSupport.EventKeys.cim(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), parameters);
         }
 
 
@@ -1100,8 +1050,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.FVC5us_Vc4HH(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.chj(), context);
             parameters.Add(HttpSupport.EventKeys.hPV3E63SnoXC(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chk(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chk(), parameters);
         }
 
 
@@ -1128,8 +1077,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.uvWa5E9fiTI1(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.OFgBmsKGIc19(), context);
             parameters.Add(HttpSupport.EventKeys.pysv1itelmvz(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.rQv0dnR5xDyL(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.rQv0dnR5xDyL(), parameters);
         }
 
 
@@ -1145,8 +1093,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.KqHITD1Lguv4(), source);
             parameters.Add(HttpSupport.EventKeys.lqT0DVIvUbwS(), context);
             parameters.Add(HttpSupport.EventKeys.eVqyHmn2hKmw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IfSq_qYXq8qg(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IfSq_qYXq8qg(), parameters);
         }
 
 
@@ -1178,8 +1125,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cig(), HttpSupport.EventKeys._kUz45tOO_7t());
             parameters.Add(HttpSupport.EventKeys.uSlIR6r2ihKy(), string.Format(HttpSupport.EventKeys.cih(), count));
             parameters.Add(HttpSupport.EventKeys.cii(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.Q5xgm4U6zywL(), count), eventData);
+            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.Q5xgm4U6zywL(), count), parameters);
         }
 
 
@@ -1199,8 +1145,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -1230,8 +1175,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RG_T4mSElR3G(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.chs(), context);
             parameters.Add(HttpSupport.EventKeys.tKiUWzXzCum1(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), parameters);
         }
 
 
@@ -1245,8 +1189,7 @@ namespace HttpRequests
             // This has the same keys and event as ReportPlaytimeMetric and ReportSessionSpeed.
             parameters.Add(HttpSupport.EventKeys.fkiFfAGxfx9R(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.IhfLc7gI2j5Y(), tag);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.KMdDygnIi_Y9(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.KMdDygnIi_Y9(), parameters);
         }
 
 
@@ -1264,8 +1207,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cid(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.mis1b5wHi7X0(), context);
             parameters.Add(HttpSupport.EventKeys.uazS_3XnlEgd(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), parameters);
         }
 
 
@@ -1284,8 +1226,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RG_T4mSElR3G(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.chs(), context);
             parameters.Add(HttpSupport.EventKeys.tKiUWzXzCum1(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), parameters);
         }
 
 
@@ -1303,8 +1244,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RA5e5bcvifnJ(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F5lkfawgDimG(), context);
             parameters.Add(HttpSupport.EventKeys.chp(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.j8YEuMM_v0a6(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.j8YEuMM_v0a6(), parameters);
         }
 
 
@@ -1316,8 +1256,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.AXeFo05OVYJh(), action);
             parameters.Add(HttpSupport.EventKeys.fskVXK6GvxV_(), category);
             parameters.Add(HttpSupport.EventKeys.rftWG2fjwTBs(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.USm72CqtSJx0(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.USm72CqtSJx0(), parameters);
         }
 
 
@@ -1341,8 +1280,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cRcYVXUtvkqw(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.qgG3_zsCUdB1(), context);
             parameters.Add(HttpSupport.EventKeys.WMZCRQxCuhPF(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), parameters);
         }
 
 
@@ -1358,8 +1296,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.ccvmI_eO_4Qt(), source);
             parameters.Add(HttpSupport.EventKeys.chv(), context);
             parameters.Add(HttpSupport.EventKeys.chw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JJWLeCViZ_Gh(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JJWLeCViZ_Gh(), parameters);
         }
 
 
@@ -1378,8 +1315,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cis(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.jwweOsLMPOjm(), context);
             parameters.Add(HttpSupport.EventKeys.NbchYBXYMD4V(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.YqF9fB8OCTeT(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.YqF9fB8OCTeT(), parameters);
             // Every match result also advances the session tick counter, after the match event has
             // been sent.
             ReportSessionTick(userId);
@@ -1402,8 +1338,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), parameters);
         }
 
 
@@ -1422,8 +1357,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), parameters);
         }
 
 
@@ -1439,8 +1373,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.VysjB3LybxO6(), action);
             parameters.Add(HttpSupport.EventKeys.JICNC8aNUUZu(), category);
             parameters.Add(HttpSupport.EventKeys.BMrM4UiwZ3rp(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), parameters);
         }
 
 
@@ -1459,8 +1392,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.C67eTZrUnWRF(), parameters);
         }
 
 
@@ -1478,8 +1410,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RA5e5bcvifnJ(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F5lkfawgDimG(), context);
             parameters.Add(HttpSupport.EventKeys.chp(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.j8YEuMM_v0a6(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.j8YEuMM_v0a6(), parameters);
         }
 
 
@@ -1498,8 +1429,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.B4fJdwyPyTK6(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.oRNDPO1JvTVT(), context);
             parameters.Add(HttpSupport.EventKeys.tAtXuzyAXzc1(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.tl4VcVmxohJk(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.tl4VcVmxohJk(), parameters);
         }
 
 
@@ -1521,8 +1451,7 @@ namespace HttpRequests
             // This has the same keys and event as ReportTimingMetric and ReportLoadTiming.
             parameters.Add(HttpSupport.EventKeys.ImJaroygfPMr(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.Bhb2Hgi8FyRJ(), result);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.hnGAWgmXaya9(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.hnGAWgmXaya9(), parameters);
         }
 
 
@@ -1541,8 +1470,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RG_T4mSElR3G(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.chs(), context);
             parameters.Add(HttpSupport.EventKeys.tKiUWzXzCum1(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), parameters);
         }
 
 
@@ -1562,8 +1490,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.bxaN7zORP1Gi(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.b_KCMFtCstCV(), context);
             parameters.Add(HttpSupport.EventKeys.cim(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), parameters);
         }
 
 
@@ -1580,8 +1507,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.VysjB3LybxO6(), action);
             parameters.Add(HttpSupport.EventKeys.JICNC8aNUUZu(), category);
             parameters.Add(HttpSupport.EventKeys.BMrM4UiwZ3rp(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), parameters);
         }
 
 
@@ -1593,8 +1519,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.hLm3h0K5nJMd(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), parameters);
         }
 
 
@@ -1606,8 +1531,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.PyNhme_9ZbSt(), target);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.co5AYVyoW1iL(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.co5AYVyoW1iL(), parameters);
         }
 
 
@@ -1624,8 +1548,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.KTzBvQRzcpKJ(), action);
             parameters.Add(HttpSupport.EventKeys.chh(), category);
             parameters.Add(HttpSupport.EventKeys.YptsZC6E5uPi(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chi(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chi(), parameters);
         }
         /// <summary>
         /// This is a public parameterless constructor. Every member shown is static, so an instance
@@ -1648,8 +1571,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.KqHITD1Lguv4(), source);
             parameters.Add(HttpSupport.EventKeys.lqT0DVIvUbwS(), context);
             parameters.Add(HttpSupport.EventKeys.eVqyHmn2hKmw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IfSq_qYXq8qg(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IfSq_qYXq8qg(), parameters);
         }
 
 
@@ -1667,8 +1589,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.uvWa5E9fiTI1(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.OFgBmsKGIc19(), context);
             parameters.Add(HttpSupport.EventKeys.pysv1itelmvz(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.rQv0dnR5xDyL(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.rQv0dnR5xDyL(), parameters);
         }
 
 
@@ -1686,8 +1607,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cid(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.mis1b5wHi7X0(), context);
             parameters.Add(HttpSupport.EventKeys.uazS_3XnlEgd(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), parameters);
         }
 
 
@@ -1703,8 +1623,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.ceq(), source);
             parameters.Add(HttpSupport.EventKeys.hLm3h0K5nJMd(), cleanDetail);
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IiH8OPuVeaX_(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.IiH8OPuVeaX_(), parameters);
         }
 
 
@@ -1724,8 +1643,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.bxaN7zORP1Gi(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.b_KCMFtCstCV(), context);
             parameters.Add(HttpSupport.EventKeys.cim(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), parameters);
         }
 
 
@@ -1744,8 +1662,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cRcYVXUtvkqw(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.qgG3_zsCUdB1(), context);
             parameters.Add(HttpSupport.EventKeys.WMZCRQxCuhPF(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), parameters);
         }
 
 
@@ -1761,8 +1678,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.qNlf1fjcQ7J5(), source);
             parameters.Add(HttpSupport.EventKeys.o8tcB7POXqNX(), context);
             parameters.Add(HttpSupport.EventKeys.zE6fCm1Uu0ve(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.c3UttRwjAIGJ(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.c3UttRwjAIGJ(), parameters);
         }
 
 
@@ -1781,8 +1697,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.JhIEnSVHKMW5(), parameters);
         }
 
 
@@ -1800,8 +1715,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.XwyQvnuZvtQt(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.KIXqae1klBAu(), context);
             parameters.Add(HttpSupport.EventKeys.nr1L1IvdNro2(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), parameters);
         }
 
 
@@ -1825,8 +1739,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.s8ji3NO_H0Oa(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.XBu_gElA8fw4(), context);
             parameters.Add(HttpSupport.EventKeys.TXVDezGasumE(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chu(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.chu(), parameters);
         }
 
 
@@ -1846,8 +1759,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.fB1KWr3kMeub(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.F842TeWz8qEc(), context);
             parameters.Add(HttpSupport.EventKeys.WRoN0mVYiZFw(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nCRBWlDuPvna(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nCRBWlDuPvna(), parameters);
             // This advances the session tick counter after the event is sent.
             ReportSessionTick(userId);
         }
@@ -1861,8 +1773,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.hLm3h0K5nJMd(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.DI37TZMQZbhB(), parameters);
         }
 
 
@@ -1878,8 +1789,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.BH_pjxZJYbSe(), source);
             parameters.Add(HttpSupport.EventKeys.rWRpkDfoB2kS(), cleanDetail);
             parameters.Add(HttpSupport.EventKeys.SgMr_rSmUBI5(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Z0qKFznb6xYc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Z0qKFznb6xYc(), parameters);
         }
 
 
@@ -1901,8 +1811,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.p_sVBYbV7vpf(), HttpSupport.EventKeys.cgv());
             parameters.Add(HttpSupport.EventKeys.TEC9EYkTwDnY(), string.Format(HttpSupport.EventKeys.LoO7aFRRBfht(), count));
             parameters.Add(HttpSupport.EventKeys.Ry7MGudhJto2(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.Kntx6P50l8VR(), count), eventData);
+            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.Kntx6P50l8VR(), count), parameters);
         }
 
 
@@ -1938,8 +1847,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.te3UHfGdyKER(), source);
             parameters.Add(HttpSupport.EventKeys.z3qda3bR0ocH(), context);
             parameters.Add(HttpSupport.EventKeys.vIdNXfgcsVnI(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), parameters);
         }
 
 
@@ -1951,8 +1859,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.Dx0m3rVhWhso(), action);
             parameters.Add(HttpSupport.EventKeys.wrYStCLjLPgD(), category);
             parameters.Add(HttpSupport.EventKeys.NHOuwjlNmR3n(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.X78oCv4Dk33x(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.X78oCv4Dk33x(), parameters);
         }
 
 
@@ -1974,8 +1881,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.p_sVBYbV7vpf(), HttpSupport.EventKeys.cgv());
             parameters.Add(HttpSupport.EventKeys.TEC9EYkTwDnY(), string.Format(HttpSupport.EventKeys.LoO7aFRRBfht(), count));
             parameters.Add(HttpSupport.EventKeys.Ry7MGudhJto2(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.Kntx6P50l8VR(), count), eventData);
+            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.Kntx6P50l8VR(), count), parameters);
         }
 
 
@@ -1993,8 +1899,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.XwyQvnuZvtQt(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.KIXqae1klBAu(), context);
             parameters.Add(HttpSupport.EventKeys.nr1L1IvdNro2(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.FOr0hSwCqCpm(), parameters);
         }
 
 
@@ -2006,8 +1911,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.I21zGDuqwXc6(), action);
             parameters.Add(HttpSupport.EventKeys.cep(), category);
             parameters.Add(HttpSupport.EventKeys.ceo(), label);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.vWbFuvDQEYXi(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.vWbFuvDQEYXi(), parameters);
         }
 
 
@@ -2034,8 +1938,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.RG_T4mSElR3G(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.chs(), context);
             parameters.Add(HttpSupport.EventKeys.tKiUWzXzCum1(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XBAaNxPv68Qx(), parameters);
         }
 
 
@@ -2055,8 +1958,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.bxaN7zORP1Gi(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.b_KCMFtCstCV(), context);
             parameters.Add(HttpSupport.EventKeys.cim(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.CUoWt06pXyC4(), parameters);
         }
 
 
@@ -2075,8 +1977,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cis(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.jwweOsLMPOjm(), context);
             parameters.Add(HttpSupport.EventKeys.NbchYBXYMD4V(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.YqF9fB8OCTeT(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.YqF9fB8OCTeT(), parameters);
             // This advances the session tick counter after the summary event.
             ReportSessionTick(userId);
         }
@@ -2096,8 +1997,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cRcYVXUtvkqw(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.qgG3_zsCUdB1(), context);
             parameters.Add(HttpSupport.EventKeys.WMZCRQxCuhPF(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), parameters);
         }
 
 
@@ -2145,8 +2045,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cRcYVXUtvkqw(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.qgG3_zsCUdB1(), context);
             parameters.Add(HttpSupport.EventKeys.WMZCRQxCuhPF(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.pJy6bZ3IOiEc(), parameters);
         }
 
 
@@ -2161,8 +2060,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.Fj6SbADj3frF(), code);
             parameters.Add(HttpSupport.EventKeys.hR99pXA1rAk_(), message);
             parameters.Add(HttpSupport.EventKeys.HBPoEB2Iy2f5(), path);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.V6Gz6bpZSdWG(), parameters);
         }
 
 
@@ -2178,8 +2076,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.te3UHfGdyKER(), source);
             parameters.Add(HttpSupport.EventKeys.z3qda3bR0ocH(), context);
             parameters.Add(HttpSupport.EventKeys.vIdNXfgcsVnI(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), parameters);
         }
 
 
@@ -2209,8 +2106,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cip(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.ciq(), context);
             parameters.Add(HttpSupport.EventKeys.EN7M0Xnfu34Y(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XZEW74sj5D05(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.XZEW74sj5D05(), parameters);
         }
 
 
@@ -2229,8 +2125,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cis(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.jwweOsLMPOjm(), context);
             parameters.Add(HttpSupport.EventKeys.NbchYBXYMD4V(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.YqF9fB8OCTeT(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.YqF9fB8OCTeT(), parameters);
             // This advances the session tick counter after the progress event.
             ReportSessionTick(userId);
         }
@@ -2249,8 +2144,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.BH_pjxZJYbSe(), source);
             parameters.Add(HttpSupport.EventKeys.rWRpkDfoB2kS(), cleanDetail);
             parameters.Add(HttpSupport.EventKeys.SgMr_rSmUBI5(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Z0qKFznb6xYc(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.Z0qKFznb6xYc(), parameters);
         }
 
 
@@ -2271,8 +2165,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.Kxjf8PvW9JLp(), HttpSupport.EventKeys.b8F7e2dAXwtn());
             parameters.Add(HttpSupport.EventKeys.cil(), string.Format(HttpSupport.EventKeys.MbKTqTi0cZkP(), count));
             parameters.Add(HttpSupport.EventKeys.VnSG7QLqmj9k(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.dzOb_8mfBLN2(), count), eventData);
+            AnalyticsReporter.SendEvent(string.Format(HttpSupport.EventKeys.dzOb_8mfBLN2(), count), parameters);
         }
 
 
@@ -2286,8 +2179,7 @@ namespace HttpRequests
             // The duration is negative when the times are passed in the wrong order.
             parameters.Add(HttpSupport.EventKeys.fkiFfAGxfx9R(), (endTime - startTime).ToString(System.Globalization.CultureInfo.InvariantCulture));
             parameters.Add(HttpSupport.EventKeys.IhfLc7gI2j5Y(), tag);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.KMdDygnIi_Y9(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.KMdDygnIi_Y9(), parameters);
         }
 
 
@@ -2303,8 +2195,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.dZvpo9EUK7fT(), source);
             parameters.Add(HttpSupport.EventKeys.PGZs0keSXAcv(), cleanDetail);
             parameters.Add(HttpSupport.EventKeys.che(), userId.ToString());
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.VNnkP_P2nSvm(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.VNnkP_P2nSvm(), parameters);
         }
 
 
@@ -2323,8 +2214,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.cid(), userId.ToString());
             parameters.Add(HttpSupport.EventKeys.mis1b5wHi7X0(), context);
             parameters.Add(HttpSupport.EventKeys.uazS_3XnlEgd(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.iCcaADBmd1mb(), parameters);
         }
 
 
@@ -2341,8 +2231,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.VysjB3LybxO6(), action);
             parameters.Add(HttpSupport.EventKeys.JICNC8aNUUZu(), category);
             parameters.Add(HttpSupport.EventKeys.BMrM4UiwZ3rp(), detail);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.zgn6bPcp2Ptl(), parameters);
         }
 
 
@@ -2367,8 +2256,7 @@ namespace HttpRequests
             parameters.Add(HttpSupport.EventKeys.te3UHfGdyKER(), source);
             parameters.Add(HttpSupport.EventKeys.z3qda3bR0ocH(), context);
             parameters.Add(HttpSupport.EventKeys.vIdNXfgcsVnI(), extra);
-            Dictionary<string, string> eventData = parameters;
-            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), eventData);
+            AnalyticsReporter.SendEvent(HttpSupport.EventKeys.nGbX8M2BiwYs(), parameters);
         }
 
 
