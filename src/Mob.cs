@@ -1,4 +1,4 @@
-// The namespace that AnalyticsReporter.3.cs imports (using Mob;). No type of it is used, so it is
+// The namespace that AnalyticsReporter.NetworkRevenue.cs imports (using Mob;). No type of it is used, so it is
 // declared empty.
 namespace Mob
 {
