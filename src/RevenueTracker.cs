@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.Linq;
 using System.Globalization;
-using NejOTecnUBbr = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -26,7 +25,7 @@ namespace HttpRequests
             // In the editor the records are stored but no reporting starts.
             if (Application.isEditor)
                 return;
-            NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.o3SzCj5BD19b());
+            Logs.LogLongTextG(HttpSupport.EventKeys.o3SzCj5BD19b());
             // Repeats every 60 seconds. Only the first feed update registers the timer; later
             // ones replace the records it reads.
             arpuTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null);
@@ -36,28 +35,28 @@ namespace HttpRequests
         {
             try
             {
-                var p = DictionaryCloner.Country;
-                var m = AnalyticsReporter.AdNetworkName;
-                float ARPU = 0f;
+                var country = DictionaryCloner.Country;
+                var networkName = AnalyticsReporter.AdNetworkName;
+                float arpu = 0f;
 
-                AdRevenueRecord record = FindMatchingUnit(revenueUnits, p, m);
+                AdRevenueRecord record = FindMatchingUnit(revenueUnits, country, networkName);
 
                 if (record != null)
                 {
-                    ARPU = record.arpu;
+                    arpu = record.arpu;
                 }
 
                 // Zero, negative or missing values are never reported.
-                if (ARPU > 0f)
+                if (arpu > 0f)
                 {
                     // Invariant culture keeps a dot as the decimal separator whatever the device
                     // locale.
-                    AnalyticsReporter.SendNetworkValueEvent(ArpuEventName, ARPU.ToString(CultureInfo.InvariantCulture), p, m);
+                    AnalyticsReporter.SendNetworkValueEvent(ArpuEventName, arpu.ToString(CultureInfo.InvariantCulture), country, networkName);
                 }
             }
             catch (Exception e)
             {
-                NejOTecnUBbr.ErrorTextK(string.Format(HttpSupport.EventKeys.UFLg9f6MRYKT(), e));
+                Logs.ErrorTextK(string.Format(HttpSupport.EventKeys.UFLg9f6MRYKT(), e));
             }
         }
 

@@ -1,4 +1,3 @@
-using NejOTecnUBbr = HttpRequests.Logs;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -67,7 +66,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.DdzcJzcEgGZa() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.DdzcJzcEgGZa() + utmMediumString);
                 }
 
             }
@@ -144,7 +143,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.Z1kAj44k5OHs() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.Z1kAj44k5OHs() + utmMediumString);
                 }
 
             }
@@ -214,7 +213,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.TwstjXh9LKS7() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.TwstjXh9LKS7() + utmMediumString);
                 }
 
             }
@@ -284,7 +283,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.Z1kAj44k5OHs() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.Z1kAj44k5OHs() + utmMediumString);
                 }
             }
 
@@ -351,7 +350,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.Z1kAj44k5OHs() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.Z1kAj44k5OHs() + utmMediumString);
                 }
 
             }
@@ -421,7 +420,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.DdzcJzcEgGZa() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.DdzcJzcEgGZa() + utmMediumString);
                 }
 
             }
@@ -487,7 +486,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
                 }
 
             }
@@ -554,7 +553,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.DdzcJzcEgGZa() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.DdzcJzcEgGZa() + utmMediumString);
                 }
 
             }
@@ -619,7 +618,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
                 }
             }
 
@@ -684,7 +683,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
                 }
             }
 
@@ -749,7 +748,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.b2hBYhDLO5mr() + utmMediumString);
                 }
             }
 
@@ -815,7 +814,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
                 }
 
             }
@@ -881,7 +880,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
                 }
             }
 
@@ -945,7 +944,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
                 }
 
             }
@@ -1013,7 +1012,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    NejOTecnUBbr.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.TCZqTmqGvB1m() + utmMediumString);
                 }
 
             }
