@@ -13,32 +13,32 @@ namespace HttpRequests
                 // The slot is cleared before ReportRevenue runs, so if the handler schedules a new
                 // notice, that new callback is not wiped out afterwards.
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
             internal void Execute()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
             internal void Trigger()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
             internal void Fire()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
             internal void Dispatch()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
             internal void Process()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
         }
 
@@ -48,14 +48,14 @@ namespace HttpRequests
         [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Is a nested class and has no namespace.")]
         private sealed class DeferredCall
         {
-            public string Payload;
-            public double Timeout;
+            public string AdUnitId;
+            public double Revenue;
             internal void Send()
             {
                 // The pending slot is released first, so HandleDeferred may store a fresh
                 // DeferredCall without it being overwritten by null.
                 CallScheduler.PendingDeferredCall = null;
-                CallScheduler.HandleDeferred(Payload, Timeout);
+                CallScheduler.HandleDeferred(AdUnitId, Revenue);
             }
             /// <summary>
             /// Same steps as Send, kept as a separate entry point for other callers.
@@ -63,12 +63,12 @@ namespace HttpRequests
             internal void Publish()
             {
                 CallScheduler.PendingDeferredCall = null;
-                CallScheduler.HandleDeferred(Payload, Timeout);
+                CallScheduler.HandleDeferred(AdUnitId, Revenue);
             }
             internal void Forward()
             {
                 CallScheduler.PendingDeferredCall = null;
-                CallScheduler.HandleDeferred(Payload, Timeout);
+                CallScheduler.HandleDeferred(AdUnitId, Revenue);
             }
         }
     }

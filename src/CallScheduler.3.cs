@@ -49,12 +49,12 @@ namespace HttpRequests
 
         private static void OnInterstitialRevenue(string unitId, double revenue)
         {
-            PendingCallback = new RevenueNotice { AdUnitId = unitId, Delay = revenue }.NotifyRevenue1;
+            PendingCallback = new RevenueNotice { AdUnitId = unitId, Revenue = revenue }.NotifyRevenue1;
         }
 
         private static void OnVideoRevenue(string unitId, double revenue)
         {
-            PendingDeferredCall = new DeferredCall { Payload = unitId, Timeout = revenue }.Send;
+            PendingDeferredCall = new DeferredCall { AdUnitId = unitId, Revenue = revenue }.Send;
         }
 
         private static void ReportRevenue(string unitId, double revenue)

@@ -690,11 +690,11 @@ namespace HttpRequests
         sealed partial class RevenueNotice
         {
             /// <summary>
-            /// AdUnitId and Delay are captured when the notice is built and passed unchanged to
+            /// AdUnitId and Revenue are captured when the notice is built and passed unchanged to
             /// ReportRevenue.
             /// </summary>
             public string AdUnitId;
-            public double Delay;
+            public double Revenue;
             /// <summary>
             /// The pending callback is cleared before reporting. If ReportRevenue schedules a new
             /// callback, that one is kept and not wiped afterwards.
@@ -702,31 +702,31 @@ namespace HttpRequests
             internal void NotifyRevenue1()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
 
             internal void NotifyRevenue2()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
 
             internal void NotifyRevenue3()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
 
             internal void NotifyRevenue4()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
 
             internal void NotifyRevenue5()
             {
                 CallScheduler.PendingCallback = null;
-                CallScheduler.ReportRevenue(AdUnitId, Delay);
+                CallScheduler.ReportRevenue(AdUnitId, Revenue);
             }
 
             /// <summary>
