@@ -25,7 +25,7 @@ namespace HttpRequests
 		
 		public Action OnError;
 		
-		public Action<string> OnMessage2;
+		public Action<string> OnDataMessage;
 		
 		public Action OnCompleted;
 		
@@ -546,11 +546,11 @@ namespace HttpRequests
 		private void HandleDataMessage(string message)
 		{
 			// A data message counts only when splitting on '@' gives exactly two parts. With no
-			// '@', or with a payload that itself holds '@', OnMessage2 is not raised.
+			// '@', or with a payload that itself holds '@', OnDataMessage is not raised.
 			string[] parts = message.Split('@');
 			if (parts.Length == 2)
 			{
-				OnMessage2?.Invoke(parts[1]);
+				OnDataMessage?.Invoke(parts[1]);
 			}
 		}
 

@@ -161,7 +161,7 @@ namespace HttpRequests.Tests
             {
                 OnReady = () => raised.Add("ready"), OnPlaying = () => raised.Add("playing"), OnPaused = () => raised.Add("paused"),
                 OnEnded = () => raised.Add("ended"), OnError = () => raised.Add("error"), OnClosed = () => raised.Add("closed"),
-                OnMessage2 = data => raised.Add("data " + data)
+                OnDataMessage = data => raised.Add("data " + data)
             };
             player.LoadVideo("v.mp4");
 
