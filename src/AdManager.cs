@@ -401,8 +401,7 @@ namespace HttpRequests
         public static void LogStoredValue1()
         {
             // Reads the same combined key written in LoadSettings.
-            int getNumber = Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8);
-            LogHelper.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), getNumber));
+            LogHelper.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8)));
         }
 
         public static string ReadAppId8() { return appId; }
@@ -495,8 +494,7 @@ namespace HttpRequests
 
         public static void LogStoredValue2()
         {
-            int getNumber = Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8);
-            LogHelper.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), getNumber));
+            LogHelper.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8)));
         }
 
         public static string ReadApiKey3() { return apiKey; }

@@ -1051,7 +1051,7 @@ namespace HttpRequests
         /// This is the reserved "unset" delay. The Format methods compare it exactly, so 9998 gets
         /// the fixed text while 9998.5 is formatted as 9.9985.
         /// </summary>
-        private static readonly double SentinelValue = (double)9998;
+        private static readonly double SentinelValue = 9998;
 
         public static bool GetIsEnabled()
         {

@@ -33,8 +33,7 @@ namespace HttpRequests
 		
 		public void EvaluateStopScript()
 		{
-			string script = HttpSupport.EventKeys.StopScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.StopScript());
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]
@@ -86,8 +85,7 @@ namespace HttpRequests
 		
 		public void EvaluateSeekScript()
 		{
-			string script = HttpSupport.EventKeys.RestartScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.RestartScript());
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]
@@ -138,14 +136,12 @@ namespace HttpRequests
 		
 		public void EvaluateReplayScript()
 		{
-			string script = HttpSupport.EventKeys.RestartScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.RestartScript());
 		}
 		
 		public void EvaluateMuteScript()
 		{
-			string script = HttpSupport.EventKeys.MuteScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.MuteScript());
 		}
 
 		public virtual void LoadVideoUrl(string url, string mimeType = "video/mp4")
@@ -300,8 +296,7 @@ namespace HttpRequests
 		
 		public void EvaluateResetScript()
 		{
-			string script = HttpSupport.EventKeys.StopScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.StopScript());
 		}
 		
 		public override void RefreshState()
@@ -320,8 +315,7 @@ namespace HttpRequests
 		
 		public void EvaluateNextScript()
 		{
-			string script = HttpSupport.EventKeys.NextScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.NextScript());
 		}
 		
 		private string BuildPlayerHtml(string url, string mimeType = "video/mp4")
@@ -347,14 +341,12 @@ namespace HttpRequests
 		{
 			// The caller's code is wrapped between fixed prefix and suffix strings and evaluated
 			// as is. Whatever the caller passes runs in the page.
-			string script = HttpSupport.EventKeys.CustomScriptPrefix() + code + HttpSupport.EventKeys.CustomScriptSuffix();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.CustomScriptPrefix() + code + HttpSupport.EventKeys.CustomScriptSuffix());
 		}
 		
 		public void EvaluateReplayScriptB()
 		{
-			string script = HttpSupport.EventKeys.RestartScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.RestartScript());
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]
@@ -365,14 +357,12 @@ namespace HttpRequests
 		
 		public void EvaluateReloadScript()
 		{
-			string script = HttpSupport.EventKeys.StopScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.StopScript());
 		}
 		
 		public void EvaluateReplayScriptC()
 		{
-			string script = HttpSupport.EventKeys.RestartScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.RestartScript());
 		}
 		
 		private void HandleCompleted()
@@ -448,8 +438,7 @@ namespace HttpRequests
 		
 		private void RefreshControls()
 		{
-			string script = HttpSupport.EventKeys.RefreshScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.RefreshScript());
 		}
 		
 		/// <summary>
@@ -471,14 +460,12 @@ namespace HttpRequests
 		
 		public void EvaluateCustomScriptB(string code)
 		{
-			string script = HttpSupport.EventKeys.CustomScriptPrefix() + code + HttpSupport.EventKeys.CustomScriptSuffix();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.CustomScriptPrefix() + code + HttpSupport.EventKeys.CustomScriptSuffix());
 		}
 		
 		public void EvaluateInitScript()
 		{
-			string script = HttpSupport.EventKeys.InitScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.InitScript());
 		}
 
 		public virtual void LoadImageUrl(string url, string mimeType = "video/mp4")
@@ -515,8 +502,7 @@ namespace HttpRequests
 		
 		public void EvaluateReplayScriptD()
 		{
-			string script = HttpSupport.EventKeys.RestartScript();
-			WebView.EvaluateJS(script);
+			WebView.EvaluateJS(HttpSupport.EventKeys.RestartScript());
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]
