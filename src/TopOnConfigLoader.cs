@@ -71,12 +71,12 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.cJ0vJPDC3EmV(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.cJ0vJPDC3EmV(), out var customerStatusValue))
             {
                 // This is an exact, case-sensitive match against one expected string. Any other
                 // value turns the flag off; if the key is absent, the flag keeps its previous
                 // value (true at startup).
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.cEGZEOTstLrl()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.cEGZEOTstLrl()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dco(), out var topNoidsValue))
@@ -148,10 +148,10 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dcr(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dcr(), out var customerStatusValue))
             {
                 // Any value other than the expected string sets the flag to false.
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.dcs()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.dcs()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.Aea1B_8J_8lS(), out var topNoidsValue))
@@ -218,9 +218,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.WsddjpqipzlK(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.WsddjpqipzlK(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.dcl()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.dcl()) ? true : false;
             }
 
             // Uppercasing uses the current culture, so the same input can give different ids under
@@ -287,9 +287,9 @@ namespace HttpRequests
                 }
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dcr(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dcr(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.dcs()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.dcs()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.Aea1B_8J_8lS(), out var topNoidsValue))
@@ -355,9 +355,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dcr(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dcr(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.dcs()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.dcs()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.Aea1B_8J_8lS(), out var topNoidsValue))
@@ -425,9 +425,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.cJ0vJPDC3EmV(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.cJ0vJPDC3EmV(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.cEGZEOTstLrl()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.cEGZEOTstLrl()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dco(), out var topNoidsValue))
@@ -491,9 +491,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.Nk45q8cstpRC(), out var topNoidsValue))
@@ -558,9 +558,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.cJ0vJPDC3EmV(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.cJ0vJPDC3EmV(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.cEGZEOTstLrl()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.cEGZEOTstLrl()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.dco(), out var topNoidsValue))
@@ -622,9 +622,9 @@ namespace HttpRequests
                 }
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.Nk45q8cstpRC(), out var topNoidsValue))
@@ -687,9 +687,9 @@ namespace HttpRequests
                 }
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.Nk45q8cstpRC(), out var topNoidsValue))
@@ -752,9 +752,9 @@ namespace HttpRequests
                 }
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.N4zP1w3kbHYB(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.Un7lyvGvk05G()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.Nk45q8cstpRC(), out var topNoidsValue))
@@ -819,9 +819,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.MDvr9steD2dP(), out var topNoidsValue))
@@ -884,9 +884,9 @@ namespace HttpRequests
                 }
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.MDvr9steD2dP(), out var topNoidsValue))
@@ -949,9 +949,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.MDvr9steD2dP(), out var topNoidsValue))
@@ -1017,9 +1017,9 @@ namespace HttpRequests
 
             }
 
-            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatus))
+            if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.fzffyyIQvZyR(), out var customerStatusValue))
             {
-                IsEnabled = customerStatus.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
+                IsEnabled = customerStatusValue.ToString().Equals(HttpSupport.EventKeys.i9SKn1wzCsMS()) ? true : false;
             }
 
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(config, HttpSupport.EventKeys.MDvr9steD2dP(), out var topNoidsValue))
