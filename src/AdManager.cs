@@ -1,4 +1,3 @@
-using LogHelper = HttpRequests.Logs;
 using AD.VosacoSDK;
 using System;
 using System.Collections.Generic;
@@ -87,7 +86,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    LogHelper.LogLongTextG(HttpSupport.EventKeys.InvalidNumberMessage() + storedText);
+                    Logs.LogLongTextG(HttpSupport.EventKeys.InvalidNumberMessage() + storedText);
                 }
             }
             if (DictionaryKeyHelper.TryGetValueIgnoringCase(settings, HttpSupport.EventKeys.KeySdkEnabled(), out var enabledValue))
@@ -119,33 +118,33 @@ namespace HttpRequests
 
             if (!IsSdkEnabled)
             {
-                LogHelper.WarnTextA(string.Format(HttpSupport.EventKeys.SdkDisabledMessage(), IsSdkEnabled));
+                Logs.WarnTextA(string.Format(HttpSupport.EventKeys.SdkDisabledMessage(), IsSdkEnabled));
                 return;
             }
 
             if (!IsRegionAllowed())
             {
-                LogHelper.WarnTextA(HttpSupport.EventKeys.RegionBlockedMessage());
+                Logs.WarnTextA(HttpSupport.EventKeys.RegionBlockedMessage());
                 return;
             }
             if (string.IsNullOrEmpty(AppId))
             {
-                LogHelper.WarnTextA(HttpSupport.EventKeys.MissingAppIdMessage());
+                Logs.WarnTextA(HttpSupport.EventKeys.MissingAppIdMessage());
                 return;
             }
             if (string.IsNullOrEmpty(ApiKey))
             {
-                LogHelper.WarnTextA(HttpSupport.EventKeys.MissingApiKeyMessage());
+                Logs.WarnTextA(HttpSupport.EventKeys.MissingApiKeyMessage());
                 return;
             }
             if (string.IsNullOrEmpty(PublisherId))
             {
-                LogHelper.WarnTextA(HttpSupport.EventKeys.MissingPublisherIdMessage());
+                Logs.WarnTextA(HttpSupport.EventKeys.MissingPublisherIdMessage());
                 return;
             }
             if (string.IsNullOrEmpty(SecretKey))
             {
-                LogHelper.WarnTextA(HttpSupport.EventKeys.MissingSecretKeyMessage());
+                Logs.WarnTextA(HttpSupport.EventKeys.MissingSecretKeyMessage());
                 return;
             }
 
@@ -153,7 +152,7 @@ namespace HttpRequests
             // and no ad objects are created or stored.
             VosacoAdSDK.Initialize(AppId, ApiKey, SecretKey, PublisherId, (success, message) =>
             {
-                LogHelper.LogLongTextG(string.Format(HttpSupport.EventKeys.InitResultFormat(), success, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.InitResultFormat(), success, message));
                 if (success)
                 {
                     // One row is shared by both ad types, carrying Channel as Detail and Placement
@@ -183,7 +182,7 @@ namespace HttpRequests
                     }
                     else
                     {
-                        LogHelper.WarnTextA(HttpSupport.EventKeys.MissingChannelMessage());
+                        Logs.WarnTextA(HttpSupport.EventKeys.MissingChannelMessage());
                     }
                     if (!string.IsNullOrEmpty(Placement))
                     {
@@ -198,7 +197,7 @@ namespace HttpRequests
                         return;
                     }
                     // Reached only on successful initialization with an empty Placement.
-                    LogHelper.WarnTextA(HttpSupport.EventKeys.MissingPlacementMessage());
+                    Logs.WarnTextA(HttpSupport.EventKeys.MissingPlacementMessage());
                 }
             });
         }
@@ -401,7 +400,7 @@ namespace HttpRequests
         public static void LogStoredValue1()
         {
             // Reads the same combined key written in LoadSettings.
-            LogHelper.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8)));
+            Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8)));
         }
 
         public static string ReadAppId8() { return appId; }
@@ -494,7 +493,7 @@ namespace HttpRequests
 
         public static void LogStoredValue2()
         {
-            LogHelper.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8)));
+            Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.StoredValueFormat(), Preferences.GetInt(RemoteConfig.ConfigValue7 + RemoteConfig.ConfigValue8)));
         }
 
         public static string ReadApiKey3() { return apiKey; }
@@ -579,7 +578,7 @@ namespace HttpRequests
             // settings are loaded, or when the region text held only separators.
             if (allowedRegions.Count == 0)
             {
-                LogHelper.LogLongTextG(HttpSupport.EventKeys.NoRegionsMessage());
+                Logs.LogLongTextG(HttpSupport.EventKeys.NoRegionsMessage());
                 return true;
             }
             // Both sides are uppercased, because the list entries were uppercased when parsed;
@@ -587,10 +586,10 @@ namespace HttpRequests
             string upperRegion = region.ToUpper();
             if (allowedRegions.Contains(upperRegion))
             {
-                LogHelper.LogLongTextG(HttpSupport.EventKeys.RegionPrefix() + upperRegion + HttpSupport.EventKeys.RegionListedSuffix());
+                Logs.LogLongTextG(HttpSupport.EventKeys.RegionPrefix() + upperRegion + HttpSupport.EventKeys.RegionListedSuffix());
                 return true;
             }
-            LogHelper.LogLongTextG(HttpSupport.EventKeys.RegionPrefix() + upperRegion + HttpSupport.EventKeys.RegionNotListedSuffix());
+            Logs.LogLongTextG(HttpSupport.EventKeys.RegionPrefix() + upperRegion + HttpSupport.EventKeys.RegionNotListedSuffix());
             return false;
         }
 

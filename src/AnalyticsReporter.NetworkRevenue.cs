@@ -10,7 +10,6 @@ using System.Globalization;
 using Newtonsoft.Json;
 using System.Collections;
 using EventKeys = HttpSupport.EventKeys;
-using SdkLogger = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -22,7 +21,7 @@ namespace HttpRequests
             // recorded.
             if (string.IsNullOrEmpty(SDKConfig.AppsFlyerDevKey))
             {
-                SdkLogger.ErrorTextK(EventKeys.MissingDevKeyMessage());
+                Logs.ErrorTextK(EventKeys.MissingDevKeyMessage());
                 return;
             }
 
@@ -36,14 +35,14 @@ namespace HttpRequests
             // A missing Apple ID is only logged; initialization still continues.
             if (string.IsNullOrEmpty(afAppleID))
             {
-                SdkLogger.ErrorTextK(EventKeys.MissingAppleIdMessage());
+                Logs.ErrorTextK(EventKeys.MissingAppleIdMessage());
             }
 
             // The unmodified ID is kept so the log line can show it next to the rewritten one.
             string rawAppleId = afAppleID;
             afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.AppleIdPattern(), EventKeys.AppleIdReplacement());
 
-            SdkLogger.LogLongTextG(EventKeys.AppleIdLogPrefix() + afAppleID + EventKeys.AppleIdLogSeparator() + rawAppleId);
+            Logs.LogLongTextG(EventKeys.AppleIdLogPrefix() + afAppleID + EventKeys.AppleIdLogSeparator() + rawAppleId);
 
             // The debug flag is set before initSDK, and initSDK runs before startSDK.
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
@@ -158,7 +157,7 @@ namespace HttpRequests
         {
             if (string.IsNullOrEmpty(SDKConfig.AppsFlyerDevKey))
             {
-                SdkLogger.ErrorTextK(EventKeys.FallbackMissingDevKeyMessage());
+                Logs.ErrorTextK(EventKeys.FallbackMissingDevKeyMessage());
                 return;
             }
 
@@ -171,13 +170,13 @@ namespace HttpRequests
             string? afAppleID = SDKConfig.AppsFlyerIosAppleAppId;
             if (string.IsNullOrEmpty(afAppleID))
             {
-                SdkLogger.ErrorTextK(EventKeys.FallbackMissingAppleIdMessage());
+                Logs.ErrorTextK(EventKeys.FallbackMissingAppleIdMessage());
             }
 
             string rawAppleId = afAppleID;
             afAppleID = Regex.Replace(afAppleID ?? string.Empty, EventKeys.FallbackAppleIdPattern(), EventKeys.FallbackAppleIdReplacement());
 
-            SdkLogger.LogLongTextG(EventKeys.FallbackAppleIdLogPrefix() + afAppleID + EventKeys.FallbackAppleIdLogSeparator() + rawAppleId);
+            Logs.LogLongTextG(EventKeys.FallbackAppleIdLogPrefix() + afAppleID + EventKeys.FallbackAppleIdLogSeparator() + rawAppleId);
 
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, afAppleID, af);
@@ -270,7 +269,7 @@ namespace HttpRequests
                     sampleRate = value;
                     return;
                 }
-                SdkLogger.WarnTextA(EventKeys.InvalidMultiplierMessage());
+                Logs.WarnTextA(EventKeys.InvalidMultiplierMessage());
             }
         }
 
@@ -405,7 +404,7 @@ namespace HttpRequests
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.PlayTimePrefsKey(), EventKeys.PlayTimeDefault()), NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double total))
             {
                 total = 0d;
-                SdkLogger.WarnTextA(EventKeys.PlayTimeParseWarning());
+                Logs.WarnTextA(EventKeys.PlayTimeParseWarning());
             }
             total += seconds;
             // The running total is kept in PlayerPrefs across sessions. Once it reaches
@@ -427,7 +426,7 @@ namespace HttpRequests
             // time added between reports is not lost.
             PlayerPrefs.SetString(EventKeys.PlayTimePrefsKey(), total.ToString(EventKeys.PlayTimeFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            SdkLogger.LogLongTextG(string.Format(EventKeys.PlayTimeLogFormat(), total));
+            Logs.LogLongTextG(string.Format(EventKeys.PlayTimeLogFormat(), total));
         }
 
         /// <summary>
@@ -471,7 +470,7 @@ namespace HttpRequests
             eventValues.TryAdd(EventKeys.IdentifierKey(), DictionaryCloner.GetIdentifier());
             eventValues.TryAdd(EventKeys.ConfigVersionKey(), RemoteConfigSource.ConfigVersion);
             // The full payload is logged as JSON before it is handed to AppsFlyer.
-            SdkLogger.LogLongTextG(ReportEndpoints.LogTag + EventKeys.AppsFlyerEventLogPrefix() + eventName + EventKeys.AppsFlyerEventLogSeparator() + Newtonsoft.Json.JsonConvert.SerializeObject(eventValues));
+            Logs.LogLongTextG(ReportEndpoints.LogTag + EventKeys.AppsFlyerEventLogPrefix() + eventName + EventKeys.AppsFlyerEventLogSeparator() + Newtonsoft.Json.JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 
@@ -490,7 +489,7 @@ namespace HttpRequests
             if (!double.TryParse(PlayerPrefs.GetString(EventKeys.WatchTimePrefsKey(), EventKeys.WatchTimeDefault()), NumberStyles.AllowLeadingWhite | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double total))
             {
                 total = 0d;
-                SdkLogger.WarnTextA(EventKeys.WatchTimeParseWarning());
+                Logs.WarnTextA(EventKeys.WatchTimeParseWarning());
             }
             total += seconds;
             // The same threshold-and-carry rule as play time applies, and it uses the same
@@ -510,7 +509,7 @@ namespace HttpRequests
             // The total is saved on every call, even when nothing was reported.
             PlayerPrefs.SetString(EventKeys.WatchTimePrefsKey(), total.ToString(EventKeys.WatchTimeFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            SdkLogger.LogLongTextG(string.Format(EventKeys.WatchTimeLogFormat(), total));
+            Logs.LogLongTextG(string.Format(EventKeys.WatchTimeLogFormat(), total));
         }
 
         public static void SendDictionaryEvents(string eventName, Dictionary<string, string> data)

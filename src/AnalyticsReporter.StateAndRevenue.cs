@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using AppsFlyerSDK;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using SdkLogger = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -281,7 +280,7 @@ namespace HttpRequests
             // startTime is not set, and no startup event is sent.
             if (string.IsNullOrEmpty(SDKConfig.AppsFlyerDevKey))
             {
-                SdkLogger.ErrorTextK(HttpSupport.EventKeys.MissingDevKeyMessage());
+                Logs.ErrorTextK(HttpSupport.EventKeys.MissingDevKeyMessage());
                 return;
             }
             // The adapter component receives the AppsFlyer callbacks. DontDestroyOnLoad keeps it
@@ -293,13 +292,13 @@ namespace HttpRequests
             // A missing app id is only logged; initialization carries on with it.
             if (string.IsNullOrEmpty(appID))
             {
-                SdkLogger.ErrorTextK(HttpSupport.EventKeys.MissingAppIdMessage());
+                Logs.ErrorTextK(HttpSupport.EventKeys.MissingAppIdMessage());
             }
             // Keeps the unfiltered id so the log line can show the value both before and after
             // filtering.
             string rawAppId = appID;
             appID = Regex.Replace(appID ?? string.Empty, HttpSupport.EventKeys.AppIdFilterPattern(), HttpSupport.EventKeys.EmptyReplacement());
-            SdkLogger.LogLongTextG(HttpSupport.EventKeys.AppIdLogPrefix() + appID + HttpSupport.EventKeys.AppIdLogSeparator() + rawAppId);
+            Logs.LogLongTextG(HttpSupport.EventKeys.AppIdLogPrefix() + appID + HttpSupport.EventKeys.AppIdLogSeparator() + rawAppId);
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appID, appsFlyerAdapter);
             AppsFlyer.startSDK();

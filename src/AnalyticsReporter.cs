@@ -5,7 +5,6 @@ using AppsFlyerSDK;
 using Newtonsoft.Json;
 using UnityEngine;
 using EventKeys = HttpSupport.EventKeys;
-using SdkLogger = HttpRequests.Logs;
 
 namespace HttpRequests
 {
@@ -74,7 +73,7 @@ namespace HttpRequests
                 }
                 else
                 {
-                    SdkLogger.WarnTextA(EventKeys.syzy2GS4FOAa());
+                    Logs.WarnTextA(EventKeys.syzy2GS4FOAa());
                 }
             }
         }
@@ -306,7 +305,7 @@ namespace HttpRequests
             dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.GetIdentifier());
             dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.ConfigVersion);
             // The full payload is logged as JSON before it is handed to AppsFlyer.
-            SdkLogger.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
+            Logs.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
                                       JsonConvert.SerializeObject(dictionary));
             AppsFlyer.sendEvent(eventName, dictionary);
         }
@@ -325,7 +324,7 @@ namespace HttpRequests
             dictionary.TryAdd(EventKeys.JsngcoXo2ud3(), PathBuilder.Root);
             dictionary.TryAdd(EventKeys.fSKmugnNajjc(), DictionaryCloner.GetIdentifier());
             dictionary.TryAdd(EventKeys.uY1hIy6gvLAu(), RemoteConfigSource.ConfigVersion);
-            SdkLogger.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
+            Logs.LogLongTextG(ReportEndpoints.LogTag + EventKeys.l5M9JQnzEB91() + eventName + EventKeys.iUeIBhRNSbrE() +
                                       JsonConvert.SerializeObject(dictionary));
             AppsFlyer.sendEvent(eventName, dictionary);
         }
@@ -434,7 +433,7 @@ namespace HttpRequests
                     CultureInfo.InvariantCulture, out totalAmount))
             {
                 totalAmount = 0;
-                SdkLogger.WarnTextA(EventKeys.uUGza6LVD0yl());
+                Logs.WarnTextA(EventKeys.uUGza6LVD0yl());
             }
 
             totalAmount += amount;
@@ -461,7 +460,7 @@ namespace HttpRequests
             // Writes to disk immediately so the total is not lost if the app is killed before
             // Unity's own save.
             PlayerPrefs.Save();
-            SdkLogger.LogLongTextG(string.Format(EventKeys.yTIPAFK9y_Wc(), totalAmount));
+            Logs.LogLongTextG(string.Format(EventKeys.yTIPAFK9y_Wc(), totalAmount));
         }
 
         /// <summary>
@@ -478,7 +477,7 @@ namespace HttpRequests
                     CultureInfo.InvariantCulture, out totalAmount))
             {
                 totalAmount = 0;
-                SdkLogger.WarnTextA(EventKeys.Jpo5WkXWqft6());
+                Logs.WarnTextA(EventKeys.Jpo5WkXWqft6());
             }
 
             totalAmount += amount;
@@ -499,7 +498,7 @@ namespace HttpRequests
             // 更新并存储新的总金额
             PlayerPrefs.SetString(EventKeys.cfc(), totalAmount.ToString(EventKeys.wyYIi8voE7dx(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            SdkLogger.LogLongTextG(string.Format(EventKeys.wPu3Kup_ff7e(), totalAmount));
+            Logs.LogLongTextG(string.Format(EventKeys.wPu3Kup_ff7e(), totalAmount));
         }
 
         #endregion
@@ -569,7 +568,7 @@ namespace HttpRequests
             }
             else
             {
-                SdkLogger.WarnTextA(EventKeys.uh1togfhwOYn());
+                Logs.WarnTextA(EventKeys.uh1togfhwOYn());
             }
         }
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using OPS.Obfuscator.Attribute;
 using System;
 using System.Collections.Generic;
-using SdkLog = HttpRequests.Logs;
 namespace HttpRequests
 {
     public partial class CallScheduler
@@ -19,7 +18,7 @@ namespace HttpRequests
             {
                 // The result is logged before the success check, so failed start-ups with their
                 // code and message still show up in the log.
-                SdkLog.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
                 if (success)
                 {
                     // The flag is set before any ad is created or loaded, so it reads true even if
@@ -99,7 +98,7 @@ namespace HttpRequests
             /// </summary>
             internal void LoadAdsAgain(bool success,int code,string message)
             {
-                SdkLog.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
                 if (success)
                 {
                     CallScheduler.AdsLoadStarted = true;
@@ -160,7 +159,7 @@ namespace HttpRequests
             /// </summary>
             internal void LoadAdsWithDelay(bool success,int code,string message)
             {
-                SdkLog.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
                 if (success)
                 {
                     CallScheduler.AdsLoadStarted = true;
@@ -229,7 +228,7 @@ namespace HttpRequests
             /// </summary>
             internal void LoadAdsAlternate(bool success,int code,string message)
             {
-                SdkLog.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormatAlt(), success, code, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormatAlt(), success, code, message));
                 if (success)
                 {
                     CallScheduler.AdsLoadStarted = true;
@@ -290,7 +289,7 @@ namespace HttpRequests
             /// </summary>
             internal void LoadAdsFallback(bool success,int code,string message)
             {
-                SdkLog.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormat(), success, code, message));
                 if (success)
                 {
                     CallScheduler.AdsLoadStarted = true;
@@ -350,7 +349,7 @@ namespace HttpRequests
             /// </summary>
             internal void LoadAdsRetry(bool success,int code,string message)
             {
-                SdkLog.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormatRetry(), success, code, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormatRetry(), success, code, message));
                 if (success)
                 {
                     CallScheduler.AdsLoadStarted = true;
@@ -411,7 +410,7 @@ namespace HttpRequests
             /// </summary>
             internal void LoadAdsBackup(bool success,int code,string message)
             {
-                SdkLog.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormatAlt(), success, code, message));
+                Logs.LogLongTextG(string.Format(HttpSupport.EventKeys.LoadResultFormatAlt(), success, code, message));
                 if (success)
                 {
                     CallScheduler.AdsLoadStarted = true;

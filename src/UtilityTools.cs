@@ -1,4 +1,3 @@
-using Logs = HttpRequests.Logs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
