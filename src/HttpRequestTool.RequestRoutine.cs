@@ -103,11 +103,9 @@ namespace HttpRequests
                             return false;
                         }
 
-                        int num;
                         if (timedOut)
                         {
-                            num = retryCount;
-                            retryCount = num + 1;
+                            retryCount++;
                             if (retryCount > Options.MaxRetries)
                             {
                                 DisposeWebRequest();
@@ -137,8 +135,7 @@ namespace HttpRequests
                             DisposeWebRequest();
                             break;
                         }
-                        num = retryCount;
-                        retryCount = num + 1;
+                        retryCount++;
                         // Cleared so the next attempt starts from a new request, key and
                         // operation.
                         requestKey = null;
@@ -174,9 +171,8 @@ namespace HttpRequests
             [DebuggerHidden]
             private void CleanupOnDispose()
             {
-                int num = state;
                 // Disposal from a running or suspended state also frees the web request.
-                if (num == -1 || num == 1 || num == 2)
+                if (state == -1 || state == 1 || state == 2)
                 {
                     DisposeWebRequest();
                 }
