@@ -317,7 +317,7 @@ namespace HttpRequests
 					// If the server sends no length, ContentLength is -1 and the ratio goes
 					// negative, which is below 1, so the ranged download still runs. Example: 500
 					// bytes on disk with a length of 2000 gives 0.25.
-					Progress = (float)DownloadedBytes / (float)TotalBytes;
+					Progress = (float)DownloadedBytes / TotalBytes;
 					if (startHandler != null)
 					{
 						startHandler();
@@ -373,7 +373,7 @@ namespace HttpRequests
 								}
 								fileStream.Write(buffer, 0, bytesRead);
 								DownloadedBytes += bytesRead;
-								Progress = (float)DownloadedBytes / (float)TotalBytes;
+								Progress = (float)DownloadedBytes / TotalBytes;
 							}
 							fileStream.Flush();
 							if (progressHandler != null)
@@ -590,7 +590,7 @@ namespace HttpRequests
 					DownloadedBytes = fileStream.Length;
 					// If ContentLength is -1 here, progress becomes negative or zero divided by -1
 					// and stays non-positive during the whole transfer.
-					Progress = (float)DownloadedBytes / (float)TotalBytes;
+					Progress = (float)DownloadedBytes / TotalBytes;
 					responseStream = response.GetResponseStream();
 					byte[] buffer = new byte[2048];
 					int bytesRead = -1;
@@ -603,7 +603,7 @@ namespace HttpRequests
 						}
 						fileStream.Write(buffer, 0, bytesRead);
 						DownloadedBytes += bytesRead;
-						Progress = (float)DownloadedBytes / (float)TotalBytes;
+						Progress = (float)DownloadedBytes / TotalBytes;
 					}
 					fileStream.Flush();
 					if (progressHandler != null)
